@@ -1,0 +1,759 @@
+using System;
+
+public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Writes a VipConfig in this order: each vipList entry as field 1, then maxVipLevel as field 2
+    /// when it is nonzero, then any unknown fields kept from an earlier read.
+    /// </summary>
+    private static void Write(ClientServerCommon.VipConfig obj, ProtoBuf.ProtoWriter ctx)
+    {
+        // obj must not be null, because GetType is called on it before anything is written.
+        var actual = obj.GetType();
+        // Only the exact type is accepted. A derived type is rejected through
+        // ThrowUnexpectedSubtype instead of being written as its base.
+        if((object)actual != (object)typeof(ClientServerCommon.VipConfig))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig), actual);
+        var tmp0 = obj.vipList;
+        if (tmp0 == null)
+        {
+            // don't write
+        }
+        else
+        {
+            // An empty list writes nothing, the same as a null list, so the two cannot be told
+            // apart after a round trip.
+            foreach (var tmp in tmp0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, ctx);
+                // Each entry is length-prefixed: header (1 << 3) | 2 = 10, then its byte length,
+                // then its fields. StartSubItem and EndSubItem must stay paired around the nested
+                // Write so that the length matches the bytes written.
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
+                // The overload is chosen by the element's static type. A null element throws here,
+                // through GetType in the nested Write.
+                Write(tmp, ctx);
+                ProtoBuf.ProtoWriter.EndSubItem(tok, ctx);
+            }
+        }
+        var tmp1 = obj.maxVipLevel;
+        // A zero is never written. The reader then leaves the field as the new object sets it, so
+        // 0 and an absent field read back the same.
+        if (tmp1 == 0)
+        {
+            // don't write
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp1, ctx);
+        }
+        // Unknown fields kept during Read are written after the known ones. This lets fields this
+        // code does not handle survive a read-write round trip.
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
+    }
+    /// <summary>
+    /// Fills obj, or creates a new VipConfig when obj is null, and returns it.
+    /// </summary>
+    private static ClientServerCommon.VipConfig Read(ClientServerCommon.VipConfig obj, ProtoBuf.ProtoReader ctx)
+    {
+        int num;
+        // ReadFieldHeader returns 0 at the end of the input or of the enclosing sub-item, and that
+        // ends the loop. Fields may arrive in any order. A scalar field seen twice keeps the last
+        // value.
+        while ((num = ctx.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    // The object is created when the first field arrives. NoteObject registers it
+                    // with the reader before its fields are filled.
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig(), ctx);
+                    }
+                    var tmp0 = obj.vipList;
+                    if (tmp0 == null) tmp0 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.Vip>();
+                    // Adjacent field-1 entries are read in one loop. TryReadFieldHeader consumes
+                    // the next header only when it has the same number, and otherwise leaves it
+                    // for the outer ReadFieldHeader. Non-adjacent entries come back into this case
+                    // and start again from obj.vipList.
+                    int field0 = ctx.FieldNumber;
+                    do
+                    {
+                        // StartSubItem limits reading to the entry's length prefix, so the nested
+                        // Read stops at the entry's end when its ReadFieldHeader returns 0.
+                        // EndSubItem then restores the outer limit.
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                        tmp0.Add(Read((ClientServerCommon.VipConfig.Vip)null, ctx));
+                        ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
+                    } while (ctx.TryReadFieldHeader(field0));
+                    break;
+                case 2:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig(), ctx);
+                    }
+                    obj.maxVipLevel = ctx.ReadInt32();
+                    break;
+                // Any field number other than 1 and 2 is kept as extension data on obj rather than
+                // skipped.
+                default:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig(), ctx);
+                    }
+                    ctx.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        // An empty message still produces a new object, never null.
+        if (obj == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig(), ctx);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes one tier as fields 1 to 10 in ascending order, then its unknown fields. The reader's
+    /// switch does not depend on this order.
+    /// </summary>
+    private static void Write(ClientServerCommon.VipConfig.Vip obj, ProtoBuf.ProtoWriter ctx)
+    {
+        var actual = obj.GetType();
+        if((object)actual != (object)typeof(ClientServerCommon.VipConfig.Vip))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig.Vip), actual);
+        var tmp0 = obj.id;
+        if (tmp0 == 0)
+        {
+            // don't write
+        }
+        else
+        {
+            // WriteInt32 encodes a varint: 300 takes two bytes (0xAC 0x02), and any negative value
+            // takes ten bytes because it is sign-extended to 64 bits.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp0, ctx);
+        }
+        var tmp1 = obj.level;
+        if (tmp1 == 0)
+        {
+            // don't write
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp1, ctx);
+        }
+        var tmp2 = obj.costRMB;
+        if (tmp2 == 0)
+        {
+            // don't write
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp2, ctx);
+        }
+        var tmp3 = obj.goodId;
+        if (tmp3 == 0)
+        {
+            // don't write
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp3, ctx);
+        }
+        var tmp4 = obj.privileges;
+        if (tmp4 == null)
+        {
+            // don't write
+        }
+        else
+        {
+            foreach (var tmp in tmp4)
+            {
+                // Each privilege is a separate length-prefixed entry with header byte (5 << 3) | 2
+                // = 42.
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, ctx);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
+                Write(tmp, ctx);
+                ProtoBuf.ProtoWriter.EndSubItem(tok, ctx);
+            }
+        }
+        var tmp5 = obj.vipLimitCount;
+        if (tmp5 == null)
+        {
+            // don't write
+        }
+        else
+        {
+            foreach (var tmp in tmp5)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, ctx);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
+                Write(tmp, ctx);
+                ProtoBuf.ProtoWriter.EndSubItem(tok, ctx);
+            }
+        }
+        var tmp6 = obj.vipLotteryCount;
+        if (tmp6 == null)
+        {
+            // don't write
+        }
+        else
+        {
+            foreach (var tmp in tmp6)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, ctx);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
+                Write(tmp, ctx);
+                ProtoBuf.ProtoWriter.EndSubItem(tok, ctx);
+            }
+        }
+        var tmp7 = obj.openFuncitons;
+        if (tmp7 == null)
+        {
+            // don't write
+        }
+        else
+        {
+            foreach (var tmp in tmp7)
+            {
+                // Each value gets its own header, so three entries take three headers, each the
+                // byte (8 << 3) | 0 = 64. The reader also accepts the packed form.
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, ctx);
+            }
+        }
+        var tmp8 = obj.vipBuyGoodLimits;
+        if (tmp8 == null)
+        {
+            // don't write
+        }
+        else
+        {
+            foreach (var tmp in tmp8)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, ctx);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
+                Write(tmp, ctx);
+                ProtoBuf.ProtoWriter.EndSubItem(tok, ctx);
+            }
+        }
+        var tmp9 = obj.vipTreasureLotteryCount;
+        if (tmp9 == null)
+        {
+            // don't write
+        }
+        else
+        {
+            foreach (var tmp in tmp9)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, ctx);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
+                Write(tmp, ctx);
+                ProtoBuf.ProtoWriter.EndSubItem(tok, ctx);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
+    }
+    /// <summary>
+    /// Fills obj, or creates a new Vip when obj is null. Fields 5, 6, 7, 9 and 10 are nested
+    /// messages and field 8 is a list of ints.
+    /// </summary>
+    private static ClientServerCommon.VipConfig.Vip Read(ClientServerCommon.VipConfig.Vip obj, ProtoBuf.ProtoReader ctx)
+    {
+        int num;
+        while ((num = ctx.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
+                    }
+                    obj.id = ctx.ReadInt32();
+                    break;
+                case 2:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
+                    }
+                    obj.level = ctx.ReadInt32();
+                    break;
+                case 3:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
+                    }
+                    obj.costRMB = ctx.ReadInt32();
+                    break;
+                case 4:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
+                    }
+                    obj.goodId = ctx.ReadInt32();
+                    break;
+                case 5:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
+                    }
+                    var tmp0 = obj.privileges;
+                    if (tmp0 == null) tmp0 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.Privilege>();
+                    int field0 = ctx.FieldNumber;
+                    do
+                    {
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                        tmp0.Add(Read((ClientServerCommon.VipConfig.Privilege)null, ctx));
+                        ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
+                    } while (ctx.TryReadFieldHeader(field0));
+                    break;
+                case 6:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
+                    }
+                    var tmp1 = obj.vipLimitCount;
+                    if (tmp1 == null) tmp1 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipLimitCount>();
+                    int field1 = ctx.FieldNumber;
+                    do
+                    {
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                        tmp1.Add(Read((ClientServerCommon.VipConfig.VipLimitCount)null, ctx));
+                        ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
+                    } while (ctx.TryReadFieldHeader(field1));
+                    break;
+                case 7:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
+                    }
+                    var tmp2 = obj.vipLotteryCount;
+                    if (tmp2 == null) tmp2 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipLotteryCount>();
+                    int field2 = ctx.FieldNumber;
+                    do
+                    {
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                        tmp2.Add(Read((ClientServerCommon.VipConfig.VipLotteryCount)null, ctx));
+                        ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
+                    } while (ctx.TryReadFieldHeader(field2));
+                    break;
+                case 8:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
+                    }
+                    var tmp3 = obj.openFuncitons;
+                    if (tmp3 == null) tmp3 = new System.Collections.Generic.List<int>();
+                    // Field 8 is accepted in two forms: one tag per value (wire type Variant), or
+                    // a single length-delimited block of varints (packed).
+                    if (ctx.WireType != ProtoBuf.WireType.String)
+                    {
+                        // Unpacked form: adjacent field-8 headers are read in this loop, in the
+                        // same way as the message lists.
+                        int field3 = ctx.FieldNumber;
+                        do
+                        {
+                            tmp3.Add(ctx.ReadInt32());
+                        } while (ctx.TryReadFieldHeader(field3));
+                    }
+                    else
+                    {
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                        // HasSubValue stays true until the block's declared length is used up, so
+                        // a zero-length block adds nothing.
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, ctx))
+                        {
+                            tmp3.Add(ctx.ReadInt32());
+                        }
+                        ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
+                    }
+                    break;
+                case 9:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
+                    }
+                    var tmp4 = obj.vipBuyGoodLimits;
+                    if (tmp4 == null) tmp4 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipBuyGoodLimit>();
+                    int field4 = ctx.FieldNumber;
+                    do
+                    {
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                        tmp4.Add(Read((ClientServerCommon.VipConfig.VipBuyGoodLimit)null, ctx));
+                        ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
+                    } while (ctx.TryReadFieldHeader(field4));
+                    break;
+                case 10:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
+                    }
+                    var tmp5 = obj.vipTreasureLotteryCount;
+                    if (tmp5 == null) tmp5 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipTreasureLotteryCount>();
+                    int field5 = ctx.FieldNumber;
+                    do
+                    {
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                        tmp5.Add(Read((ClientServerCommon.VipConfig.VipTreasureLotteryCount)null, ctx));
+                        ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
+                    } while (ctx.TryReadFieldHeader(field5));
+                    break;
+                // Any field number outside 1 to 10 is kept as extension data on obj.
+                default:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
+                    }
+                    ctx.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes a Privilege, which has one string field.
+    /// </summary>
+    private static void Write(ClientServerCommon.VipConfig.Privilege obj, ProtoBuf.ProtoWriter ctx)
+    {
+        var actual = obj.GetType();
+        if((object)actual != (object)typeof(ClientServerCommon.VipConfig.Privilege))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig.Privilege), actual);
+        var tmp0 = obj.desc;
+        // Both null and "" are skipped, so an empty desc reads back as unset rather than as "".
+        if (tmp0 == null || tmp0 == "")
+        {
+            // don't write
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, ctx);
+            ProtoBuf.ProtoWriter.WriteString(tmp0, ctx);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
+    }
+    /// <summary>
+    /// Fills obj, or creates a new Privilege when obj is null.
+    /// </summary>
+    private static ClientServerCommon.VipConfig.Privilege Read(ClientServerCommon.VipConfig.Privilege obj, ProtoBuf.ProtoReader ctx)
+    {
+        int num;
+        while ((num = ctx.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Privilege(), ctx);
+                    }
+                    var tmp0 = ctx.ReadString();
+                    // desc is overwritten only when ReadString returns a non-null value.
+                    if (tmp0 != null) obj.desc = tmp0;
+                    break;
+                default:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Privilege(), ctx);
+                    }
+                    ctx.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Privilege(), ctx);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes a VipLimitCount as two int fields, type and count. A zero in either is omitted.
+    /// </summary>
+    private static void Write(ClientServerCommon.VipConfig.VipLimitCount obj, ProtoBuf.ProtoWriter ctx)
+    {
+        var actual = obj.GetType();
+        if((object)actual != (object)typeof(ClientServerCommon.VipConfig.VipLimitCount))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig.VipLimitCount), actual);
+        var tmp0 = obj.type;
+        if (tmp0 == 0)
+        {
+            // don't write
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp0, ctx);
+        }
+        var tmp1 = obj.count;
+        if (tmp1 == 0)
+        {
+            // don't write
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp1, ctx);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
+    }
+    /// <summary>
+    /// Fills obj, or creates a new VipLimitCount when obj is null. An entry whose fields were both
+    /// zero arrives with no fields and yields a fresh object.
+    /// </summary>
+    private static ClientServerCommon.VipConfig.VipLimitCount Read(ClientServerCommon.VipConfig.VipLimitCount obj, ProtoBuf.ProtoReader ctx)
+    {
+        int num;
+        while ((num = ctx.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipLimitCount(), ctx);
+                    }
+                    obj.type = ctx.ReadInt32();
+                    break;
+                case 2:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipLimitCount(), ctx);
+                    }
+                    obj.count = ctx.ReadInt32();
+                    break;
+                default:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipLimitCount(), ctx);
+                    }
+                    ctx.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipLimitCount(), ctx);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes a VipLotteryCount as lotteryIndex (field 1) and count (field 2), omitting zeros. The
+    /// wire layout is identical to VipTreasureLotteryCount, so bytes written by either read without
+    /// error as the other.
+    /// </summary>
+    private static void Write(ClientServerCommon.VipConfig.VipLotteryCount obj, ProtoBuf.ProtoWriter ctx)
+    {
+        var actual = obj.GetType();
+        if((object)actual != (object)typeof(ClientServerCommon.VipConfig.VipLotteryCount))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig.VipLotteryCount), actual);
+        var tmp0 = obj.lotteryIndex;
+        if (tmp0 == 0)
+        {
+            // don't write
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp0, ctx);
+        }
+        var tmp1 = obj.count;
+        if (tmp1 == 0)
+        {
+            // don't write
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp1, ctx);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
+    }
+    /// <summary>
+    /// Fills obj, or creates a new VipLotteryCount when obj is null.
+    /// </summary>
+    private static ClientServerCommon.VipConfig.VipLotteryCount Read(ClientServerCommon.VipConfig.VipLotteryCount obj, ProtoBuf.ProtoReader ctx)
+    {
+        int num;
+        while ((num = ctx.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipLotteryCount(), ctx);
+                    }
+                    obj.lotteryIndex = ctx.ReadInt32();
+                    break;
+                case 2:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipLotteryCount(), ctx);
+                    }
+                    obj.count = ctx.ReadInt32();
+                    break;
+                default:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipLotteryCount(), ctx);
+                    }
+                    ctx.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipLotteryCount(), ctx);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes a VipTreasureLotteryCount. The layout is the same as VipLotteryCount: lotteryIndex as
+    /// field 1 and count as field 2, with zeros omitted.
+    /// </summary>
+    private static void Write(ClientServerCommon.VipConfig.VipTreasureLotteryCount obj, ProtoBuf.ProtoWriter ctx)
+    {
+        var actual = obj.GetType();
+        if((object)actual != (object)typeof(ClientServerCommon.VipConfig.VipTreasureLotteryCount))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig.VipTreasureLotteryCount), actual);
+        var tmp0 = obj.lotteryIndex;
+        if (tmp0 == 0)
+        {
+            // don't write
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp0, ctx);
+        }
+        var tmp1 = obj.count;
+        if (tmp1 == 0)
+        {
+            // don't write
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp1, ctx);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
+    }
+    /// <summary>
+    /// Fills obj, or creates a new VipTreasureLotteryCount when obj is null.
+    /// </summary>
+    private static ClientServerCommon.VipConfig.VipTreasureLotteryCount Read(ClientServerCommon.VipConfig.VipTreasureLotteryCount obj, ProtoBuf.ProtoReader ctx)
+    {
+        int num;
+        while ((num = ctx.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipTreasureLotteryCount(), ctx);
+                    }
+                    obj.lotteryIndex = ctx.ReadInt32();
+                    break;
+                case 2:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipTreasureLotteryCount(), ctx);
+                    }
+                    obj.count = ctx.ReadInt32();
+                    break;
+                default:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipTreasureLotteryCount(), ctx);
+                    }
+                    ctx.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipTreasureLotteryCount(), ctx);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes a VipBuyGoodLimit as goodId (field 1) and limit (field 2). A zero in either is
+    /// omitted, so a limit of 0 reads back as the new object's value.
+    /// </summary>
+    private static void Write(ClientServerCommon.VipConfig.VipBuyGoodLimit obj, ProtoBuf.ProtoWriter ctx)
+    {
+        var actual = obj.GetType();
+        if((object)actual != (object)typeof(ClientServerCommon.VipConfig.VipBuyGoodLimit))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig.VipBuyGoodLimit), actual);
+        var tmp0 = obj.goodId;
+        if (tmp0 == 0)
+        {
+            // don't write
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp0, ctx);
+        }
+        var tmp1 = obj.limit;
+        if (tmp1 == 0)
+        {
+            // don't write
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp1, ctx);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
+    }
+    /// <summary>
+    /// Fills obj, or creates a new VipBuyGoodLimit when obj is null.
+    /// </summary>
+    private static ClientServerCommon.VipConfig.VipBuyGoodLimit Read(ClientServerCommon.VipConfig.VipBuyGoodLimit obj, ProtoBuf.ProtoReader ctx)
+    {
+        int num;
+        while ((num = ctx.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipBuyGoodLimit(), ctx);
+                    }
+                    obj.goodId = ctx.ReadInt32();
+                    break;
+                case 2:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipBuyGoodLimit(), ctx);
+                    }
+                    obj.limit = ctx.ReadInt32();
+                    break;
+                default:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipBuyGoodLimit(), ctx);
+                    }
+                    ctx.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.VipBuyGoodLimit(), ctx);
+        }
+        return obj;
+    }
+}

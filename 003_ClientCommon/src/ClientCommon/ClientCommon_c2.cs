@@ -1,0 +1,550 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf.Meta;
+using ProtoBuf;
+using ClientServerCommon;
+
+namespace ClientCommon
+{
+	public sealed partial class ClientCommon_c2 : TypeModel
+	{
+        /// <summary>
+        /// Reads an InviteCodeConfig from the current message or sub-item. If obj is null, an
+        /// instance is created only when it is needed and is registered with the reader before any
+        /// field is stored. If obj is given, fields merge into it, and repeated fields append to
+        /// its existing lists.
+        /// </summary>
+        private static global::ClientServerCommon.InviteCodeConfig Read(global::ClientServerCommon.InviteCodeConfig obj, ProtoReader source)
+		{
+			int fieldNumber;
+			// ReadFieldHeader returns 0 at the end of the enclosing sub-item or stream, which ends
+			// the loop. Fields are accepted in any order.
+			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+				switch (fieldNumber)
+				{
+					case 1:
+						if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig(); ProtoReader.NoteObject(obj, source); }
+						List<global::ClientServerCommon.Reward> useCodeRewards;
+                        // The existing list is reused, so items are appended rather than replacing
+                        // it. A list is only created when at least one item arrives, so a new
+                        // config with no rewards keeps useCodeRewards null, not empty.
+                        var _lst4 = (useCodeRewards = obj.useCodeRewards) == null ? (useCodeRewards = new List<global::ClientServerCommon.Reward>()) : useCodeRewards;
+                        // The field number is kept so that the do/while below can take a run of
+                        // consecutive items with the same tag in one pass.
+                        int _fld5 = source.FieldNumber;
+                        do {
+                            // Each item is length-prefixed. The token limits Read(null, source) to
+                            // that item's bytes, and EndSubItem returns the reader to the parent
+                            // once they are consumed.
+                            SubItemToken _tok6 = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.Reward _itm7 = Read(null, source);
+                            ProtoReader.EndSubItem(_tok6, source);
+                            _lst4.Add(_itm7);
+                        } while (source.TryReadFieldHeader(_fld5));
+						continue;
+					case 2:
+						if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig(); ProtoReader.NoteObject(obj, source); }
+						List<global::ClientServerCommon.InviteCodeConfig.InviteReward> inviteRewards;
+                        var _lst9 = (inviteRewards = obj.inviteRewards) == null ? (inviteRewards = new List<global::ClientServerCommon.InviteCodeConfig.InviteReward>()) : inviteRewards;
+                        int _fld10 = source.FieldNumber;
+                        do {
+                            SubItemToken _tok11 = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.InviteCodeConfig.InviteReward _itm12 = Read(null, source);
+                            ProtoReader.EndSubItem(_tok11, source);
+                            _lst9.Add(_itm12);
+                        } while (source.TryReadFieldHeader(_fld10));
+						continue;
+				}
+				// Any field number not handled above is kept as extension data, so a later Write
+				// can emit it unchanged.
+				if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig(); ProtoReader.NoteObject(obj, source); }
+				source.AppendExtensionData(obj);
+			}
+			// An empty message still yields a new instance, never null.
+			if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig(); ProtoReader.NoteObject(obj, source); }
+			return obj;
+		}
+
+        /// <summary>
+        /// Writes the InviteReward fields in ascending field order, then its preserved unknown
+        /// fields.
+        /// </summary>
+        private static void Write(global::ClientServerCommon.InviteCodeConfig.InviteReward obj, ProtoWriter dest)
+		{
+			// Only the exact type is written. A subclass could have fields this method does not
+			// know, so it throws instead of dropping them.
+			if (obj.GetType() != typeof(global::ClientServerCommon.InviteCodeConfig.InviteReward))
+			{
+				ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.InviteCodeConfig.InviteReward), obj.GetType());
+			}
+			int value = (int)obj.id;
+			// Zero is omitted, and a reader treats absence as "leave the property as it is". A new
+			// object therefore gets 0, but when merging into an existing object the old value
+			// stays.
+			if (value != 0)
+			{
+				// The tag is (field << 3) | wire type, here (1 << 3) | 0 = 8, a single byte. A
+				// negative Int32 written as a varint takes ten bytes.
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(value, dest);
+			}
+			value = (int)obj.requireCount;
+			if (value != 0)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(value, dest);
+			}
+			value = (int)obj.requireLevel;
+			if (value != 0)
+			{
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(value, dest);
+			}
+        	List<global::ClientServerCommon.Reward> _lstck16 = obj.rewards;
+            // A null list and an empty list both write nothing, and either reads back into a new
+            // object as null.
+            if (_lstck16 != null) {
+                List<global::ClientServerCommon.Reward> _lsti17 = _lstck16;
+                foreach (global::ClientServerCommon.Reward _itm17 in _lsti17) {
+                    // Each reward is its own length-delimited field 4 entry. With wire type 2 the
+                    // tag byte is (4 << 3) | 2 = 34.
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+                    // StartSubItem sets up the length prefix, and EndSubItem fills it in once the
+                    // nested bytes are known.
+                    SubItemToken _tok18 = ProtoWriter.StartSubItem(_itm17, dest);
+                    Write(_itm17, dest);
+                    ProtoWriter.EndSubItem(_tok18, dest);
+                }
+            }
+			value = (int)obj.sortIndex;
+			if (value != 0)
+			{
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(value, dest);
+			}
+			// Unknown fields captured on read are written after the known ones, so a
+			// read-then-write pass keeps them.
+			ProtoWriter.AppendExtensionData(obj, dest);
+		}
+
+        /// <summary>
+        /// Reads an InviteReward. It follows the same merge and default rules as InviteCodeConfig,
+        /// and a repeated scalar field keeps its last value.
+        /// </summary>
+        private static global::ClientServerCommon.InviteCodeConfig.InviteReward Read(global::ClientServerCommon.InviteCodeConfig.InviteReward obj, ProtoReader source)
+		{
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+				switch (fieldNumber)
+				{
+					case 1:
+						if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig.InviteReward(); ProtoReader.NoteObject(obj, source); }
+						obj.id = source.ReadInt32();
+						continue;
+					case 2:
+						if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig.InviteReward(); ProtoReader.NoteObject(obj, source); }
+						obj.requireCount = source.ReadInt32();
+						continue;
+					case 3:
+						if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig.InviteReward(); ProtoReader.NoteObject(obj, source); }
+						obj.requireLevel = source.ReadInt32();
+						continue;
+					case 4:
+						if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig.InviteReward(); ProtoReader.NoteObject(obj, source); }
+						List<global::ClientServerCommon.Reward> rewards;
+                        var _lst28 = (rewards = obj.rewards) == null ? (rewards = new List<global::ClientServerCommon.Reward>()) : rewards;
+                        int _fld29 = source.FieldNumber;
+                        do {
+                            SubItemToken _tok30 = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.Reward _itm31 = Read(null, source);
+                            ProtoReader.EndSubItem(_tok30, source);
+                            _lst28.Add(_itm31);
+                        } while (source.TryReadFieldHeader(_fld29));
+						continue;
+					case 5:
+						if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig.InviteReward(); ProtoReader.NoteObject(obj, source); }
+						obj.sortIndex = source.ReadInt32();
+						continue;
+				}
+				if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig.InviteReward(); ProtoReader.NoteObject(obj, source); }
+				source.AppendExtensionData(obj);
+			}
+			if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig.InviteReward(); ProtoReader.NoteObject(obj, source); }
+			return obj;
+		}
+
+        /// <summary>
+        /// Writes a SixDoorsConfig. Field number 7 is never written or read by name. If it is
+        /// present on input, it is kept as extension data and written back at the end.
+        /// </summary>
+        private static void Write(global::ClientServerCommon.SixDoorsConfig obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(global::ClientServerCommon.SixDoorsConfig))
+			{
+				ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.SixDoorsConfig), obj.GetType());
+			}
+        	List<global::ClientServerCommon.SixDoorsConfig.Door> _lstck35 = obj.doors;
+            if (_lstck35 != null) {
+                List<global::ClientServerCommon.SixDoorsConfig.Door> _lsti36 = _lstck35;
+                foreach (global::ClientServerCommon.SixDoorsConfig.Door _itm36 in _lsti36) {
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                    SubItemToken _tok37 = ProtoWriter.StartSubItem(_itm36, dest);
+                    Write(_itm36, dest);
+                    ProtoWriter.EndSubItem(_tok37, dest);
+                }
+            }
+			// The time fields use 64-bit varints. For example, 3600 encodes as two bytes, 0x90
+			// 0x1C.
+			long valueint38 = (long)obj.intervalTimeSeconds;
+			if (valueint38 != 0)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+				ProtoWriter.WriteInt64(valueint38, dest);
+			}
+        	// Skipped when null. On read, its absence leaves rankRewardSet as it was.
+        	global::ClientServerCommon.SixDoorsConfig.RankRewardSet _obj39 = obj.rankRewardSet;
+        	if ((object)_obj39 != null)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                SubItemToken _tok40 = ProtoWriter.StartSubItem(_obj39, dest);
+                Write(_obj39, dest);
+                ProtoWriter.EndSubItem(_tok40, dest);
+        	}
+        	List<global::ClientServerCommon.SixDoorsConfig.RuleDesc> _lstck41 = obj.ruleDescs;
+            if (_lstck41 != null) {
+                List<global::ClientServerCommon.SixDoorsConfig.RuleDesc> _lsti42 = _lstck41;
+                foreach (global::ClientServerCommon.SixDoorsConfig.RuleDesc _itm42 in _lsti42) {
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+                    SubItemToken _tok43 = ProtoWriter.StartSubItem(_itm42, dest);
+                    Write(_itm42, dest);
+                    ProtoWriter.EndSubItem(_tok43, dest);
+                }
+            }
+			long valueint44 = (long)obj.beforeTimeSeconds;
+			if (valueint44 != 0)
+			{
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+				ProtoWriter.WriteInt64(valueint44, dest);
+			}
+			long valueint45 = (long)obj.afterTimeSeconds;
+			if (valueint45 != 0)
+			{
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+				ProtoWriter.WriteInt64(valueint45, dest);
+			}
+			// minValidLevel, maxRankCount and minContribution follow the same zero-omission rule
+			// as the time fields.
+			int value = (int)obj.minValidLevel;
+			if (value != 0)
+			{
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(value, dest);
+			}
+			value = (int)obj.maxRankCount;
+			if (value != 0)
+			{
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(value, dest);
+			}
+			value = (int)obj.minContribution;
+			if (value != 0)
+			{
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(value, dest);
+			}
+			ProtoWriter.AppendExtensionData(obj, dest);
+		}
+
+        /// <summary>
+        /// Reads a SixDoorsConfig. Lists are appended to and scalars are overwritten by the last
+        /// occurrence.
+        /// </summary>
+        private static global::ClientServerCommon.SixDoorsConfig Read(global::ClientServerCommon.SixDoorsConfig obj, ProtoReader source)
+		{
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+				switch (fieldNumber)
+				{
+					case 1:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
+						List<global::ClientServerCommon.SixDoorsConfig.Door> doors;
+                        var _lst51 = (doors = obj.doors) == null ? (doors = new List<global::ClientServerCommon.SixDoorsConfig.Door>()) : doors;
+                        int _fld52 = source.FieldNumber;
+                        do {
+                            SubItemToken _tok53 = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.SixDoorsConfig.Door _itm54 = Read(null, source);
+                            ProtoReader.EndSubItem(_tok53, source);
+                            _lst51.Add(_itm54);
+                        } while (source.TryReadFieldHeader(_fld52));
+						continue;
+					case 2:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
+						obj.intervalTimeSeconds = source.ReadInt64();
+						continue;
+					case 3:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
+						SubItemToken _tok60 = ProtoReader.StartSubItem(source);
+						// Passing the current rankRewardSet means that repeated field 3 entries
+						// merge into one instance. The later rankRewardDesc wins, and the
+						// rankRewards lists are joined.
+						global::ClientServerCommon.SixDoorsConfig.RankRewardSet _obj61 = Read(obj.rankRewardSet, source);
+						ProtoReader.EndSubItem(_tok60, source);
+						if ((object)_obj61 != null)
+							obj.rankRewardSet = _obj61;
+						continue;
+					case 4:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
+						List<global::ClientServerCommon.SixDoorsConfig.RuleDesc> ruleDescs;
+                        var _lst64 = (ruleDescs = obj.ruleDescs) == null ? (ruleDescs = new List<global::ClientServerCommon.SixDoorsConfig.RuleDesc>()) : ruleDescs;
+                        int _fld65 = source.FieldNumber;
+                        do {
+                            SubItemToken _tok66 = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.SixDoorsConfig.RuleDesc _itm67 = Read(null, source);
+                            ProtoReader.EndSubItem(_tok66, source);
+                            _lst64.Add(_itm67);
+                        } while (source.TryReadFieldHeader(_fld65));
+						continue;
+					case 5:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
+						obj.beforeTimeSeconds = source.ReadInt64();
+						continue;
+					case 6:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
+						obj.afterTimeSeconds = source.ReadInt64();
+						continue;
+					// Field 7 has no case, so it falls through to extension data.
+					case 8:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
+						obj.minValidLevel = source.ReadInt32();
+						continue;
+					case 9:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
+						obj.maxRankCount = source.ReadInt32();
+						continue;
+					case 10:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
+						obj.minContribution = source.ReadInt32();
+						continue;
+				}
+				if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
+				source.AppendExtensionData(obj);
+			}
+			if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
+			return obj;
+		}
+
+        /// <summary>
+        /// Writes a Door. doorId and everyTimeRewardLine are omitted when zero, and the reward list
+        /// is omitted when null or empty.
+        /// </summary>
+        private static void Write(global::ClientServerCommon.SixDoorsConfig.Door obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(global::ClientServerCommon.SixDoorsConfig.Door))
+			{
+				ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.SixDoorsConfig.Door), obj.GetType());
+			}
+			int value = (int)obj.doorId;
+			if (value != 0)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(value, dest);
+			}
+        	List<global::ClientServerCommon.Reward> _lstck77 = obj.reward;
+            if (_lstck77 != null) {
+                List<global::ClientServerCommon.Reward> _lsti78 = _lstck77;
+                foreach (global::ClientServerCommon.Reward _itm78 in _lsti78) {
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                    SubItemToken _tok79 = ProtoWriter.StartSubItem(_itm78, dest);
+                    Write(_itm78, dest);
+                    ProtoWriter.EndSubItem(_tok79, dest);
+                }
+            }
+			value = (int)obj.everyTimeRewardLine;
+			if (value != 0)
+			{
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(value, dest);
+			}
+			ProtoWriter.AppendExtensionData(obj, dest);
+		}
+
+        /// <summary>
+        /// Reads a Door. Door entries inside a SixDoorsConfig are always read into a new instance,
+        /// so they never merge with earlier doors.
+        /// </summary>
+        private static global::ClientServerCommon.SixDoorsConfig.Door Read(global::ClientServerCommon.SixDoorsConfig.Door obj, ProtoReader source)
+		{
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+				switch (fieldNumber)
+				{
+					case 1:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.Door(); ProtoReader.NoteObject(obj, source); }
+						obj.doorId = source.ReadInt32();
+						continue;
+					case 2:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.Door(); ProtoReader.NoteObject(obj, source); }
+						List<global::ClientServerCommon.Reward> reward;
+                        var _lst88 = (reward = obj.reward) == null ? (reward = new List<global::ClientServerCommon.Reward>()) : reward;
+                        int _fld89 = source.FieldNumber;
+                        do {
+                            SubItemToken _tok90 = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.Reward _itm91 = Read(null, source);
+                            ProtoReader.EndSubItem(_tok90, source);
+                            _lst88.Add(_itm91);
+                        } while (source.TryReadFieldHeader(_fld89));
+						continue;
+					case 3:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.Door(); ProtoReader.NoteObject(obj, source); }
+						obj.everyTimeRewardLine = source.ReadInt32();
+						continue;
+				}
+				if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.Door(); ProtoReader.NoteObject(obj, source); }
+				source.AppendExtensionData(obj);
+			}
+			if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.Door(); ProtoReader.NoteObject(obj, source); }
+			return obj;
+		}
+
+        /// <summary>
+        /// Writes a RankRewardSet: the description, then one length-delimited field 2 entry per
+        /// rank reward.
+        /// </summary>
+        private static void Write(global::ClientServerCommon.SixDoorsConfig.RankRewardSet obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(global::ClientServerCommon.SixDoorsConfig.RankRewardSet))
+			{
+				ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.SixDoorsConfig.RankRewardSet), obj.GetType());
+			}
+			// Both null and "" are omitted, so an empty description on write reads back into a new
+			// object as null.
+			string value = (string)obj.rankRewardDesc;
+			if (value == null)
+			{
+			}
+			else if (value != "")
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(value, dest);
+			}
+        	List<global::ClientServerCommon.SixDoorsConfig.RankReward> _lstck105 = obj.rankRewards;
+            if (_lstck105 != null) {
+                List<global::ClientServerCommon.SixDoorsConfig.RankReward> _lsti106 = _lstck105;
+                foreach (global::ClientServerCommon.SixDoorsConfig.RankReward _itm106 in _lsti106) {
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                    SubItemToken _tok107 = ProtoWriter.StartSubItem(_itm106, dest);
+                    Write(_itm106, dest);
+                    ProtoWriter.EndSubItem(_tok107, dest);
+                }
+            }
+			ProtoWriter.AppendExtensionData(obj, dest);
+		}
+
+        private static global::ClientServerCommon.SixDoorsConfig.RankRewardSet Read(global::ClientServerCommon.SixDoorsConfig.RankRewardSet obj, ProtoReader source)
+		{
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+				switch (fieldNumber)
+				{
+					case 1:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankRewardSet(); ProtoReader.NoteObject(obj, source); }
+						// The assignment happens only for a non-null string. A later field 1
+						// overwrites an earlier one.
+						var _lstvalue114 = (string)source.ReadString();
+						if (_lstvalue114 != null)
+							obj.rankRewardDesc = _lstvalue114;
+						continue;
+					case 2:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankRewardSet(); ProtoReader.NoteObject(obj, source); }
+						List<global::ClientServerCommon.SixDoorsConfig.RankReward> rankRewards;
+                        var _lst115 = (rankRewards = obj.rankRewards) == null ? (rankRewards = new List<global::ClientServerCommon.SixDoorsConfig.RankReward>()) : rankRewards;
+                        int _fld116 = source.FieldNumber;
+                        do {
+                            SubItemToken _tok117 = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.SixDoorsConfig.RankReward _itm118 = Read(null, source);
+                            ProtoReader.EndSubItem(_tok117, source);
+                            _lst115.Add(_itm118);
+                        } while (source.TryReadFieldHeader(_fld116));
+						continue;
+				}
+				if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankRewardSet(); ProtoReader.NoteObject(obj, source); }
+				source.AppendExtensionData(obj);
+			}
+			if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankRewardSet(); ProtoReader.NoteObject(obj, source); }
+			return obj;
+		}
+
+        /// <summary>
+        /// Writes a RankReward. A fromRank or toRank of 0 is not written and reads back as the
+        /// default.
+        /// </summary>
+        private static void Write(global::ClientServerCommon.SixDoorsConfig.RankReward obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(global::ClientServerCommon.SixDoorsConfig.RankReward))
+			{
+				ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.SixDoorsConfig.RankReward), obj.GetType());
+			}
+			int value = (int)obj.fromRank;
+			if (value != 0)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(value, dest);
+			}
+			value = (int)obj.toRank;
+			if (value != 0)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(value, dest);
+			}
+        	List<global::ClientServerCommon.Reward> _lstck128 = obj.reward;
+            if (_lstck128 != null) {
+                List<global::ClientServerCommon.Reward> _lsti129 = _lstck128;
+                foreach (global::ClientServerCommon.Reward _itm129 in _lsti129) {
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                    SubItemToken _tok130 = ProtoWriter.StartSubItem(_itm129, dest);
+                    Write(_itm129, dest);
+                    ProtoWriter.EndSubItem(_tok130, dest);
+                }
+            }
+			ProtoWriter.AppendExtensionData(obj, dest);
+		}
+
+        /// <summary>
+        /// Reads a RankReward. Each reward item is read into a new Reward and appended in wire
+        /// order.
+        /// </summary>
+        private static global::ClientServerCommon.SixDoorsConfig.RankReward Read(global::ClientServerCommon.SixDoorsConfig.RankReward obj, ProtoReader source)
+		{
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+				switch (fieldNumber)
+				{
+					case 1:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankReward(); ProtoReader.NoteObject(obj, source); }
+						obj.fromRank = source.ReadInt32();
+						continue;
+					case 2:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankReward(); ProtoReader.NoteObject(obj, source); }
+						obj.toRank = source.ReadInt32();
+						continue;
+					case 3:
+						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankReward(); ProtoReader.NoteObject(obj, source); }
+						List<global::ClientServerCommon.Reward> reward;
+                        var _lst139 = (reward = obj.reward) == null ? (reward = new List<global::ClientServerCommon.Reward>()) : reward;
+                        int _fld140 = source.FieldNumber;
+                        do {
+                            SubItemToken _tok141 = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.Reward _itm142 = Read(null, source);
+                            ProtoReader.EndSubItem(_tok141, source);
+                            _lst139.Add(_itm142);
+                        } while (source.TryReadFieldHeader(_fld140));
+						continue;
+				}
+				if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankReward(); ProtoReader.NoteObject(obj, source); }
+				source.AppendExtensionData(obj);
+			}
+			if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankReward(); ProtoReader.NoteObject(obj, source); }
+			return obj;
+		}
+    }
+}

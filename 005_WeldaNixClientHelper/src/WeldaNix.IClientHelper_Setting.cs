@@ -1,0 +1,24 @@
+using WeldaNix.ClientClass;
+
+namespace WeldaNix.ClientHelper
+{
+	public interface IClientHelper_Setting
+	{
+        /// <summary>
+        /// The key string is sent back unchanged in OnSettingExchangeReward, so the handler can
+        /// show which key was redeemed.
+        /// </summary>
+        bool SettingExchangeReward(int callback, string strRewardKey);
+
+        OnSettingExchangeReward OnSettingExchangeReward { get; set; }
+
+        bool SettingFeedback(int callback, int type, string strInfo);
+
+        OnSettingFeedback OnSettingFeedback { get; set; }
+	}
+	#region delegate IClientHelper_Setting
+    public delegate void OnSettingExchangeReward(int callback, int result, string strRewardKey, CostAndRewardAndSync costAndRewardAndSync);
+
+    public delegate void OnSettingFeedback(int callback, int result, string strInfo);
+	#endregion
+}

@@ -1,0 +1,30 @@
+namespace com.weldanix.corgi.protocol
+{
+  /// <summary>
+  /// Carries only a callback. The message name alone selects the query on the server.
+  /// </summary>
+  [global::ProtoBuf.ProtoContract(Name = @"CF_GuildQueryAttackDefendPositionInfoReq")]
+  public class CF_GuildQueryAttackDefendPositionInfoReq : global::ProtoBuf.IExtensible
+  {
+    public CF_GuildQueryAttackDefendPositionInfoReq() {}
+    
+    private int _callback = default(int);
+    /// <summary>
+    /// A callback of 0 is the default and is not written.
+    /// </summary>
+    [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int callback
+    {
+      get { return _callback; }
+      set { _callback = value; }
+    }
+    /// <summary>
+    /// Keeps undeclared fields so they round-trip.
+    /// </summary>
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,38 @@
+using scm  = global::ProtoBuf.ProtoMemberAttribute;
+using pbc  = global::ProtoBuf.ProtoContractAttribute;
+using pbd  = global::System.ComponentModel.DefaultValueAttribute;
+
+namespace com.weldanix.corgi.protocol
+{
+    /// <summary>
+    /// Request for the guild's championship info. Callback is tag 1, guildId tag 2; zero values are
+    /// not written.
+    /// </summary>
+    [global::ProtoBuf.ProtoContract(Name = @"CG_GuildCampionQueryInfoReq")]
+    public class CG_GuildCampionQueryInfoReq : global::ProtoBuf.IExtensible
+    {
+    	private global::ProtoBuf.IExtension extensionObject;
+    	private int _callback = default(int);
+    	[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    	[global::System.ComponentModel.DefaultValue(default(int))]
+    	public int callback
+    	{
+    		get { return _callback; }
+    		set { _callback = value; }
+    	}
+    	private int _guildId = default(int);
+    	/// <summary>
+    	/// Keep tag 2 stable; the receiver decodes by number, not by property name.
+    	/// </summary>
+    	[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"guildId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    	[global::System.ComponentModel.DefaultValue(default(int))]
+    	public int guildId
+    	{
+    		get { return _guildId; }
+    		set { _guildId = value; }
+    	}
+    	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    	{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+    
+    }

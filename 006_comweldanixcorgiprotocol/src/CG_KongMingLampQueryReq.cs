@@ -1,0 +1,31 @@
+using global::System;
+using global::System.Collections.Generic;
+
+using scm  = global::ProtoBuf.ProtoMemberAttribute;
+using pbc  = global::ProtoBuf.ProtoContractAttribute;
+using pbd  = global::System.ComponentModel.DefaultValueAttribute;
+
+namespace com.weldanix.corgi.protocol
+{
+    /// <summary>
+    /// Query request for the lamp feature; its only payload is the callback.
+    /// </summary>
+    [global::ProtoBuf.ProtoContract(Name=@"CG_KongMingLampQueryReq")]
+    public class CG_KongMingLampQueryReq : global::ProtoBuf.IExtensible
+    {
+    	private int _callback;
+    	/// <summary>
+    	/// IsRequired true forces callback onto the wire even when its value is 0.
+    	/// </summary>
+    	[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    	public int callback
+    	{
+    		get { return _callback; }
+    		set { _callback = value; }
+    	}
+    	
+    	private global::ProtoBuf.IExtension extensionObject;
+    	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    	{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,40 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace com.weldanix.corgi.protocol
+{
+  /// <summary>
+  /// Callback-only request. The contract name must match the server's message for decoding to
+  /// succeed.
+  /// </summary>
+  [global::ProtoBuf.ProtoContract(Name = @"CG_PVEGamingQuickFinishReq")]
+  public class CG_PVEGamingQuickFinishReq : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    private int _callback = default(int);
+
+    /// <summary>
+    /// Field 1. A value of 0 is omitted, so the serialized message can have zero length.
+    /// </summary>
+    [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false,Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [System.ComponentModel.DefaultValue(default(int))]
+    public int callback
+    {
+      get { return _callback; }
+      set { _callback = value; }
+    }
+    
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+
+  }
+
+}
+
+#pragma warning restore 1591, 0612, 3021
+#endregion

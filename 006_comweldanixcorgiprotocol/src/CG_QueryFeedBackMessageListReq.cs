@@ -1,0 +1,39 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace com.weldanix.corgi.protocol
+{
+  /// <summary>
+  /// Callback-only request. Its wire identity rests on the contract name and field number 1.
+  /// </summary>
+  [global::ProtoBuf.ProtoContract(Name = @"CG_QueryFeedBackMessageListReq")]
+  public class CG_QueryFeedBackMessageListReq : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    private int _callback = default(int);
+    
+    /// <summary>
+    /// Field 1. A value of 0 is treated as the default and is not written, so the body is empty.
+    /// </summary>
+    [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false,Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [System.ComponentModel.DefaultValue(default(int))]
+    public int callback
+    {
+      get { return _callback; }
+      set { _callback = value; }
+    }
+    
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+
+  }
+
+}
+
+#pragma warning restore 1591, 0612, 3021
+#endregion

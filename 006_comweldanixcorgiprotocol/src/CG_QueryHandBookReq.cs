@@ -1,0 +1,39 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace com.weldanix.corgi.protocol
+{
+  /// <summary>
+  /// Callback-only request. The contract name must match the server's message.
+  /// </summary>
+  [global::ProtoBuf.ProtoContract(Name = @"CG_QueryHandBookReq")]
+  public class CG_QueryHandBookReq : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    private int _callback = default(int);
+    
+    /// <summary>
+    /// Field 1. Because it is optional with a default of 0, a zero callback is not sent.
+    /// </summary>
+    [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false,Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [System.ComponentModel.DefaultValue(default(int))]
+    public int callback
+    {
+      get { return _callback; }
+      set { _callback = value; }
+    }
+    
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+
+  }
+
+}
+
+#pragma warning restore 1591, 0612, 3021
+#endregion

@@ -1,0 +1,44 @@
+using com.weldanix.corgi.protocol;
+using ProtoBuf;
+
+namespace com.weldanix.corgi.protocol
+{
+    /// <summary>
+    /// Lantern activity query reply; result and callback are required, info is optional.
+    /// </summary>
+    [ProtoContract(Name = @"GC_KongMingLampQueryRes")]
+    public class GC_KongMingLampQueryRes : ProtoBuf.IExtensible
+    {
+        public GC_KongMingLampQueryRes() {}
+        
+        private int _result;
+        [ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = DataFormat.TwosComplement)]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+        private int _callback;
+        [ProtoMember(2, IsRequired = true, Name=@"callback", DataFormat = DataFormat.TwosComplement)]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+        /// <summary>
+        /// Null if absent.
+        /// </summary>
+        private PlayerKongMingLampActivityInfo _info = default(PlayerKongMingLampActivityInfo);
+        [ProtoMember(3, IsRequired = false, Name=@"info", DataFormat = DataFormat.Default)]
+        [System.ComponentModel.DefaultValue(default(PlayerKongMingLampActivityInfo))]
+        public PlayerKongMingLampActivityInfo info
+        {
+            get { return _info; }
+            set { _info = value; }
+        }
+        private ProtoBuf.IExtension extensionObject;
+
+        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
