@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using ClientServerCommon.PveConfig;
+using static ClientServerCommon.PveConfig;
 using ProtoBuf;
 using ProtoBuf.Meta;
 

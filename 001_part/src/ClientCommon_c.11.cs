@@ -1,8 +1,7 @@
 using System;
 using ClientServerCommon;
-using ClientServerCommon.CommonConfig;
-using ClientServerCommon.TutorialConfig;
-using ClientServerCommon.PveConfig;
+using static ClientServerCommon.TutorialConfig;
+using static ClientServerCommon.PveConfig;
 using ProtoBuf;
     public sealed partial class ClientCommon_c:global::ProtoBuf.Meta.TypeModel {
     /// <summary>
@@ -101,7 +100,7 @@ using ProtoBuf;
             if(c != 0){
                 // Varint int32: level 5 is one header byte plus one value byte. A negative value
                 // always takes ten value bytes.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(c, b);
             } else {
             }
@@ -239,7 +238,7 @@ using ProtoBuf;
             // Zero levels are omitted. A two-field record with both values 0 serializes to no
             // bytes apart from extension data.
             if(c != 0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(c, b);
             } else {
             }
@@ -247,7 +246,7 @@ using ProtoBuf;
 	    {
             var d = a.activeSkillLevel;
             if(d != 0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
             } else {
             }
@@ -285,7 +284,7 @@ using ProtoBuf;
 	    {
 		    var d = a.activityId;
 		    if(d != 0){
-			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			    global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
 		    } else {
 		    }
@@ -319,7 +318,7 @@ using ProtoBuf;
 		    // exchange uses number 5 and is written after gameReward (3), because number 4 is not
 		    // mapped.
 		    if(d != 0){
-			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+			    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 			    global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
 		    } else {
 		    }

@@ -252,7 +252,7 @@ public sealed partial class ClientCommon_c : TypeModel
 														ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
 														// Passing null makes the inner Read create a fresh
 														// Reward for each element.
-														ClientServerCommon.Reward item = ClientCommon_c.Read(null, protoReader);
+														ClientServerCommon.Reward item = ClientCommon_c.Read((ClientServerCommon.Reward)null, protoReader);
 														ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
 														list2.Add(item);
 													}
@@ -454,7 +454,7 @@ public sealed partial class ClientCommon_c : TypeModel
 					{
 						System.Collections.Generic.List<ClientServerCommon.Reward> list2 = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
-						ClientServerCommon.Reward item = ClientCommon_c.Read(null, protoReader);
+						ClientServerCommon.Reward item = ClientCommon_c.Read((ClientServerCommon.Reward)null, protoReader);
 						ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
 						list2.Add(item);
 					}
@@ -676,7 +676,7 @@ public sealed partial class ClientCommon_c : TypeModel
 						{
 							System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Equipment> list2 = list;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
-							ClientServerCommon.EquipmentConfig.Equipment item = ClientCommon_c.Read(null, protoReader);
+							ClientServerCommon.EquipmentConfig.Equipment item = ClientCommon_c.Read((ClientServerCommon.EquipmentConfig.Equipment)null, protoReader);
 							ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
 							list2.Add(item);
 						}
@@ -701,7 +701,7 @@ public sealed partial class ClientCommon_c : TypeModel
 					{
 						System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Suite> list4 = list3;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
-						ClientServerCommon.EquipmentConfig.Suite item2 = ClientCommon_c.Read(null, protoReader);
+						ClientServerCommon.EquipmentConfig.Suite item2 = ClientCommon_c.Read((ClientServerCommon.EquipmentConfig.Suite)null, protoReader);
 						ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
 						list4.Add(item2);
 					}
@@ -727,7 +727,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					System.Collections.Generic.List<ClientServerCommon.BreakthroughSetting> list6 = list5;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
-					ClientServerCommon.BreakthroughSetting item3 = ClientCommon_c.Read(null, protoReader);
+					ClientServerCommon.BreakthroughSetting item3 = ClientCommon_c.Read((ClientServerCommon.BreakthroughSetting)null, protoReader);
 					ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
 					list6.Add(item3);
 				}
@@ -827,7 +827,7 @@ public sealed partial class ClientCommon_c : TypeModel
 						{
 							System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Suite.Assemble> list2 = list;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
-							ClientServerCommon.EquipmentConfig.Suite.Assemble item = ClientCommon_c.Read(null, protoReader);
+							ClientServerCommon.EquipmentConfig.Suite.Assemble item = ClientCommon_c.Read((ClientServerCommon.EquipmentConfig.Suite.Assemble)null, protoReader);
 							ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
 							list2.Add(item);
 						}

@@ -87,7 +87,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             // These field numbers and wire types are the format shared by client and server.
             // Renumbering a field or changing its wire type makes existing data unreadable or
             // misread.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // A negative int written as Varint takes ten bytes. Zero takes none because it is
             // skipped.
             global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
@@ -96,28 +96,28 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
         int type = equipment.type;
         if (type != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
 
         int qualityLevel = equipment.qualityLevel;
         if (qualityLevel != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(qualityLevel, writer);
         }
 
         int evaluation = equipment.evaluation;
         if (evaluation != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(evaluation, writer);
         }
 
         int weaponType = equipment.weaponType;
         if (weaponType != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(weaponType, writer);
         }
 
@@ -156,14 +156,14 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
         int maxBreakthroughCount = equipment.maxBreakthroughCount;
         if (maxBreakthroughCount != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(maxBreakthroughCount, writer);
         }
 
         int baseExperience = equipment.baseExperienceForUpgrading;
         if (baseExperience != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(baseExperience, writer);
         }
 
@@ -247,21 +247,21 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
         // Only true is written; false is the default and produces no bytes.
         if (needEquipScroll)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(needEquipScroll, writer);
         }
 
         bool showInHandBook = equipment.showInHandBook;
         if (showInHandBook)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(showInHandBook, writer);
         }
 
         int sortIdx = equipment.sortIdx;
         if (sortIdx != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(sortIdx, writer);
         }
 
@@ -616,7 +616,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
         int avatarAssetId = asset.avatarAssetId;
         if (avatarAssetId != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(avatarAssetId, writer);
         }
 
@@ -691,7 +691,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
         int type = slot.type;
         if (type != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
 
@@ -714,7 +714,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
         int levelDelta = slot.levelDelta;
         if (levelDelta != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(levelDelta, writer);
         }
 
@@ -818,14 +818,14 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
         int id = scroll.id;
         if (id != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
 
         int count = scroll.count;
         if (count != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
         }
 

@@ -79,7 +79,7 @@ public sealed partial class ClientCommon_c : TypeModel
         {
             // The header is (field << 3) | wire type, so field 1 as a varint is the single byte
             // 0x08.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // An int32 varint uses 7 bits per byte. For example, 300 takes two bytes (0xAC 0x02),
             // but any negative value is sign-extended to 64 bits and always takes ten.
             ProtoWriter.WriteInt32(num, writer);
@@ -87,19 +87,19 @@ public sealed partial class ClientCommon_c : TypeModel
         int num2 = obj.topOpponentMatchCount;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         int num3 = obj.counterOpponentMatchCount;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
         int num4 = obj.rankOpponentMatchCount;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
         }
         List<global::ClientServerCommon.Cost> list = obj.combatCosts;
@@ -127,7 +127,7 @@ public sealed partial class ClientCommon_c : TypeModel
         int num5 = obj.rankRewardDuration;
         if (num5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num5, writer);
         }
         List<global::ClientServerCommon.ArenaConfig.RankSetting> list2 = obj.rankSettings;
@@ -151,7 +151,7 @@ public sealed partial class ClientCommon_c : TypeModel
         // to ten.
         if (num6 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num6, writer);
         }
         float num7 = obj.combatLoserGiveFactor_Experience;
@@ -175,7 +175,7 @@ public sealed partial class ClientCommon_c : TypeModel
         {
             // The header for field 11 as a varint is (11 << 3) | 0 = 0x58, still a single byte
             // because the tag is below 16.
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num9, writer);
         }
         // Extension data kept by Read is written after all known fields. Unknown fields survive a
@@ -390,13 +390,13 @@ public sealed partial class ClientCommon_c : TypeModel
         int num = obj.fromRank;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         int num2 = obj.matchStep;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         List<global::ClientServerCommon.Reward> list = obj.rewards;
@@ -572,7 +572,7 @@ public sealed partial class ClientCommon_c : TypeModel
         long num = obj.resetTime;
         if (num != 0L)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -740,7 +740,7 @@ public sealed partial class ClientCommon_c : TypeModel
         int num = obj.type;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         string text = obj.desc;

@@ -12,7 +12,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
     /// the key this model gives out for each type. Changing a number in only one place sends values
     /// to the wrong writer, where the cast fails.
     /// </summary>
-    protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
     {
         // Duplicate case labels do not compile, so a new type must take an unused number. 105 is
         // the next one after the current highest.
@@ -144,7 +144,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
     /// matching Read. Callers should use the returned object rather than assume value was filled in
     /// place.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
     {
         // Uses the same numbering as the Serialize switch; change both together.
         switch (key)

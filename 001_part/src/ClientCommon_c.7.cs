@@ -15,7 +15,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
         val = obj.id;
         // A negative id is still written. As a protobuf int32 varint it is sign-extended and takes
         // ten bytes on the wire.
-        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
         System.Collections.Generic.List<ClientServerCommon.Reward> arr;
         arr = obj.rewards;
         if (arr != null)
@@ -33,7 +33,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             }
         }
         val = obj.sortIndex;
-        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
         System.Collections.Generic.List<ClientServerCommon.Cost> costs;
         costs = obj.prayCosts;
         if (costs != null)
@@ -120,7 +120,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
     ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ContinueConfig.LampGroup), obj.GetType());
         int val;
         val = obj.id;
-        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
         System.Collections.Generic.List<ClientServerCommon.ContinueConfig.AssetReward> arr;
         arr = obj.assetRewards;
         if (arr != null)
@@ -134,9 +134,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             }
         }
         val = obj.index;
-        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
         val = obj.rewardSetId;
-        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
@@ -190,15 +190,15 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
     ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ContinueConfig.Phase), obj.GetType());
         int val;
         val = obj.id;
-        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
         long openTime;
         openTime = obj.openTime;
         // openTime and closeTime are stored independently. Nothing here checks that one comes
         // before the other.
-        if (openTime != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt64(openTime, dest); }
+        if (openTime != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt64(openTime, dest); }
         long closeTime;
         closeTime = obj.closeTime;
-        if (closeTime != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt64(closeTime, dest); }
+        if (closeTime != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt64(closeTime, dest); }
         System.Collections.Generic.List<ClientServerCommon.ContinueConfig.AccumulateLamp> arr;
         arr = obj.accumulateLamps;
         if (arr != null)
@@ -316,11 +316,11 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
     ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ContinueConfig.AssetReward), obj.GetType());
         int val;
         val = obj.id;
-        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
         val = obj.count;
-        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
         val = obj.rewardGroupId;
-        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
@@ -409,11 +409,11 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
     ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.PveConfig.GameTutorial), obj.GetType());
         int val;
         val = obj.maxStep;
-        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
         val = obj.maxRow;
-        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
         val = obj.maxColumn;
-        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+        if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
         System.Collections.Generic.List<ClientServerCommon.PveConfig.GridTutorial> arr;
         arr = obj.grids;
         if (arr != null)

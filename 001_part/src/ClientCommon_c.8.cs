@@ -16,7 +16,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         // id of -1 costs ten bytes after the tag.
         if (num1 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         }
         
@@ -32,7 +32,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     // Elements are written unpacked, one header per value. Field 2 as a varint
                     // gives the tag byte (2 << 3) | 0 = 16, so three ids cost three tags plus
                     // their varints.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
             }
@@ -105,7 +105,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                 {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Values are read until the length prefix of the packed block is used up.
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                     {
                         list.Add(reader.ReadInt32());
                     }
@@ -152,7 +152,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         int num2 = obj.id;
         if (num2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         
@@ -160,7 +160,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         // A factor of 0 is omitted, so the reader sees it as absent.
         if (num3 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         }
         
@@ -301,7 +301,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         int num4 = obj.level;
         if (num4 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
         }
         
@@ -403,7 +403,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         // A rewardRandom_RewardSetId of 0 is omitted, the same as absent.
         if (num7 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
         }
         
@@ -472,7 +472,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         int num8 = obj.continuousRankReward_RewardSetId;
         if (num8 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num8, writer);
         }
         
@@ -681,14 +681,14 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         // Zero is omitted for both bounds, so a range starting at 0 only sends its maximum.
         if (num5 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
         }
         
         int num6 = obj.pvePointMax;
         if (num6 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
         }
         
@@ -710,7 +710,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                 {
                     int val = enumerator.Current;
                     // The tag byte is (4 << 3) | 0 = 32, repeated before every buff id.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                 }
             }

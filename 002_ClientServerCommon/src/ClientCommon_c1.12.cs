@@ -23,7 +23,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
         int num1 = obj.dialogueId;
         if (num1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // WriteInt32 uses a plain varint. 300 takes two bytes, but any negative value such as
             // -1 takes ten, so negative ids cost much more than positive ones.
             ProtoWriter.WriteInt32(num1, writer);
@@ -31,25 +31,25 @@ public sealed partial class ClientCommon_c1 : TypeModel
         int num2 = obj.positionType;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         int num3 = obj.portraitType;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
         int num4 = obj.portraitDisplayType;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
         }
         int num5 = obj.avatarId;
         if (num5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num5, writer);
         }
         // Null and "" are both left off the wire. After a round trip the two cannot be told apart,
@@ -75,25 +75,25 @@ public sealed partial class ClientCommon_c1 : TypeModel
         int num6 = obj.npcStageIndex;
         if (num6 != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num6, writer);
         }
         int num7 = obj.npcTeamIndex;
         if (num7 != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num7, writer);
         }
         int num8 = obj.npcIndex;
         if (num8 != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num8, writer);
         }
         int num9 = obj.npcId;
         if (num9 != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num9, writer);
         }
         string avatarAnimation = obj.avatarAnimation;
@@ -349,13 +349,13 @@ public sealed partial class ClientCommon_c1 : TypeModel
         int num1 = obj.sceneId;
         if (num1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num1, writer);
         }
         int num2 = obj.challengeCostPerTimes;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         var list3 = obj.rankRewards;
@@ -406,7 +406,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
         int num3 = obj.displayNpcCount;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
         // Unknown fields go last, after every known field including the lists.
@@ -590,13 +590,13 @@ public sealed partial class ClientCommon_c1 : TypeModel
         int num1 = obj.layer;
         if (num1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num1, writer);
         }
         int num2 = obj.icon;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         // Elements keep their list order on the wire, and Read adds them back in that same order.
@@ -767,13 +767,13 @@ public sealed partial class ClientCommon_c1 : TypeModel
         int num1 = obj.npcId;
         if (num1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num1, writer);
         }
         int num2 = obj.type;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         // scale is sent as a fixed 8-byte double (Fixed64), not a varint. 1.5 costs one tag byte
@@ -789,13 +789,13 @@ public sealed partial class ClientCommon_c1 : TypeModel
         int num4 = obj.battleRow;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
         }
         int num5 = obj.battleColumn;
         if (num5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num5, writer);
         }
         // Unknown fields are appended after battleColumn, matching the other writers.

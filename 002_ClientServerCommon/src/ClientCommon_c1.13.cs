@@ -122,26 +122,26 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             // For example, the header for field 1 as a varint is the single byte 0x08. Then layers
             // = 300 follows as 0xAC 0x02, while a negative value takes ten bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_0, dest);
         }
         int _1 = obj.scoreReward;
         if ((_1 != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_1, dest);
         }
         bool _2 = obj.isConsequent;
         // Only true is written, and false is carried by absence.
         if (_2)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(_2, dest);
         }
         int _3 = obj.consequentLimit;
         if ((_3 != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_3, dest);
         }
         // Unknown fields that Read stored on the object are written after the known ones, so a
@@ -237,7 +237,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         int _0 = obj.from;
         if ((_0 != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_0, dest);
         }
         // Each reward is its own length-delimited record under field 2, so the header byte is
@@ -353,13 +353,13 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         int _0 = obj.from;
         if ((_0 != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_0, dest);
         }
         int _1 = obj.step;
         if ((_1 != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_1, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -669,7 +669,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         int _0 = obj.id;
         if ((_0 != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_0, dest);
         }
         string _1 = obj.name;
@@ -696,7 +696,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         int _3 = obj.gotoUI;
         if ((_3 != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_3, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -799,7 +799,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         int _0 = obj.id;
         if ((_0 != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_0, dest);
         }
         string _1 = obj.name;
@@ -816,7 +816,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         // holds.
         if (_2)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(_2, dest);
         }
         System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType> _3 = obj.subTypes;

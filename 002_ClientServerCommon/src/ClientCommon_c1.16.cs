@@ -409,7 +409,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
             // written 0 into that initializer's value.
             if (tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // A negative value is sign-extended as a varint: -1 takes 10 bytes, while 1 takes
                 // one byte.
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
@@ -424,7 +424,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
             {
                 // Int64 goes out as a plain varint as well, so a negative duration such as -1
                 // costs 10 bytes.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
             }
             else
@@ -435,7 +435,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
             long tmp = request.pubishmentTime;
             if (tmp != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
             }
             else
@@ -511,7 +511,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
             int tmp = request.typeId;
             if (tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             else
@@ -522,7 +522,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
             int tmp = request.assembleType;
             if (tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             else
@@ -769,7 +769,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
             int tmp = request.id;
             if (tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             else
@@ -780,7 +780,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
             int tmp = request.level;
             if (tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             else
@@ -791,7 +791,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
             int tmp = request.breakthoughtLevel;
             if (tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             else
@@ -802,7 +802,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
             int tmp = request.count;
             if (tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             else
@@ -827,7 +827,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
             // constructed object holds.
             if (tmp)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }

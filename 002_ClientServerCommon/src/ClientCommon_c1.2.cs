@@ -420,7 +420,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
         // also 0.
         if (activityId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // int32 as a varint: a non-negative value takes one to five bytes, while a negative
             // one is sign-extended and takes ten.
             global::ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
@@ -493,7 +493,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
         // followed by the varint 88 27, three bytes in all.
         if (coolDownMillSeconds != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(coolDownMillSeconds, writer);
         }
         global::ClientServerCommon.Reward answerReward = obj.answerReward;
@@ -516,7 +516,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
         // A set id of 0 is not written and reads back as the constructor default.
         if (randomRewardSetId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(randomRewardSetId, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -13,7 +13,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel {
     int id;
     if ((id = obj.id) != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // Int32 varints sign-extend negative values: 300 takes two bytes (0xAC 0x02), but -1 takes
       // ten.
       global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
@@ -21,26 +21,26 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel {
     long openTime;
     if ((openTime = obj.openTime) != 0L)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(openTime, writer);
     }
     long closeTime;
     if ((closeTime = obj.closeTime) != 0L)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(closeTime, writer);
     }
     bool isValid;
     // Only true is written. False is omitted and reads back as the target's existing value.
     if (isValid = obj.isValid)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isValid, writer);
     }
     int timeDurationType;
     if ((timeDurationType = obj.timeDurationType) != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(timeDurationType, writer);
     }
     global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.Day> days;
@@ -65,19 +65,19 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel {
     int resetType;
     if ((resetType = obj.resetType) != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(resetType, writer);
     }
     long resetTime;
     if ((resetTime = obj.resetTime) != 0L)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(resetTime, writer);
     }
     int resetDayIndex;
     if ((resetDayIndex = obj.resetDayIndex) != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(resetDayIndex, writer);
     }
     string relativeOpenTime;
@@ -97,7 +97,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel {
     int uiIndex;
     if ((uiIndex = obj.uiIndex) != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(uiIndex, writer);
     }
     // Unknown fields kept from an earlier read are appended after all known fields. Their original
@@ -289,7 +289,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel {
     int id;
     if ((id = obj.id) != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
     }
     global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.TimeCell> timeCells;
@@ -380,13 +380,13 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel {
     long startTime;
     if ((startTime = obj.startTime) != 0L)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
     }
     long endTime;
     if ((endTime = obj.endTime) != 0L)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
@@ -451,7 +451,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel {
     long resetTime;
     if ((resetTime = obj.resetTime) != 0L)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(resetTime, writer);
     }
     string resetTimeStr;
@@ -558,13 +558,13 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel {
     int id;
     if ((id = obj.id) != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
     }
     int day;
     if ((day = obj.day) != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(day, writer);
     }
     global::System.Collections.Generic.List<global::ClientServerCommon.Reward> rewards;

@@ -39,7 +39,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Null forces a fresh FileInfo for each item. Passing an existing one
                             // would merge items together.
-                            var obj2 = Read(null, source);
+                            var obj2 = Read((global::ClientServerCommon.ClientManifest.FileInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
                             obj1.Add(obj2);
                         } while(source.TryReadFieldHeader(fieldNumber1));
@@ -246,7 +246,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                         {
                             var obj1 = obj;
                             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var obj2 = Read(null, source);
+                            var obj2 = Read((global::ClientServerCommon.CampaignConfig.Zone)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
                             obj1.Add(obj2);
                         } while(source.TryReadFieldHeader(fieldNumber1));
@@ -263,7 +263,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                         {
                             var obj1 = obj;
                             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var obj2 = Read(null, source);
+                            var obj2 = Read((global::ClientServerCommon.CampaignConfig.ActivityZone)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
                             obj1.Add(obj2);
                         } while(source.TryReadFieldHeader(fieldNumber1));
@@ -280,7 +280,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                         {
                             var obj1 = obj;
                             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var obj2 = Read(null, source);
+                            var obj2 = Read((global::ClientServerCommon.CampaignConfig.RewardDesc)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
                             obj1.Add(obj2);
                         } while(source.TryReadFieldHeader(fieldNumber1));
@@ -423,7 +423,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                         {
                             var obj1 = obj;
                             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var obj2 = Read(null, source);
+                            var obj2 = Read((global::ClientServerCommon.CampaignConfig.DungeonDifficulty)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
                             obj1.Add(obj2);
                         } while(source.TryReadFieldHeader(fieldNumber1));
@@ -599,7 +599,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                         {
                             var obj1 = obj;
                             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var obj2 = Read(null, source);
+                            var obj2 = Read((global::ClientServerCommon.CampaignConfig.Dungeon)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
                             obj1.Add(obj2);
                         } while(source.TryReadFieldHeader(fieldNumber1));

@@ -17,7 +17,7 @@ public sealed partial class ClientCommon_c1:TypeModel {
             // leaves the member untouched. Example: difficultyType 2 writes 08 02, the header
             // (1<<3)|0 = 8 followed by varint 2, while difficultyType 0 writes nothing.
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // WriteInt32 sign-extends negatives to 64 bits, so any negative value costs 10
                 // bytes. 300 takes 2 bytes (AC 02) and -1 takes 10.
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
@@ -50,7 +50,7 @@ public sealed partial class ClientCommon_c1:TypeModel {
         {
             int val = obj.dungeonResetCount;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }
@@ -152,35 +152,35 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
         {
             int val = obj.id;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }
         {
             int val = obj.sceneId;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }
         {
             int val = obj.icon;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }
         {
             int val = obj.recommendLevel;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }
         {
             int val = obj.difficulty;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }
@@ -198,7 +198,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
         {
             int val = obj.everyDayMaxEnterTimes;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }
@@ -214,21 +214,21 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
         {
             int val = obj.rewardSetId;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }
         {
             int val = obj.achievementRewardSetId;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }
         {
             int val = obj.mustFallRewardSetId;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }
@@ -462,21 +462,21 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
         {
             int val = obj.StageType;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }
         {
             int val = obj.StageIndex;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }
         {
             int val = obj.DialogueId;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }
@@ -536,7 +536,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
         {
             int val = obj.type;
             if(val!=0){
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
             }
         }

@@ -70,7 +70,7 @@ public sealed partial class ClientCommon_c1 : TypeModel {
     {
       int tmpFld = instance.id;
       if (tmpFld != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // An int32 varint takes 1 to 5 bytes when non-negative. A negative value is sign-extended
         // and always takes 10 bytes.
         ProtoWriter.WriteInt32(tmpFld, dest);
@@ -88,7 +88,7 @@ public sealed partial class ClientCommon_c1 : TypeModel {
     {
       int tmpFld = instance.durationDay;
       if (tmpFld != default(int)) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmpFld, dest);
       }
     }
@@ -330,7 +330,7 @@ public sealed partial class ClientCommon_c1 : TypeModel {
             int item = enumerator.Current;
             // Each level requirement gets its own tag, so 3 entries cost 3 headers, not one packed
             // block.
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(item, dest);
           }
         } finally {
@@ -439,7 +439,7 @@ public sealed partial class ClientCommon_c1 : TypeModel {
         } else {
           var tmp4 = ProtoReader.StartSubItem(source);
           // Reads varints until the packed block's length is used up. An empty block adds nothing.
-          while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+          while (ProtoReader.HasSubValue(WireType.Variant, source)) {
             effectiveList.Add(source.ReadInt32());
           }
           // Closes the packed block so reading resumes right after it.
@@ -471,21 +471,21 @@ public sealed partial class ClientCommon_c1 : TypeModel {
     {
       int tmpFld = instance.id;
       if (tmpFld != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmpFld, dest);
       }
     }
     {
       int tmpFld = instance.evaluation;
       if (tmpFld != default(int)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmpFld, dest);
       }
     }
     {
       int tmpFld = instance.baseExperienceForUpgrading;
       if (tmpFld != default(int)) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmpFld, dest);
       }
     }
@@ -526,7 +526,7 @@ public sealed partial class ClientCommon_c1 : TypeModel {
     {
       int tmpFld = instance.maxLevel;
       if (tmpFld != default(int)) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmpFld, dest);
       }
     }
@@ -551,7 +551,7 @@ public sealed partial class ClientCommon_c1 : TypeModel {
     {
       int tmpFld = instance.sortIdx;
       if (tmpFld != default(int)) {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmpFld, dest);
       }
     }

@@ -569,7 +569,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
 			// Avatar holds.
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 				ProtoWriter.WriteInt32(num, b);
 			}
 			string text = a.skeleton;
@@ -823,7 +823,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
 			// An id of 0 is left off the wire, so it reads back as the constructor default.
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 				ProtoWriter.WriteInt32(num, b);
 			}
 			string text = a.name;

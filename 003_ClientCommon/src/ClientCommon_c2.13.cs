@@ -117,17 +117,17 @@ public sealed partial class ClientCommon_c2 : TypeModel {
 		if (type != 0) {
 			// The header for field 1 as a varint is the single byte 0x08, so a type of 300 is
 			// written as 08 AC 02. A negative int32 takes 10 bytes as a varint.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(type, protoWriter);
 		}
 		int value = requirement.value;
 		if (value != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(value, protoWriter);
 		}
 		bool required = requirement.required;
 		if (required) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 			ProtoWriter.WriteBoolean(required, protoWriter);
 		}
 		// Extension data captured by Read is written after the known fields. This keeps unknown
@@ -195,32 +195,32 @@ public sealed partial class ClientCommon_c2 : TypeModel {
 		}
 		int id = avatar.id;
 		if (id != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(id, protoWriter);
 		}
 		int avatarAssetId = avatar.avatarAssetId;
 		if (avatarAssetId != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(avatarAssetId, protoWriter);
 		}
 		int qualityLevel = avatar.qualityLevel;
 		if (qualityLevel != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(qualityLevel, protoWriter);
 		}
 		int evaluation = avatar.evaluation;
 		if (evaluation != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(evaluation, protoWriter);
 		}
 		bool expAvatar = avatar.expAvatar;
 		if (expAvatar) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
 			ProtoWriter.WriteBoolean(expAvatar, protoWriter);
 		}
 		int attributePoint = avatar.attributePoint;
 		if (attributePoint != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(attributePoint, protoWriter);
 		}
 		// Repeated sub-messages are written unpacked, one header per element. A null list and an
@@ -240,12 +240,12 @@ public sealed partial class ClientCommon_c2 : TypeModel {
 		}
 		int maxBreakthroughCount = avatar.maxBreakthroughCount;
 		if (maxBreakthroughCount != 0) {
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(maxBreakthroughCount, protoWriter);
 		}
 		int baseExperienceForUpgrading = avatar.baseExperienceForUpgrading;
 		if (baseExperienceForUpgrading != 0) {
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(baseExperienceForUpgrading, protoWriter);
 		}
 		float expFactorForUpgrading = avatar.expFactorForUpgrading;
@@ -283,7 +283,7 @@ public sealed partial class ClientCommon_c2 : TypeModel {
 		}
 		int avatarDefaultSkillId = avatar.avatarDefaultSkillId;
 		if (avatarDefaultSkillId != 0) {
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(avatarDefaultSkillId, protoWriter);
 		}
 		float evaluationIncreaseFactor = avatar.evaluationIncreaseFactor;
@@ -306,17 +306,17 @@ public sealed partial class ClientCommon_c2 : TypeModel {
 		}
 		int gender = avatar.gender;
 		if (gender != 0) {
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(gender, protoWriter);
 		}
 		bool showInHandBook = avatar.showInHandBook;
 		if (showInHandBook) {
-			ProtoWriter.WriteFieldHeader(19, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, protoWriter);
 			ProtoWriter.WriteBoolean(showInHandBook, protoWriter);
 		}
 		int traitType = avatar.traitType;
 		if (traitType != 0) {
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(traitType, protoWriter);
 		}
 		List<global::ClientServerCommon.AvatarConfig.AssembleSetting> assembleSettings = avatar.assembleSettings;
@@ -341,12 +341,12 @@ public sealed partial class ClientCommon_c2 : TypeModel {
 		}
 		int sortIdx = avatar.sortIdx;
 		if (sortIdx != 0) {
-			ProtoWriter.WriteFieldHeader(23, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(23, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(sortIdx, protoWriter);
 		}
 		int avatarProbability = avatar.avatarProbability;
 		if (avatarProbability != 0) {
-			ProtoWriter.WriteFieldHeader(24, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(avatarProbability, protoWriter);
 		}
 		// Unknown fields go last. Field order does not matter to the reader, which dispatches on
@@ -563,17 +563,17 @@ public sealed partial class ClientCommon_c2 : TypeModel {
 		}
 		int id = avatarScorll.id;
 		if (id != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(id, protoWriter);
 		}
 		int count = avatarScorll.count;
 		if (count != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(count, protoWriter);
 		}
 		int sellPrice = avatarScorll.sellPrice;
 		if (sellPrice != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 			ProtoWriter.WriteInt32(sellPrice, protoWriter);
 		}
 		ProtoWriter.AppendExtensionData(avatarScorll, protoWriter);

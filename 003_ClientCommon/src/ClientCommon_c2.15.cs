@@ -13,62 +13,62 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     if (winBattleScore != default(int)) {
       // Field numbers 1 to 21 are the wire contract shared with Read and with the other side.
       // Renumbering or reusing one breaks existing peers.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(winBattleScore, writer);
     }
     var initScore = config.initScore;
     if (initScore != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(initScore, writer);
     }
     var freeRefreshCount = config.freeRefreshCount;
     if (freeRefreshCount != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(freeRefreshCount, writer);
     }
     var notFreeRefreshCount = config.notFreeRefreshCount;
     if (notFreeRefreshCount != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(notFreeRefreshCount, writer);
     }
     var sceneId = config.sceneId;
     if (sceneId != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(sceneId, writer);
     }
     var startWeek = config.startWeek;
     if (startWeek != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(startWeek, writer);
     }
     var refreshEnemyCount = config.refreshEnemyCount;
     if (refreshEnemyCount != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(refreshEnemyCount, writer);
     }
     var groupRankDisplayCount = config.groupRankDisplayCount;
     if (groupRankDisplayCount != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(groupRankDisplayCount, writer);
     }
     var areaRankDisplayCount = config.areaRankDisplayCount;
     if (areaRankDisplayCount != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(areaRankDisplayCount, writer);
     }
     var levelRankDisplayCount = config.levelRankDisplayCount;
     if (levelRankDisplayCount != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(levelRankDisplayCount, writer);
     }
     var combatResultDisplayCount = config.combatResultDisplayCount;
     if (combatResultDisplayCount != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(combatResultDisplayCount, writer);
     }
     var areaOrzRankLimit = config.areaOrzRankLimit;
     if (areaOrzRankLimit != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(areaOrzRankLimit, writer);
     }
     {
@@ -373,22 +373,22 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     if ((object)((global::System.Object)cost).GetType() != (object)typeof(global::ClientServerCommon.MultiCombatConfig.RefreshCost)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.MultiCombatConfig.RefreshCost), ((global::System.Object)cost).GetType());
     var id = cost.id;
     if (id != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
     }
     var count = cost.count;
     if (count != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
     }
     var fromStep = cost.fromStep;
     if (fromStep != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(fromStep, writer);
     }
     var increase = cost.increase;
     if (increase != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(increase, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)cost, writer);
@@ -436,12 +436,12 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     if ((object)((global::System.Object)scoreReward).GetType() != (object)typeof(global::ClientServerCommon.MultiCombatConfig.ScoreReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.MultiCombatConfig.ScoreReward), ((global::System.Object)scoreReward).GetType());
     var id = scoreReward.id;
     if (id != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
     }
     var score = scoreReward.score;
     if (score != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(score, writer);
     }
     {

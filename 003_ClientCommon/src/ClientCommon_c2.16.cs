@@ -79,7 +79,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     // at its initial value. A negative value costs a 10-byte varint; for example, fromRank -1
     // takes 10 bytes plus a 1-byte header.
     if(schemaValue3 != 0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue3, dest);
     }
 
@@ -160,7 +160,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
 
     var schemaValue4 = instance.fromStep;
     if(schemaValue4 != 0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue4, dest);
     }
 
@@ -294,13 +294,13 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     if((object)instance.GetType() != (object)typeof(global::ClientServerCommon.MultiCombatConfig.MultiCombatOrz)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.MultiCombatConfig.MultiCombatOrz), instance.GetType());
     var schemaValue3 = instance.type;
     if(schemaValue3 != 0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue3, dest);
     }
 
     var schemaValue4 = instance.iconId;
     if(schemaValue4 != 0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue4, dest);
     }
 
@@ -479,13 +479,13 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     if((object)instance.GetType() != (object)typeof(global::ClientServerCommon.MineConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.MineConfig), instance.GetType());
     var schemaValue3 = instance.maxAssistFriendsNum;
     if(schemaValue3 != 0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue3, dest);
     }
 
     var schemaValue4 = instance.minPlayerValue;
     if(schemaValue4 != 0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue4, dest);
     }
 
@@ -517,7 +517,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     var schemaValue8 = instance.resetTime;
     // resetTime is 64-bit and written as an Int64 varint. Only exactly 0L is skipped.
     if(schemaValue8 != 0L) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(schemaValue8, dest);
     }
 
@@ -544,7 +544,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
 
     var schemaValue11 = instance.minRefreshSecond;
     if(schemaValue11 != 0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue11, dest);
     }
 

@@ -10,7 +10,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
 	/// that same type for the reader to fill. The boxed result is returned to the library either
 	/// way.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoReader source)
 	{
 		// Each case number must stay equal to the key the model gives that type. If a type is
 		// added, removed or reordered without renumbering the cases in step, its key will route to

@@ -10,14 +10,14 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     if (__pbn__winCountTodayNotAttack != default(int)) {
       // With field 1 and wire type Varint, the header is the single byte 08. Field numbers here
       // must match the cases in Read; renumbering breaks data written earlier.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // Int32 is written as a varint. 300 takes two bytes (AC 02), while a negative value such as
       // -1 is sign-extended and takes ten bytes.
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__winCountTodayNotAttack, writer);
     }
     int __pbn__sendToClientCountLimit = obj.sendToClientCountLimit;
     if (__pbn__sendToClientCountLimit != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__sendToClientCountLimit, writer);
     }
     // Unknown fields kept from an earlier read are written back after the known fields, so a round
@@ -57,12 +57,12 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     if ((((object)obj).GetType() != typeof(global::ClientServerCommon.GuildConfig.RevengeControl))) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.RevengeControl), ((object)obj).GetType()); }
     int __pbn__countLimit = obj.countLimit;
     if (__pbn__countLimit != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__countLimit, writer);
     }
     int __pbn__dayLimit = obj.dayLimit;
     if (__pbn__dayLimit != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__dayLimit, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -134,12 +134,12 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     if ((((object)obj).GetType() != typeof(global::ClientServerCommon.GuildConfig.GuildNews))) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.GuildNews), ((object)obj).GetType()); }
     int __pbn__newsType = obj.newsType;
     if (__pbn__newsType != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__newsType, writer);
     }
     int __pbn__gotoUI = obj.gotoUI;
     if (__pbn__gotoUI != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__gotoUI, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -247,22 +247,22 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
     int __pbn__firstFactor = obj.firstFactor;
     if (__pbn__firstFactor != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__firstFactor, writer);
     }
     int __pbn__chargeMaxAppleGoodId = obj.chargeMaxAppleGoodId;
     if (__pbn__chargeMaxAppleGoodId != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__chargeMaxAppleGoodId, writer);
     }
     int __pbn__rechargeType = obj.rechargeType;
     if (__pbn__rechargeType != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__rechargeType, writer);
     }
     int __pbn__exchangeRate = obj.exchangeRate;
     if (__pbn__exchangeRate != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__exchangeRate, writer);
     }
     float __pbn__showFactor = obj.showFactor;
@@ -274,7 +274,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     }
     int __pbn__type = obj.type;
     if (__pbn__type != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__type, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -345,19 +345,19 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     if ((((object)obj).GetType() != typeof(global::ClientServerCommon.AppleGoodConfig.AppleGood))) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.AppleGoodConfig.AppleGood), ((object)obj).GetType()); }
     int __pbn__id = obj.id;
     if (__pbn__id != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__id, writer);
     }
     int __pbn__minDisplayVIPLevel = obj.minDisplayVIPLevel;
     if (__pbn__minDisplayVIPLevel != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__minDisplayVIPLevel, writer);
     }
     bool __pbn__hideInApple = obj.hideInApple;
     // Only true is written. A false value sends nothing and reads back as the object's existing
     // value.
     if (__pbn__hideInApple != default(bool)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(__pbn__hideInApple, writer);
     }
     var __pbn__productId = obj.productId;
@@ -371,17 +371,17 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     }
     int __pbn__costRMB = obj.costRMB;
     if (__pbn__costRMB != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__costRMB, writer);
     }
     int __pbn__realMoneyCount = obj.realMoneyCount;
     if (__pbn__realMoneyCount != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__realMoneyCount, writer);
     }
     int __pbn__realMoneyCountExtra = obj.realMoneyCountExtra;
     if (__pbn__realMoneyCountExtra != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__realMoneyCountExtra, writer);
     }
     var __pbn__desc = obj.desc;
@@ -391,17 +391,17 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     }
     bool __pbn__isCentCost = obj.isCentCost;
     if (__pbn__isCentCost != default(bool)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(__pbn__isCentCost, writer);
     }
     bool __pbn__showInMenuRecharge = obj.showInMenuRecharge;
     if (__pbn__showInMenuRecharge != default(bool)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(__pbn__showInMenuRecharge, writer);
     }
     int __pbn__monthCardId = obj.monthCardId;
     if (__pbn__monthCardId != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__monthCardId, writer);
     }
     // Unknown fields come last, after field 11.

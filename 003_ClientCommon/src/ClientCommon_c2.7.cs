@@ -321,7 +321,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         {
             // The tag for field 1 as a varint is (1 << 3) | 0 = 0x08. A negative id written
             // through WriteInt32 takes 10 bytes as a varint.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
         List<ClientServerCommon.TutorialConfig.Step> steps = tutorial.steps;
@@ -422,13 +422,13 @@ public sealed partial class ClientCommon_c2 : TypeModel
         // in this file.
         if (speed != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(speed, writer);
         }
         int sceneId = tutorialCombat.sceneId;
         if (sceneId != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sceneId, writer);
         }
         ProtoWriter.AppendExtensionData(tutorialCombat, writer);
@@ -493,14 +493,14 @@ public sealed partial class ClientCommon_c2 : TypeModel
         int playerLevel = campaignGuid.playerLevel;
         if (playerLevel != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(playerLevel, writer);
         }
         // The flag is written only when true, so false is encoded by leaving field 2 out. A reader
         // merging into an object whose flag is already true keeps it true.
         if (campaignGuid.openTutorial)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(true, writer);
         }
         ClientServerCommon.TutorialConfig.Action firstCampaignRewardAction = campaignGuid.firstCampaignRewardAction;
@@ -530,7 +530,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         int showReardAvaliableLevel = campaignGuid.showReardAvaliableLevel;
         if (showReardAvaliableLevel != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(showReardAvaliableLevel, writer);
         }
         ProtoWriter.AppendExtensionData(campaignGuid, writer);
@@ -648,7 +648,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         int openFuncPlayerLevel = combatFailGuid.openFuncPlayerLevel;
         if (openFuncPlayerLevel != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(openFuncPlayerLevel, writer);
         }
         List<ClientServerCommon.TutorialConfig.Action> avatarGuids = combatFailGuid.avatarGuids;
@@ -697,7 +697,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         int particleCloseLevel = combatFailGuid.particleCloseLevel;
         if (particleCloseLevel != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(particleCloseLevel, writer);
         }
         List<ClientServerCommon.TutorialConfig.CombatFailGuid.GuidSort> guidSorts = combatFailGuid.guidSorts;

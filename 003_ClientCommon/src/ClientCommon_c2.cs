@@ -145,19 +145,19 @@ using pb = global::ProtoBuf;
       // with, so a zero value and a missing value look the same on the wire. The header for field
       // 1 as Varint is the single byte (1 << 3) | 0 = 0x08.
       if(num != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Int32 values go out as plain varints, not zigzag. A small positive value takes one byte,
         // but any negative value such as -1 takes 10 bytes.
         ProtoWriter.WriteInt32(num, dest);
       }
       num = obj.subId;
       if(num != default(int)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       num = obj.value;
       if(num != default(int)) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       // Writes back fields the reader did not recognise and stored as extension data. A record
@@ -214,7 +214,7 @@ using pb = global::ProtoBuf;
       int num;
       num = obj.type;
       if(num != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       string str;
@@ -268,7 +268,7 @@ using pb = global::ProtoBuf;
         {
           // Each element gets its own header (unpacked). An element equal to zero is still written
           // here, unlike the single-value fields.
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoWriter.WriteInt32(invlRigths[i], dest);
         }
       }
@@ -306,7 +306,7 @@ using pb = global::ProtoBuf;
               // end of that length, and EndSubItem checks that exactly that many bytes were
               // consumed.
               SubItemToken token = ProtoReader.StartSubItem(source);
-              while(ProtoReader.HasSubValue(WireType.Varint, source))
+              while(ProtoReader.HasSubValue(WireType.Variant, source))
                 invlRigths.Add((int)source.ReadInt32());
               ProtoReader.EndSubItem(token, source);
             }
@@ -330,7 +330,7 @@ using pb = global::ProtoBuf;
       int num;
       num = obj.id;
       if(num != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       string str;
@@ -343,7 +343,7 @@ using pb = global::ProtoBuf;
         List<int> rgts = obj.rights;
         for(int i = 0; i < rgts.Count; i++)
         {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
           ProtoWriter.WriteInt32(rgts[i], dest);
         }
       }
@@ -351,7 +351,7 @@ using pb = global::ProtoBuf;
       // are read back.
       num = obj.maxInviteCount;
       if(num != default(int)) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       ProtoWriter.AppendExtensionData(obj, dest);
@@ -391,7 +391,7 @@ using pb = global::ProtoBuf;
               while(source.TryReadFieldHeader(field));
             } else {
               SubItemToken token = ProtoReader.StartSubItem(source);
-              while(ProtoReader.HasSubValue(WireType.Varint, source))
+              while(ProtoReader.HasSubValue(WireType.Variant, source))
                 rgts.Add((int)source.ReadInt32());
               ProtoReader.EndSubItem(token, source);
             }
@@ -420,17 +420,17 @@ using pb = global::ProtoBuf;
       int num;
       num = obj.level;
       if(num != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       num = obj.assetId;
       if(num != default(int)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       num = obj.guildMoneyCost;
       if(num != default(int)) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       string str;

@@ -19,19 +19,19 @@ public sealed partial class ClientCommon_c2 : TypeModel
         {
             if (obj.star != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Under the protobuf varint rules a negative int32 is sign-extended to 64 bits, so
                 // it costs ten bytes instead of one to five.
                 ProtoWriter.WriteInt32(obj.star, writer);
             }
             if (obj.breakCount != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.breakCount, writer);
             }
             if (obj.price != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.price, writer);
             }
             // Unknown fields captured on read are written after the known ones, so data from a
@@ -155,7 +155,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         {
             if (obj.level != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.level, writer);
             }
             // The test against 0f is also false for -0f, so negative zero is skipped too. NaN
@@ -181,7 +181,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         {
             if (obj.type != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.type, writer);
             }
             if (obj.typeFactor != 0f)
@@ -197,7 +197,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
             }
             if (obj.displayType != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.displayType, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -213,17 +213,17 @@ public sealed partial class ClientCommon_c2 : TypeModel
         {
             if (obj.id != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.id, writer);
             }
             if (obj.level != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.level, writer);
             }
             if (obj.type != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.type, writer);
             }
             if (obj.score != 0f)
@@ -279,7 +279,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         {
             if (obj.id != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.id, writer);
             }
             if (obj.weight != 0f)

@@ -142,7 +142,7 @@ namespace WeldaNix.ClientHelper
             this.m_status = CreateAccountStatus.create_account_status_init;
 
             int messageID = 0;
-            object message = m_ClientHelper.getSerializer().Deserialize(buffer, offset, length, out messageID);
+            object message = m_ClientHelper.getSerializer().Deserialize(buffer, offset, length, ref messageID);
             //收到账户认证回应，解析返回得结果做下一步操作
             if (messageID != (int)MessageID.Message_AC_CreateAccountRes)
             {

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using com.weldanix.corgi.protocol;
 using WeldaNix.ClientClass;
-using WeldaNix.ExtClientClass.Config;
 using WeldaNix;
-using KodNet;
 namespace WeldaNix.ClientHelper
 {
 /// <summary>

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using WeldaNix.ClientClass;
-using WeldaNix.ClientHelper.Protocol;
+using Cost = WeldaNix.ClientClass.Cost;
 
 using com.weldanix.corgi.protocol;
-using com.zalranor.sns.gameserver.proto;
 
 namespace WeldaNix.ClientHelper
 {
@@ -12,8 +11,8 @@ namespace WeldaNix.ClientHelper
 		// ---------------------------------------------------- Notice
 		public OnImgNoticeCheck OnImgNoticeCheck
 		{
-			get { return aih; }
-			set { this.aih = value; }
+			get { return onImgNoticeCheck; }
+			set { this.onImgNoticeCheck = value; }
 		}
 		
 		/// <summary>
@@ -24,32 +23,32 @@ namespace WeldaNix.ClientHelper
 		{
 			// Each handler is built before its delegate is registered, because the delegate binds
 			// to that instance. Registering first would dereference a null field and throw.
-			this.aie = new CG_NoticeReqHandler(this, this.aks);
+			this.cg_NoticeReqHandler = new CG_NoticeReqHandler(this, this.transmitter);
 			// The message id given to RegisterProtocol and to RegisterProtocolHandler must be the
 			// same, so a reply of this id is read as this type and reaches this handler.
-			this.ala.RegisterProtocol(327771, typeof(GC_NoticeRes));
-			this.ala.RegisterProtocolHandler(327771, this.aie.OnGC_NoticeRes);
+			this.protoBufController.RegisterProtocol(327771, typeof(GC_NoticeRes));
+			this.protoBufController.RegisterProtocolHandler(327771, this.cg_NoticeReqHandler.OnGC_NoticeRes);
 
-			this.aif = new CG_ImgNoticeCheckReqHandler(this, this.aks);
-			this.ala.RegisterProtocol(327976, typeof(GC_ImgNoticeCheckRes));
-			this.ala.RegisterProtocolHandler(327976, this.aif.OnGC_ImgNoticeCheckRes);
+			this.cg_ImgNoticeCheckReqHandler = new CG_ImgNoticeCheckReqHandler(this, this.transmitter);
+			this.protoBufController.RegisterProtocol(327976, typeof(GC_ImgNoticeCheckRes));
+			this.protoBufController.RegisterProtocolHandler(327976, this.cg_ImgNoticeCheckReqHandler.OnGC_ImgNoticeCheckRes);
 		}
 		
 		/// <summary>
 		/// Requests an image notice check. The return value is whatever the handler reports. If
-		/// Init_Notice has not run, aif is null and this call throws.
+		/// Init_Notice has not run, cg_ImgNoticeCheckReqHandler is null and this call throws.
 		/// </summary>
 		public bool ImgNoticeCheck (int callback, int id)
 		{
-			return this.aif.CG_ImgNoticeCheckReq (callback, id);
+			return this.cg_ImgNoticeCheckReqHandler.CG_ImgNoticeCheckReq (callback, id);
 		}
 		
 		//---------------------------------------------------------------整合福利-------------------------------------------------------------
 		
 		public OnIntegrationWelfarePick OnIntegrationWelfarePick
 		{
-			get { return aij; }
-			set { this.aij = value; }
+			get { return onIntegrationWelfarePick; }
+			set { this.onIntegrationWelfarePick = value; }
 		}
 		
 		/// <summary>
@@ -57,35 +56,35 @@ namespace WeldaNix.ClientHelper
 		/// id.
 		/// </summary>
 		public void Init_IntegrationWelfare(){
-			this.aii = new CG_IntegrationWelfarePickHandler(this, this.aks);
+			this.cg_IntegrationWelfarePickHandler = new CG_IntegrationWelfarePickHandler(this, this.transmitter);
 			getProtoBufferController().RegisterProtocol(327971, typeof(GC_IntegrationWelfarePickRes));
-			getProtoBufferController().RegisterProtocolHandler(327971, this.aii.OnGC_IntegrationWelfarePickRes);
+			getProtoBufferController().RegisterProtocolHandler(327971, this.cg_IntegrationWelfarePickHandler.OnGC_IntegrationWelfarePickRes);
 		}
 		
 		/// <summary>
-		/// Calls aii, which only Init_IntegrationWelfare sets. Call that first or this throws on a
+		/// Calls cg_IntegrationWelfarePickHandler, which only Init_IntegrationWelfare sets. Call that first or this throws on a
 		/// null field.
 		/// </summary>
 		public bool integrationWelfarePick(int callback, int integrationWelfareInfoId, int avatarResourceId){
-			return this.aii.CG_IntegrationWelfarePickReq(callback, integrationWelfareInfoId, avatarResourceId);
+			return this.cg_IntegrationWelfarePickHandler.CG_IntegrationWelfarePickReq(callback, integrationWelfareInfoId, avatarResourceId);
 		}
 		//------------------------------------神秘商店------------------------------------
 		public OnMysteryShopBuy OnMysteryShopBuy 
 		{ 
-			set {ain = value; } 
-			get {return ain;}
+			set {onMysteryShopBuy = value; } 
+			get {return onMysteryShopBuy;}
 		}
 		
 		public OnMysteryShopChange OnMysteryShopChange 
 		{ 
-			set {aio = value; } 
-			get {return aio;}
+			set {onMysteryShopChange = value; } 
+			get {return onMysteryShopChange;}
 		}
 		
 		public OnMysteryShopQuery OnMysteryShopQuery 
 		{ 
-			set {aip = value; } 
-			get {return aip;}
+			set {onMysteryShopQuery = value; } 
+			get {return onMysteryShopQuery;}
 		}
 		
 		/// <summary>
@@ -94,47 +93,47 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public void Init_MysteryShop()
 		{
-			aik = new C2G_MysteryShopBuyReq(this,this.aks); 
-			this.ala.RegisterProtocol(327871,typeof(GC_MysteryShopBuyRes));
-			this.ala.RegisterProtocolHandler(327871, aik.MysteryShopBuyReqProcess); 
+			cg_MysteryShopBuyReqHandler = new C2G_MysteryShopBuyReq(this,this.transmitter); 
+			this.protoBufController.RegisterProtocol(327871,typeof(GC_MysteryShopBuyRes));
+			this.protoBufController.RegisterProtocolHandler(327871, cg_MysteryShopBuyReqHandler.MysteryShopBuyReqProcess); 
 
-			ail = new C2G_MysteryShopChangeReq(this, this.aks);
-			this.ala.RegisterProtocol(327869, typeof(GC_MysteryShopChangeRes));
-			this.ala.RegisterProtocolHandler(327869, ail.MainsterShopChangeReqProcess);
+			cg_MysteryShopChangeReqHandler = new C2G_MysteryShopChangeReq(this, this.transmitter);
+			this.protoBufController.RegisterProtocol(327869, typeof(GC_MysteryShopChangeRes));
+			this.protoBufController.RegisterProtocolHandler(327869, cg_MysteryShopChangeReqHandler.MainsterShopChangeReqProcess);
 
-			aim = new C2G_MysteryShopQueryReq(this, this.aks);
-			this.ala.RegisterProtocol(327867, typeof(GC_MysteryShopQueryRes));
-			this.ala.RegisterProtocolHandler(327867, aim.MysteryShopQueryReqProcess);
+			cg_MysteryShopQueryReqHandler = new C2G_MysteryShopQueryReq(this, this.transmitter);
+			this.protoBufController.RegisterProtocol(327867, typeof(GC_MysteryShopQueryRes));
+			this.protoBufController.RegisterProtocolHandler(327867, cg_MysteryShopQueryReqHandler.MysteryShopQueryReqProcess);
 		}
 		
 		/// <summary>
-		/// Goes to aim, which is set only in Init_MysteryShop.
+		/// Goes to cg_MysteryShopQueryReqHandler, which is set only in Init_MysteryShop.
 		/// </summary>
 		public bool queryMysteryShop(int callback, int type)
 		{
-			return aim.MysteryShopQueryReqProcess(callback, type);
+			return cg_MysteryShopQueryReqHandler.MysteryShopQueryReqProcess(callback, type);
 		}
 		/// <summary>
-		/// Goes to ail, which is set only in Init_MysteryShop.
+		/// Goes to cg_MysteryShopChangeReqHandler, which is set only in Init_MysteryShop.
 		/// </summary>
 		public bool changeMysteryShop(int callback, int type)
 		{
-			return ail.MainsterShopChangeReqProcess(callback,type);
+			return cg_MysteryShopChangeReqHandler.MainsterShopChangeReqProcess(callback,type);
 		}
 		/// <summary>
-		/// Goes to aik. goodId and type are passed through unchanged.
+		/// Goes to cg_MysteryShopBuyReqHandler. goodId and type are passed through unchanged.
 		/// </summary>
 		public bool buyMysteryShop(int callback, int goodId, int type)
 		{
-			return aik.MysteryShopBuyReqProcess(callback, goodId, type);
+			return cg_MysteryShopBuyReqHandler.MysteryShopBuyReqProcess(callback, goodId, type);
 		}
 		
 		//------------------------邪王-----------------------------------//
 		
 		public OnQueryRageAchievementInfo OnQueryRageAchievementInfo
 		{
-			get { return air; }
-			set { this.air = value; }
+			get { return onQueryRageAchievementInfo; }
+			set { this.onQueryRageAchievementInfo = value; }
 		}
 		
 		/// <summary>
@@ -143,9 +142,9 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public void Init_Rage()
 		{
-			this.aiq = new CG_QueryRageAchievementInfoReqHandler(this, this.aks);
+			this.cg_QueryRageAchievementInfoReqHandler = new CG_QueryRageAchievementInfoReqHandler(this, this.transmitter);
 			getProtoBufferController().RegisterProtocol(327984, typeof(GC_QueryRageAchievementInfoRes));
-			getProtoBufferController().RegisterProtocolHandler(327984, this.aiq.OnGC_QueryRageAchievementInfoRes);
+			getProtoBufferController().RegisterProtocolHandler(327984, this.cg_QueryRageAchievementInfoReqHandler.OnGC_QueryRageAchievementInfoRes);
 		}
 		
 		/// <summary>
@@ -153,37 +152,37 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public bool queryRageAchievementInfo(int callback)
 		{
-			return this.aiq.CG_QueryRageAchievementInfoReq(callback);
+			return this.cg_QueryRageAchievementInfoReqHandler.CG_QueryRageAchievementInfoReq(callback);
 		}		
 		
 		//------------------------------------神将交易------------------------------------
 		public OnQueryAvatarList OnQueryAvatarList
 		{
-			get{return aiy;}
+			get{return onQueryAvatarList;}
 		}
 		public OnBuyConsignment OnBuyConsignment
 		{ 
-			get{return aiz;}
+			get{return onBuyConsignment;}
 		}
 		
 		public OnConsignment OnConsignment
 		{ 
-			get{return aja;}
+			get{return onConsignment;}
 		}
 		
 		public OnDownshelf OnDownshelf
 		{ 
-			get{return ajb;}
+			get{return onDownshelf;}
 		}
 		
 		public OnQueryConsignmentList OnQueryConsignmentList
 		{ 
-			get{return ajc;}
+			get{return onQueryConsignmentList;}
 		}
 		
 		public OnQuerySelfConsignment OnQuerySelfConsignment
 		{ 
-			get{return ajd;}
+			get{return onQuerySelfConsignment;}
 		}
 
         /// <summary>
@@ -192,31 +191,31 @@ namespace WeldaNix.ClientHelper
         /// </summary>
         public void Init_Exchange()
         {
-            this.ais = new CF_BuyConsignmentReqHandler(this, this.aks);
+            this.cf_BuyConsignmentReqHandler = new CF_BuyConsignmentReqHandler(this, this.transmitter);
             this.getProtoBufferController().RegisterProtocol(393269, typeof(FC_BuyConsignmentRes));
-            this.getProtoBufferController().RegisterProtocolHandler(393269, this.ais.OnFC_BuyConsignmentRes);
+            this.getProtoBufferController().RegisterProtocolHandler(393269, this.cf_BuyConsignmentReqHandler.OnFC_BuyConsignmentRes);
 
-            this.ait = new CF_ConsignmentReqHandler(this, this.aks);
+            this.cf_ConsignmentReqHandler = new CF_ConsignmentReqHandler(this, this.transmitter);
             this.getProtoBufferController().RegisterProtocol(393265, typeof(FC_ConsignmentRes));
-            this.getProtoBufferController().RegisterProtocolHandler(393265, this.ait.OnFC_ConsignmentRes);
+            this.getProtoBufferController().RegisterProtocolHandler(393265, this.cf_ConsignmentReqHandler.OnFC_ConsignmentRes);
 
-            this.aiu = new CF_DownshelfReqHandler(this, this.aks);
+            this.cf_DownshelfReqHandler = new CF_DownshelfReqHandler(this, this.transmitter);
             this.getProtoBufferController().RegisterProtocol(393267, typeof(FC_DownshelfRes));
-            this.getProtoBufferController().RegisterProtocolHandler(393267, this.aiu.OnFC_DownshelfRes);
+            this.getProtoBufferController().RegisterProtocolHandler(393267, this.cf_DownshelfReqHandler.OnFC_DownshelfRes);
 
-            this.aiv = new CF_QueryConsignmentListReqHandler(this, this.aks);
+            this.cf_QueryConsignmentListReqHandler = new CF_QueryConsignmentListReqHandler(this, this.transmitter);
             this.getProtoBufferController().RegisterProtocol(393273, typeof(FC_QueryConsignmentListRes));
-            this.getProtoBufferController().RegisterProtocolHandler(393273, this.aiv.OnFC_QueryConsignmentListRes);
+            this.getProtoBufferController().RegisterProtocolHandler(393273, this.cf_QueryConsignmentListReqHandler.OnFC_QueryConsignmentListRes);
 
-            this.aiw = new CF_QuerySelfConsignmentReqHandler(this, this.aks);
+            this.cf_QuerySelfConsignmentReqHandler = new CF_QuerySelfConsignmentReqHandler(this, this.transmitter);
             this.getProtoBufferController().RegisterProtocol(393271, typeof(FC_QuerySelfConsignmentRes));
-            this.getProtoBufferController().RegisterProtocolHandler(393271, this.aiw.OnFC_QuerySelfConsignmentRes);
+            this.getProtoBufferController().RegisterProtocolHandler(393271, this.cf_QuerySelfConsignmentReqHandler.OnFC_QuerySelfConsignmentRes);
 
-            // This block registers through ala directly. The blocks above register through
+            // This block registers through protoBufController directly. The blocks above register through
             // getProtoBufferController().
-            this.aix = new CF_QueryAvatarListReqHandler(this, this.aks);
-            this.ala.RegisterProtocol(393277, typeof(FC_QueryAvatarListRes));
-            this.ala.RegisterProtocolHandler(393277, this.aix.OnFC_QueryAvatarListRes);
+            this.cf_QueryAvatarListReqHandler = new CF_QueryAvatarListReqHandler(this, this.transmitter);
+            this.protoBufController.RegisterProtocol(393277, typeof(FC_QueryAvatarListRes));
+            this.protoBufController.RegisterProtocolHandler(393277, this.cf_QueryAvatarListReqHandler.OnFC_QueryAvatarListRes);
 
         }
 		
@@ -227,17 +226,17 @@ namespace WeldaNix.ClientHelper
         /// </summary>
         public bool BuyConsignment(int callback, long consignmentIdx, List<Cost> costs)
 		{
-			return this.ais.CF_BuyConsignmentReq(callback, consignmentIdx, costs);
+			return this.cf_BuyConsignmentReqHandler.CF_BuyConsignmentReq(callback, consignmentIdx, costs);
 		}
 		
         public bool Consignment(int callback, string guid, List<Cost> costs)
 		{
-			return this.ait.CF_ConsignmentReq(callback, guid, costs);
+			return this.cf_ConsignmentReqHandler.CF_ConsignmentReq(callback, guid, costs);
 		}
 		
 		public bool Downshelf(int callback, long consignmentIdx)
 		{
-			return this.aiu.CF_DownshelfReq(callback, consignmentIdx);
+			return this.cf_DownshelfReqHandler.CF_DownshelfReq(callback, consignmentIdx);
 		}
 		
         /// <summary>
@@ -246,24 +245,24 @@ namespace WeldaNix.ClientHelper
         /// </summary>
         public bool QueryConsignmentList(int callback, int type, int subType, int isPrevNotNext, long consignIdx)
 		{
-			return this.aiv.CF_QueryConsignmentListReq(callback, type, subType, isPrevNotNext, consignIdx);
+			return this.cf_QueryConsignmentListReqHandler.CF_QueryConsignmentListReq(callback, type, subType, isPrevNotNext, consignIdx);
 		}
 		
 		public bool QuerySelfConsignment(int callback)
 		{
-			return this.aiw.CF_QuerySelfConsignmentReq(callback);
+			return this.cf_QuerySelfConsignmentReqHandler.CF_QuerySelfConsignmentReq(callback);
 		}
 		
 		public bool QueryAvatarList(int callback, int type)
 		{
-			return this.aix.CF_QueryAvatarListReq(callback, type);
+			return this.cf_QueryAvatarListReqHandler.CF_QueryAvatarListReq(callback, type);
 		}
 
 		//------------------------------------修改角色名------------------------------------//
 		public OnChangeName OnChangeName
 		{
-			set { ajf = value; }
-			get { return ajf; }
+			set { onChangeName = value; }
+			get { return onChangeName; }
 		}
 		
 		/// <summary>
@@ -272,34 +271,34 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public void Init_ChangeName()
 		{
-			aje = new C2S_ChangeNameReq(this, this.aks);
+			cg_ChangeNameReqHandler = new C2S_ChangeNameReq(this, this.transmitter);
 			getProtoBufferController().RegisterProtocol(393336, typeof(com.weldanix.corgi.protocol.FC_ChangeNameRes));
-			getProtoBufferController().RegisterProtocolHandler(393336, aje.ProcessChangeNameRes);
+			getProtoBufferController().RegisterProtocolHandler(393336, cg_ChangeNameReqHandler.ProcessChangeNameRes);
 			
 		}
 			
 		/// <summary>
-		/// aje is only set in Init_ChangeName. Calling this earlier throws.
+		/// cg_ChangeNameReqHandler is only set in Init_ChangeName. Calling this earlier throws.
 		/// </summary>
 		public bool changeName( int callback, string name )
 		{
-			return aje.ProcessChangeNameReq( callback, name );
+			return cg_ChangeNameReqHandler.ProcessChangeNameReq( callback, name );
 		}
 		//-------------------------------------Apple------------------------------
 		public OnApplePurchase OnApplePurchase
 		{
-			set { ajh = value; }
-			get { return ajh; }
+			set { onApplePurchase = value; }
+			get { return onApplePurchase; }
 		}
 		
 		/// <summary>
-		/// Registers the purchase reply. Both overloads below share the ajg handler.
+		/// Registers the purchase reply. Both overloads below share the cg_ApplePurchaseReqHandler handler.
 		/// </summary>
 		public void Init_ApplePurchase()
 		{
-			ajg = new C2S_ApplePurchaseReq( this, this.aks );
+			cg_ApplePurchaseReqHandler = new C2S_ApplePurchaseReq( this, this.transmitter );
 			getProtoBufferController().RegisterProtocol( 327777, typeof(com.weldanix.corgi.protocol.GC_ApplePurchaseRes) );
-			getProtoBufferController().RegisterProtocolHandler( 327777, ajg.ApplePurchaseReqProcess );
+			getProtoBufferController().RegisterProtocolHandler( 327777, cg_ApplePurchaseReqHandler.ApplePurchaseReqProcess );
 		}
 		
 		/// <summary>
@@ -307,7 +306,7 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public bool ApplePurchase( int callback, byte[] receipt )
 		{
-			return ajg.ApplePurchaseReqProcess( callback, receipt);
+			return cg_ApplePurchaseReqHandler.ApplePurchaseReqProcess( callback, receipt);
 		}
 		
 		/// <summary>
@@ -315,7 +314,7 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public bool ApplePurchase( int callback, int commodityID, int commodityCount )
 		{
-			return ajg.ApplePurchaseReqProcess( callback, commodityID, commodityCount);
+			return cg_ApplePurchaseReqHandler.ApplePurchaseReqProcess( callback, commodityID, commodityCount);
 		}
 		#region 六道轮回
 		
@@ -324,11 +323,11 @@ namespace WeldaNix.ClientHelper
 		{ 
 			set
 			{ 
-				ajo = value;
+				onSixDoorsQuery = value;
 			}
 			get
 			{ 
-				return ajo;
+				return onSixDoorsQuery;
 			}
 		}
 		
@@ -336,11 +335,11 @@ namespace WeldaNix.ClientHelper
 		{ 
 			set
 			{ 
-				ajp = value;
+				onSixDoorsFetchReward = value;
 			}
 			get
 			{ 
-				return ajp;
+				return onSixDoorsFetchReward;
 			}
 		}
 		
@@ -348,11 +347,11 @@ namespace WeldaNix.ClientHelper
 		{ 
 			set
 			{ 
-				ajq = value;
+				onSixDoorsQueryRank = value;
 			}
 			get
 			{ 
-				return ajq;
+				return onSixDoorsQueryRank;
 			}
 		}
 		
@@ -360,71 +359,71 @@ namespace WeldaNix.ClientHelper
 		{ 
 			set
 			{ 
-				ajr = value;
+				onSixDoorsLeave = value;
 			}
 			get
 			{ 
-				return ajr;
+				return onSixDoorsLeave;
 			}
 		}
 		
 		public OnSixDoorsSync OnSixDoorsSync
 		{ 
-			set { ajs = value; }
-			get { return ajs;}
+			set { onSixDoorsSync = value; }
+			get { return onSixDoorsSync;}
 		}
 		
 		public OnSixDoorsTimesSync OnSixDoorsTimesSync
 		{ 
-			set { ajt = value; }
-			get { return ajt; }
+			set { onSixDoorsTimesSync = value; }
+			get { return onSixDoorsTimesSync; }
 		}
 			
 		/// <summary>
-		/// Registers the six-doors replies. The first four handlers get aks because the client
+		/// Registers the six-doors replies. The first four handlers get transmitter because the client
 		/// sends matching requests. The two sync handlers get only this, because no request method
 		/// here sends those messages.
 		/// </summary>
 		public void Init_SixDoors()
 		{
-			aji = new CF_SixDoorsQueryReqHandler(this, aks);
-			this.ala.RegisterProtocol(393326, typeof(com.weldanix.corgi.protocol.FC_SixDoorsQueryRes));
-			this.ala.RegisterProtocolHandler(393326, aji.OnFC_SixDoorsQueryRes);
+			cf_SixDoorsQueryReqHandler = new CF_SixDoorsQueryReqHandler(this, transmitter);
+			this.protoBufController.RegisterProtocol(393326, typeof(com.weldanix.corgi.protocol.FC_SixDoorsQueryRes));
+			this.protoBufController.RegisterProtocolHandler(393326, cf_SixDoorsQueryReqHandler.OnFC_SixDoorsQueryRes);
 
 			
-			ajj = new CF_SixDoorsFetchRewardReqHandler(this, aks);
-			this.ala.RegisterProtocol(393328, typeof(com.weldanix.corgi.protocol.FC_SixDoorsFetchRewardRes));
-			this.ala.RegisterProtocolHandler(393328, ajj.OnFC_SixDoorsFetchRewardRes);
+			cf_SixDoorsFetchRewardReqHandler = new CF_SixDoorsFetchRewardReqHandler(this, transmitter);
+			this.protoBufController.RegisterProtocol(393328, typeof(com.weldanix.corgi.protocol.FC_SixDoorsFetchRewardRes));
+			this.protoBufController.RegisterProtocolHandler(393328, cf_SixDoorsFetchRewardReqHandler.OnFC_SixDoorsFetchRewardRes);
 
 			
-			ajk = new CF_SixDoorsQueryRankReqHandler(this, aks);
-			this.ala.RegisterProtocol(393330, typeof(com.weldanix.corgi.protocol.FC_SixDoorsQueryRankRes));
-			this.ala.RegisterProtocolHandler(393330, ajk.OnFC_SixDoorsQueryRankRes);
+			cf_SixDoorsQueryRankReqHandler = new CF_SixDoorsQueryRankReqHandler(this, transmitter);
+			this.protoBufController.RegisterProtocol(393330, typeof(com.weldanix.corgi.protocol.FC_SixDoorsQueryRankRes));
+			this.protoBufController.RegisterProtocolHandler(393330, cf_SixDoorsQueryRankReqHandler.OnFC_SixDoorsQueryRankRes);
 
 			
-			ajl = new CF_SixDoorsLeaveReqHandler(this, aks);
-			this.ala.RegisterProtocol(393332, typeof(com.weldanix.corgi.protocol.FC_SixDoorsLeaveRes));
-			this.ala.RegisterProtocolHandler(393332, ajl.OnFC_SixDoorsLeaveRes);
+			cf_SixDoorsLeaveReqHandler = new CF_SixDoorsLeaveReqHandler(this, transmitter);
+			this.protoBufController.RegisterProtocol(393332, typeof(com.weldanix.corgi.protocol.FC_SixDoorsLeaveRes));
+			this.protoBufController.RegisterProtocolHandler(393332, cf_SixDoorsLeaveReqHandler.OnFC_SixDoorsLeaveRes);
 
 			
 			// The sync and times-sync replies are not answers to a request from this class. Only a
 			// handler is registered for them, and no request method uses them.
-			ajm = new FC_SixDoorsSyncHandler(this);
-			this.ala.RegisterProtocol(393333, typeof(com.weldanix.corgi.protocol.FC_SixDoorsSyncRes));
-			this.ala.RegisterProtocolHandler(393333, ajm.OnFC_SixDoorsSyncRes);
+			fc_SixDoorsSyncHandler = new FC_SixDoorsSyncHandler(this);
+			this.protoBufController.RegisterProtocol(393333, typeof(com.weldanix.corgi.protocol.FC_SixDoorsSyncRes));
+			this.protoBufController.RegisterProtocolHandler(393333, fc_SixDoorsSyncHandler.OnFC_SixDoorsSyncRes);
 
 			
-			ajn = new FC_SixDoorsTimesSyncHandler(this);
-			this.ala.RegisterProtocol(393334, typeof(com.weldanix.corgi.protocol.FC_SixDoorsTimesSyncRes));
-			this.ala.RegisterProtocolHandler(393334, ajn.OnFC_SixDoorsTimesSyncRes);
+			fc_SixDoorsTimesSyncHandler = new FC_SixDoorsTimesSyncHandler(this);
+			this.protoBufController.RegisterProtocol(393334, typeof(com.weldanix.corgi.protocol.FC_SixDoorsTimesSyncRes));
+			this.protoBufController.RegisterProtocolHandler(393334, fc_SixDoorsTimesSyncHandler.OnFC_SixDoorsTimesSyncRes);
 		}
 			
 		/// <summary>
-		/// aji is set only in Init_SixDoors. Calling this earlier throws.
+		/// cf_SixDoorsQueryReqHandler is set only in Init_SixDoors. Calling this earlier throws.
 		/// </summary>
 		public bool sixDoorsQuery( int callback )
 		{
-			return aji.CF_SixDoorsQuery(callback);
+			return cf_SixDoorsQueryReqHandler.CF_SixDoorsQuery(callback);
 		}
 		
 		/// <summary>
@@ -432,17 +431,17 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public bool sixDoorsFetchReward( int callback, int doorId)
 		{
-			return ajj.CF_SixDoorsFetchReward(callback, doorId);
+			return cf_SixDoorsFetchRewardReqHandler.CF_SixDoorsFetchReward(callback, doorId);
 		}
 		
 		public bool sixDoorsQueryRank( int callback)
 		{
-			return ajk.CF_SixDoorsQueryRank(callback);
+			return cf_SixDoorsQueryRankReqHandler.CF_SixDoorsQueryRank(callback);
 		}
 		
 		public bool sixDoorsLeave( int callback)
 		{
-			return ajl.CF_SixDoorsLeave(callback);
+			return cf_SixDoorsLeaveReqHandler.CF_SixDoorsLeave(callback);
 		}
 		
 		#endregion
@@ -450,44 +449,44 @@ namespace WeldaNix.ClientHelper
 		//------------------------------------通天塔------------------------------------
 		public OnTowerQueryThisWeekRank OnTowerQueryThisWeekRank
 		{ 
-			set { akb = value; }
-			get { return akb; }
+			set { onTowerQueryThisWeekRank = value; }
+			get { return onTowerQueryThisWeekRank; }
 		}
 		
 		public OnTowerQueryPlayerInfo OnTowerQueryPlayerInfo
 		{ 
-			set { akc = value; }
-			get { return akc; }
+			set { onTowerQueryPlayerInfo = value; }
+			get { return onTowerQueryPlayerInfo; }
 		}
 		
 		public OnTowerQueryLastWeekRank OnTowerQueryLastWeekRank
 		{ 
-			set { akd = value; }
-			get { return akd; }
+			set { onTowerQueryLastWeekRank = value; }
+			get { return onTowerQueryLastWeekRank; }
 		}
 		
 		public OnTowerCombat OnTowerCombat
 		{ 
-			set { ake = value; }
-			get { return ake; }
+			set { onTowerCombat = value; }
+			get { return onTowerCombat; }
 		}
 		
 		public OnTowerConsequentCombat OnTowerConsequentCombat
 		{ 
-			set { akf = value; }
-			get { return akf; }
+			set { onTowerConsequentCombat = value; }
+			get { return onTowerConsequentCombat; }
 		}
 		
 		public OnTowerGetReward OnTowerGetReward
 		{ 
-			set { akg = value; }
-			get { return akg; }
+			set { onTowerGetReward = value; }
+			get { return onTowerGetReward; }
 		}
 		
 		public OnTowerQueryFloorInfo OnTowerQueryFloorInfo
 		{ 
-			set { akh = value; }
-			get { return akh;  }
+			set { onTowerQueryFloorInfo = value; }
+			get { return onTowerQueryFloorInfo;  }
 		}
 		
 		/// <summary>
@@ -496,55 +495,55 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public void Init_Tower()
 		{
-			aju = new CG_TowerCombatReqHandler(this, aks);
+			cg_TowerCombatReqHandler = new CG_TowerCombatReqHandler(this, transmitter);
 			this.getProtoBufferController().RegisterProtocol(327996, typeof(com.weldanix.corgi.protocol.GC_TowerCombatRes));
-			this.getProtoBufferController().RegisterProtocolHandler(327996, aju.OnGC_TowerCombatRes);
+			this.getProtoBufferController().RegisterProtocolHandler(327996, cg_TowerCombatReqHandler.OnGC_TowerCombatRes);
 
 			
-			// Built with aks like the request handlers. It serves the consequent combat reply id
+			// Built with transmitter like the request handlers. It serves the consequent combat reply id
 			// below.
-			ajv = new C2G_TowerConsequentCombatReq(this, aks);
+			cg_TowerConsequentCombatReqHandler = new C2G_TowerConsequentCombatReq(this, transmitter);
 			this.getProtoBufferController().RegisterProtocol(327998, typeof(com.weldanix.corgi.protocol.GC_TowerConsequentCombatRes));
-			this.getProtoBufferController().RegisterProtocolHandler(327998, ajv.OnGC_TowerConsequentCombatRes);
+			this.getProtoBufferController().RegisterProtocolHandler(327998, cg_TowerConsequentCombatReqHandler.OnGC_TowerConsequentCombatRes);
 
-			ajw = new CG_TowerGetRewardReqHandler(this, aks);
+			cg_TowerGetRewardReqHandler = new CG_TowerGetRewardReqHandler(this, transmitter);
 			this.getProtoBufferController().RegisterProtocol(328004, typeof(com.weldanix.corgi.protocol.GC_TowerGetRewardRes));
-			this.getProtoBufferController().RegisterProtocolHandler(328004, ajw.OnGC_TowerGetRewardRes);
+			this.getProtoBufferController().RegisterProtocolHandler(328004, cg_TowerGetRewardReqHandler.OnGC_TowerGetRewardRes);
 
 			
-			ajx = new CG_TowerQueryFloorInfoReqHandler(this, aks);
+			cg_TowerQueryFloorInfoReqHandler = new CG_TowerQueryFloorInfoReqHandler(this, transmitter);
 			this.getProtoBufferController().RegisterProtocol(327994, typeof(com.weldanix.corgi.protocol.GC_TowerQueryFloorInfoRes));
-			this.getProtoBufferController().RegisterProtocolHandler(327994, ajx.OnGC_TowerQueryFloorInfoRes);
+			this.getProtoBufferController().RegisterProtocolHandler(327994, cg_TowerQueryFloorInfoReqHandler.OnGC_TowerQueryFloorInfoRes);
 
 			
-			ajy = new CG_TowerQueryLastWeekRankReqHandler(this, aks);
+			cg_TowerQueryLastWeekRankReqHandler = new CG_TowerQueryLastWeekRankReqHandler(this, transmitter);
 			this.getProtoBufferController().RegisterProtocol(328002, typeof(com.weldanix.corgi.protocol.GC_TowerQueryLastWeekRankRes));
-			this.getProtoBufferController().RegisterProtocolHandler(328002, ajy.OnGC_TowerQueryLastWeekRankRes);
+			this.getProtoBufferController().RegisterProtocolHandler(328002, cg_TowerQueryLastWeekRankReqHandler.OnGC_TowerQueryLastWeekRankRes);
 
 			
-			ajz = new CG_TowerQueryPlayerInfoReqHandler(this, aks);
+			cg_TowerQueryPlayerInfoReqHandler = new CG_TowerQueryPlayerInfoReqHandler(this, transmitter);
 			this.getProtoBufferController().RegisterProtocol(327992, typeof(com.weldanix.corgi.protocol.GC_TowerQueryPlayerInfoRes));
-			this.getProtoBufferController().RegisterProtocolHandler(327992, ajz.OnGC_TowerQueryPlayerInfoRes);
+			this.getProtoBufferController().RegisterProtocolHandler(327992, cg_TowerQueryPlayerInfoReqHandler.OnGC_TowerQueryPlayerInfoRes);
 
 			
-			aka = new CG_TowerQueryThisWeekRankReqHandler(this, aks);
+			cg_TowerQueryThisWeekRankReqHandler = new CG_TowerQueryThisWeekRankReqHandler(this, transmitter);
 			this.getProtoBufferController().RegisterProtocol(328000, typeof(com.weldanix.corgi.protocol.GC_TowerQueryThisWeekRankRes));
-			this.getProtoBufferController().RegisterProtocolHandler(328000, aka.OnGC_TowerQueryThisWeekRankRes);
+			this.getProtoBufferController().RegisterProtocolHandler(328000, cg_TowerQueryThisWeekRankReqHandler.OnGC_TowerQueryThisWeekRankRes);
 		}
 			
 		public bool towerQueryThisWeekRank(int callback)
 		{
-			return aka.CG_TowerQueryThisWeekRankReq(callback);
+			return cg_TowerQueryThisWeekRankReqHandler.CG_TowerQueryThisWeekRankReq(callback);
 		}
 		
 		public bool towerQueryPlayerInfo(int callback)
 		{
-			return ajz.CG_TowerQueryPlayerInfoReq(callback);
+			return cg_TowerQueryPlayerInfoReqHandler.CG_TowerQueryPlayerInfoReq(callback);
 		}
 		
 		public bool towerQueryLastWeekRank(int callback)
 		{
-			return ajy.CG_TowerQueryLastWeekRankReq(callback);
+			return cg_TowerQueryLastWeekRankReqHandler.CG_TowerQueryLastWeekRankReq(callback);
 		}
 		
 		/// <summary>
@@ -552,7 +551,7 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public bool towerQueryFloorInfo(int callback, int layer)
 		{
-			return ajx.CG_TowerQueryFloorInfoReq(callback, layer);
+			return cg_TowerQueryFloorInfoReqHandler.CG_TowerQueryFloorInfoReq(callback, layer);
 		}
 		
 		/// <summary>
@@ -561,7 +560,7 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public bool towerCombat(int callback, int startLayer, int layers)
 		{
-			return aju.CG_TowerCombatReq(callback, startLayer, layers);
+			return cg_TowerCombatReqHandler.CG_TowerCombatReq(callback, startLayer, layers);
 		}
 		
 		/// <summary>
@@ -569,31 +568,31 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public bool towerConsequentCombat(int callback, int startLayer, int layers, int combatCount)
 		{
-			return ajv.OnGC_TowerConsequentCombatRes(callback, startLayer, layers, combatCount);
+			return cg_TowerConsequentCombatReqHandler.OnGC_TowerConsequentCombatRes(callback, startLayer, layers, combatCount);
 		}
 		public bool towerGetReward(int callback)
 		{
-			return ajw.CG_TowerGetRewardReq(callback);
+			return cg_TowerGetRewardReqHandler.CG_TowerGetRewardReq(callback);
 		}
 		
 		//------------------------------------心跳------------------------------------//
 		public OnISConnected OnISConnected
 		{
-			set { akn = value; }
-			get { return akn; }
+			set { onISConnected = value; }
+			get { return onISConnected; }
 		}
 		public OnISDisconnect OnISDisconnected
 		{
-			set { ank = value; }
-			get { return ank; }
+			set { OnISDisconnect = value; }
+			get { return OnISDisconnect; }
 		}
 
 		/// <summary>
-		/// Read-only. Only code inside the class changes akm.
+		/// Read-only. Only code inside the class changes status.
 		/// </summary>
 		public NetStatus NetworkStatus
 		{
-			get { return akm; }
+			get { return status; }
 		}
 
 		/// <summary>
@@ -601,26 +600,26 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public string Token
 		{
-			set { akr = value; }
+			set { token = value; }
 		}
 		/// <summary>
-		/// Write-only like Token. It stores into akp.
+		/// Write-only like Token. It stores into account_idx.
 		/// </summary>
 		public int Account_idx
 		{
-			set { akp = value; }
+			set { account_idx = value; }
 		}
 
 		/// <summary>
-		/// Both mode flags are read-only here. Only code inside the class changes aki and akj.
+		/// Both mode flags are read-only here. Only code inside the class changes pollingMode and syncMessageMode.
 		/// </summary>
 		public bool PollingMode
 		{
-			get { return aki; }
+			get { return pollingMode; }
 		}
 		public bool SyncMessageMode
 		{
-			get { return akj; }
+			get { return syncMessageMode; }
 		}
 
 		/// <summary>
@@ -628,411 +627,411 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public int RequestID
 		{
-			get { return akk; }
-			set { akk = value; }
+			get { return requestID; }
+			set { requestID = value; }
 		}
 		
 		/// <summary>
-		/// Write-only flag stored in akz. It is read only inside the class.
+		/// Write-only flag stored in invokeOnISDisconnect. It is read only inside the class.
 		/// </summary>
 		public bool InvokeOnISDisconnect
 		{
-			set { akz = value; }
+			set { invokeOnISDisconnect = value; }
 		}
 		//------------------------------------CreateAccount------------------------------------//
 		public OnCreateAccount onCreateAccount
 		{
-			set { anm = value; }
-			get { return anm; }
+			set { m_onCreateAccount = value; }
+			get { return m_onCreateAccount; }
 		}
 		
 		//------------------------------------QueryManifest------------------------------------//
 		public OnQueryManifest OnQueryManifest
 		{
-			set { ann = value; }
-			get { return ann; }
+			set { onQueryManifest = value; }
+			get { return onQueryManifest; }
 		}
 
 		//------------------------------------Login------------------------------------//
 		public OnLogin OnLogin
 		{
-			set { ano = value; }
-			get { return ano; }
+			set { onLogin = value; }
+			get { return onLogin; }
 		}
 
 		//------------------------------------ResetPassword------------------------------------//
 		public OnResetPassword OnResetPassword
 		{
-			set { anp = value; }
-			get { return anp; }
+			set { onResetPassword = value; }
+			get { return onResetPassword; }
 		}
 
 		//------------------------------------BindAccount------------------------------------//
 		public OnBindAccount OnBindAccount
 		{
-			set { anq = value; }
-			get { return anq; }
+			set { onBindAccount = value; }
+			get { return onBindAccount; }
 		}
 		
 		//------------------------------------AuthActivityCode------------------------------------//
 		public OnAuthActivityCode OnAuthActivityCode
 		{
-			set { anr = value; }
-			get { return anr; }
+			set { onAuthActivityCode = value; }
+			get { return onAuthActivityCode; }
 		}
 
 		//------------------------------------QueryAreaList------------------------------------//
 		public OnQueryAreaList OnQueryAreaList
 		{
-			set { ans = value; }
-			get { return ans; }
+			set { onQueryAreaList = value; }
+			get { return onQueryAreaList; }
 		}
 
 		//------------------------------------GiveFiveStarsEvaluate------------------------------------//
 		public OnGiveFiveStarsEvaluate OnGiveFiveStarsEvaluate
 		{
-			set { ant = value; }
-			get { return ant; }
+			set { onGiveFiveStarsEvaluate = value; }
+			get { return onGiveFiveStarsEvaluate; }
 		}
 
 		//------------------------------------QueryInitInfo------------------------------------//
 		public OnQueryInitInfo OnQueryInitInfo
 		{
-			set { anu = value; }
-			get { return anu; }
+			set { onQueryInitInfo = value; }
+			get { return onQueryInitInfo; }
 		}
 
 		//------------------------------------Train avatar------------------------------------//
 		public OnTrainAvatar OnTrainAvatar
 		{
-			set { anv = value; }
-			get { return anv; }
+			set { onTrainAvatar = value; }
+			get { return onTrainAvatar; }
 		}
 
 		//------------------------------------Save trained avatar------------------------------------//
 		public OnSaveTrainedAvatar OnSaveTrainedAvatar
 		{
-			set { anw = value; }
-			get { return anw; }
+			set { onSaveTrainedAvatar = value; }
+			get { return onSaveTrainedAvatar; }
 		}
 
 		public OnUnsaveTrainedAvatar OnUnsaveTrainedAvatar
 		{
-			set { anx = value; }
-			get { return anx; }
+			set { onUnsaveTrainedAvatar = value; }
+			get { return onUnsaveTrainedAvatar; }
 		}
 
 		//------------------------------------Eat avatar------------------------------------//
 		public OnEatAvatar OnEatAvatar
 		{
-			set { any = value; }
-			get { return any; }
+			set { onEatAvatar = value; }
+			get { return onEatAvatar; }
 		}
 
 		//------------------------------------Breakthought avatar------------------------------------//
 		public OnBreakthoughtAvatar OnBreakthoughtAvatar
 		{
-			set { anz = value; }
-			get { return anz; }
+			set { onBreakthoughtAvatar = value; }
+			get { return onBreakthoughtAvatar; }
 		}
 
 		//------------------------------------Equip Breakthought------------------------------------//
 		public OnEquipBreakthought OnEquipBreakthought
 		{
-			set { aoa = value; }
-			get { return aoa; }
+			set { onEquipBreakthought = value; }
+			get { return onEquipBreakthought; }
 		}
 
 		//------------------------------------Equip Change------------------------------------//
 		public OnEquipChange OnEquipChange
 		{
-			set { aob = value; }
-			get { return aob; }
+			set { onEquipChange = value; }
+			get { return onEquipChange; }
 		}
 
 		//------------------------------------Equip Strengthen------------------------------------//
 		public OnEquipStrengthen OnEquipStrengthen
 		{
-			set { aoc = value; }
-			get { return aoc; }
+			set { onEquipStrengthen = value; }
+			get { return onEquipStrengthen; }
 		}
 
 		//------------------------------------Equip Mix------------------------------------//
 		public OnEquipMix OnEquipMix
 		{
-			set { aod = value; }
-			get { return aod; }
+			set { onEquipMix = value; }
+			get { return onEquipMix; }
 		}
 		//------------------------------------Avatar Change------------------------------------//
 		public OnAvatarChange OnAvatarChange
 		{
-			set { aoe = value; }
-			get { return aoe; }
+			set { onAvatarChange = value; }
+			get { return onAvatarChange; }
 		}
 
 		//------------------------------------Cheer Avatar Change------------------------------------//
 		public OnCheerAvatarChange OnCheerAvatarChange
 		{
-			set { aof = value; }
-			get { return aof; }
+			set { onCheerAvatarChange = value; }
+			get { return onCheerAvatarChange; }
 		}
 
 		//------------------------------------Cheer Position Active------------------------------------//
 		public OnCheerPositionActive OnCheerPositionActive
 		{
-			set { aog = value; }
-			get { return aog; }
+			set { onCheerPositionActive = value; }
+			get { return onCheerPositionActive; }
 		}
 
 		//------------------------------------Cheer Position Strengthen------------------------------------//
 		public OnCheerPositionStrengthen OnCheerPositionStrengthen
 		{
-			set { aoh = value; }
-			get { return aoh; }
+			set { onCheerPositionStrengthen = value; }
+			get { return onCheerPositionStrengthen; }
 		}
 
 		//------------------------------------Sell Item------------------------------------//
 		public OnSellItem OnSellItem
 		{
-			set { aoi = value; }
-			get { return aoi; }
+			set { onSellItem = value; }
+			get { return onSellItem; }
 		}
 
 		//------------------------------------Consume Item------------------------------------//
 		public OnConsumeItem OnConsumeItem
 		{
-			set { aoj = value; }
-			get { return aoj; }
+			set { onConsumeItem = value; }
+			get { return onConsumeItem; }
 		}
 
 		//------------------------------------Buy Goods------------------------------------//
 		public OnBuyGoods OnBuyGoods
 		{
-			set { aok = value; }
-			get { return aok; }
+			set { onBuyGoods = value; }
+			get { return onBuyGoods; }
 		}
 
 		//------------------------------------QueryGoodsList------------------------------------//
 		public OnQueryGoodsList OnQueryGoodsList
 		{
-			set { aol = value; }
-			get { return aol; }
+			set { onQueryGoodsList = value; }
+			get { return onQueryGoodsList; }
 		}
 
 		//------------------------------------QueryDungeonList------------------------------------//
 		public OnQueryDungeonList OnQueryDungeonList
 		{
-			set { aom = value; }
-			get { return aom; }
+			set { onQueryDungeonList = value; }
+			get { return onQueryDungeonList; }
 		}
 
 		//------------------------------------Combat------------------------------------//
 		public OnCombat OnCombat
 		{
-			set { aon = value; }
-			get { return aon; }
+			set { onCombat = value; }
+			get { return onCombat; }
 		}
 
 		//------------------------------------CompleteShowing------------------------------------//
 		public OnCompleteShowing OnCompleteShowing
 		{
-			get { return aoo; }
+			get { return onCompleteShowing; }
 		}
 
 		//------------------------------------获取上一次战斗结果------------------------------------//
 		public OnQueryLastCombat OnQueryLastCombat
 		{
-			get { return aop; }
+			get { return onQueryLastCombat; }
 		}
 
 		//------------------------------------Avatar Change------------------------------------//
 		public OnAvatarChangeSkillAndEquip OnAvatarChangeSkillAndEquip
 		{
-			get { return aoq; }
+			get { return onAvatarChangeSkillAndEquip; }
 		}
 
 		//------------------------------------Change Positions------------------------------------//
 		public OnChangePositions OnChangePositions
 		{
-			set { aor = value; }
-			get { return aor; }
+			set { onChangePositions = value; }
+			get { return onChangePositions; }
 		}
 		
 		//------------------------------------发送通知Token------------------------------------//
 		public OnSendNotificationToken OnSendNotificationToken
 		{
-			set { aos = value; }
-			get { return aos; }
+			set { onSendNotificationToken = value; }
+			get { return onSendNotificationToken; }
 		}
 		
 		//------------------------------------兑换------------------------------------
 		public OnExchange OnExchange
 		{ 
-			set { aot = value; }
-			get{ return aot; }
+			set { onExchange = value; }
+			get{ return onExchange; }
 		}
 		
 		public OnQueryExchangeList OnQueryExchangeList
 		{
-			set { aou = value; }
-			get{ return aou; }
+			set { onQueryExchangeList = value; }
+			get{ return onQueryExchangeList; }
 		}
 		
 		//------------------------------------首冲活动------------------------------------//
 		public OnFirstGetReward OnFirstGetReward
 		{
-			set { aov = value; }
-			get { return aov; }
+			set { onFirstGetReward = value; }
+			get { return onFirstGetReward; }
 		}
 		
 		public OnQueryFirstGetList OnQueryFirstGetList
 		{
-			set { aow = value; }
-			get { return aow; }
+			set { onQueryFirstGetList = value; }
+			get { return onQueryFirstGetList; }
 		}
 		
 		//------------------------------------首购活动------------------------------------//
 		
 		public OnBuyAndUse OnBuyAndUse
 		{
-			set { aox = value; }
-			get { return aox; }
+			set { onBuyAndUse = value; }
+			get { return onBuyAndUse; }
 		}
 		
 		//------------------------------------等级福利------------------------------------//
 		
 		public OnLevelRewardGetReward OnLevelRewardGetReward
 		{
-			get { return aoy; }
-			set { aoy = value; }
+			get { return onLevelRewardGetReward; }
+			set { onLevelRewardGetReward = value; }
 		}
 		
 		public OnQueryLevelReward OnQueryLevelReward
 		{
-			get { return aoz; }
-			set { aoz = value; }
+			get { return onQueryLevelReward; }
+			set { onQueryLevelReward = value; }
 		}
 
 		//------------------------------------副本------------------------------------//
 		public OnSetZoneStatus OnSetZoneStatus
 		{
-			set { apa = value; }
-			get { return apa; }
+			set { onSetZoneStatus = value; }
+			get { return onSetZoneStatus; }
 		}
 	
 		public OnSetDungeonStatus OnSetDungeonStatus
 		{
-			set { apb = value; }
-			get { return apb; }
+			set { onSetDungeonStatus = value; }
+			get { return onSetDungeonStatus; }
 		}
 
 		//------------------------------------Set Dungeon Dialog State------------------------------------//
 		public OnSetDungeonDialogState OnSetDungeonDialogState
 		{
-			set { apc = value; }
-			get { return apc; }
+			set { onSetDungeonDialogState = value; }
+			get { return onSetDungeonDialogState; }
 		}
 
 		//------------------------------------Reset Dungeon Complete Times------------------------------------//
 		public OnResetDungeonCompleteTimes OnResetDungeonCompleteTimes
 		{
-			set { apd = value; }
-			get { return apd; }
+			set { onResetDungeonCompleteTimes = value; }
+			get { return onResetDungeonCompleteTimes; }
 		}
 
 		//------------------------------------Dungeon Commom Reward------------------------------------//
 		public OnDungeonGetReward OnDungeonGetReward
 		{
-			set { ape = value; }
-			get { return ape; }
+			set { onDungeonGetReward = value; }
+			get { return onDungeonGetReward; }
 		}
 		//------------------------------------领取激活码-------------------------------------//
 		public OnGetAuthCode OnGetAuthCode
 		{
-			set { apf = value; }
-			get { return apf; }
+			set { onGetAuthCode = value; }
+			get { return onGetAuthCode; }
 		}
 		//------------------------------------ReSetPlayerInfo-------------------------------------//
 
 		public OnResetPlayerInfo OnResetPlayerInfo
 		{
-			set { apg = value; }
-			get { return apg; }
+			set { onResetPlayerInfo = value; }
+			get { return onResetPlayerInfo; }
 		}
 
 		//------------------------------------Continue Combat----------------------------//
 		public OnContinueCombat OnContinueCombat
 		{
-			set { aph = value; }
-			get { return aph; }
+			set { onContinueCombat = value; }
+			get { return onContinueCombat; }
 		}
 
 		public OnClearContinueCombatCD OnClearContinueCombatCD
 		{
-			set { api = value; }
-			get { return api; }
+			set { onClearContinueCombatCD = value; }
+			get { return onClearContinueCombatCD; }
 		}
 
 		public OnIC_ClientDisconnect OnIC_ClientDisconnect
 		{
-			set { apj = value; }
-			get { return apj; }
+			set { onIC_ClientDisconnect = value; }
+			get { return onIC_ClientDisconnect; }
 		}
 
 		//-------------------------------------------------Arena ------------------------------------//
 		public OnRank OnRank
 		{
-			get { return apk; }
+			get { return onRank; }
 		}
 
 		public OnQueryArenaRank OnQueryArenaRank
 		{
-			set { apl = value; }
-			get { return apl; }
+			set { onQueryArenaRank = value; }
+			get { return onQueryArenaRank; }
 		}
 
 		public OnArenaCombat OnArenaCombat
 		{
-			set { apm = value; }
-			get { return apm; }
+			set { onArenaCombat = value; }
+			get { return onArenaCombat; }
 		}
 
 		public OnQueryPlayerInfo OnQueryPlayerInfo
 		{
-			set { apn = value; }
-			get { return apn; }
+			set { onQueryPlayerInfo = value; }
+			get { return onQueryPlayerInfo; }
 		}
 
 		public OnQueryGradePoint OnQueryGradePoint
 		{
-			set { apo = value; }
-			get { return apo; }
+			set { onQueryGradePoint = value; }
+			get { return onQueryGradePoint; }
 		}
 
 		public OnQueryStatisticReward OnQueryStatisticReward
 		{
-			set { app = value; }
-			get { return app; }
+			set { onQueryStatisticReward = value; }
+			get { return onQueryStatisticReward; }
 		}
 
 		public OnGetStatisticReward OnGetStatisticReward
 		{
-			set { apq = value; }
-			get { return apq; }
+			set { onGetStatisticReward = value; }
+			get { return onGetStatisticReward; }
 		}
 
 		//---------------------本地战斗-----------------------
 		public OnCombatTest OnCombatTest
 		{
-			get { return apr; }
+			get { return onCombatTest; }
 		}
 		
 		//------------------------------------------角色吞噬-----------------------------
 		
 		public OnAvatarMix OnAvatarMix
 		{
-			get { return aps; }
-			set { aps = value; }
+			get { return onAvatarMix; }
+			set { onAvatarMix = value; }
 		}
 
 		
@@ -1041,74 +1040,74 @@ namespace WeldaNix.ClientHelper
 
 		public OnMultiCombatQueryPlayerData OnMultiCombatQueryPlayerData
 		{
-			set { apt = value; }
-			get { return apt; }
+			set { onMultiCombatQueryPlayerData = value; }
+			get { return onMultiCombatQueryPlayerData; }
 		}
 
 		public OnMultiCombatQueryOrzData OnMultiCombatQueryOrzData
 		{
-			set { apu = value; }
-			get { return apu; }
+			set { onMultiCombatQueryOrzData = value; }
+			get { return onMultiCombatQueryOrzData; }
 		}
 
 		public OnMultiCombatQueryCombatInfo OnMultiCombatQueryCombatInfo
 		{
-			set { apv = value; }
-			get { return apv; }
+			set { onMultiCombatQueryCombatInfo = value; }
+			get { return onMultiCombatQueryCombatInfo; }
 		}
 
 		public OnMultiCombatOrz OnMultiCombatOrz
 		{
-			set { apw = value; }
-			get { return apw; }
+			set { onMultiCombatOrz = value; }
+			get { return onMultiCombatOrz; }
 		}
 
 		public OnMultiCombatQueryServerList OnMultiCombatQueryServerList
 		{
-			set { apx = value; }
-			get { return apx; }
+			set { onMultiCombatQueryServerList = value; }
+			get { return onMultiCombatQueryServerList; }
 		}
 
 		public OnMultiCombatQueryRankList OnMultiCombatQueryRankList
 		{
-			set { apy = value; }
-			get { return apy; }
+			set { onMultiCombatQueryRankList = value; }
+			get { return onMultiCombatQueryRankList; }
 		}
 
 		public OnMultiCombatEnter OnMultiCombatEnter
 		{
-			set { apz = value; }
-			get { return apz; }
+			set { onMultiCombatEnter = value; }
+			get { return onMultiCombatEnter; }
 		}
 
 		public OnMultiCombatFetchTodayReward OnMultiCombatFetchTodayReward
 		{
-			set { aqa = value; }
-			get { return aqa; }
+			set { onMultiCombatFetchTodayReward = value; }
+			get { return onMultiCombatFetchTodayReward; }
 		}
 
 		public OnMultiCombatBattle OnMultiCombatBattle
 		{
-			set { aqb = value; }
-			get { return aqb; }
+			set { onMultiCombatBattle = value; }
+			get { return onMultiCombatBattle; }
 		}
 
 		public OnMultiCombatQueryBattleRecord OnMultiCombatQueryBattleRecord
 		{
-			set { aqc = value; }
-			get { return aqc; }
+			set { onMultiCombatQueryBattleRecord = value; }
+			get { return onMultiCombatQueryBattleRecord; }
 		}
 
 		public OnMultiCombatQueryBattleData OnMultiCombatQueryBattleData
 		{
-			set { aqd = value; }
-			get { return aqd; }
+			set { onMultiCombatQueryBattleData = value; }
+			get { return onMultiCombatQueryBattleData; }
 		}
 
 		public OnMultiCombatRefresh OnMultiCombatRefresh
 		{
-			set { aqe = value; }
-			get { return aqe; }
+			set { onMultiCombatRefresh = value; }
+			get { return onMultiCombatRefresh; }
 		}
 	}
 }

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using WeldaNix.Network;
-using WeldaNix.Security;
 
 using com.weldanix.corgi.protocol;
-using com.weldanix.corgi.protocol.message;
 
 using WeldaNix.ClientClass;
 
@@ -25,7 +23,7 @@ namespace WeldaNix.ClientHelper
         private OnQueryAreaList onQueryAreaList;
 
         //创建账户请求回调
-        private OnCreateAccount onCreateAccount;
+        private OnCreateAccount m_onCreateAccount;
         //登录请求回调
         private OnLogin onLogin;
 
@@ -798,7 +796,13 @@ namespace WeldaNix.ClientHelper
 
         private IConnection connection;
         private NetStatus status;
-        private OnISConnected OnISConnected { get; set; }
+        private OnISConnected onISConnected;
+        private bool pollingMode;
+        private bool syncMessageMode;
+        private int requestID;
+        private string token;
+        private int account_idx;
+        private bool invokeOnISDisconnect;
 
         /// <summary>
         /// heartbeatCount and heartbeatLimit start at 0. heartbeatInterval has no initializer, so

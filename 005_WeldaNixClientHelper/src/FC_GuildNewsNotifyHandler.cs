@@ -1,8 +1,7 @@
 using com.weldanix.corgi.protocol;
 using WeldaNix.ClientClass;
-using WeldaNix.Corgi.Protocol.Client.Helper;
+using GuildNews = WeldaNix.ClientClass.GuildNews;
 using WeldaNix.Network;
-using ErrorCode = WeldaNix.Corgi.Protocol.Client.Helper.ErrorCode;
 namespace WeldaNix.ClientHelper
 {
     /// <summary>

@@ -1,8 +1,7 @@
 using com.weldanix.corgi.protocol;
-using WeldaNix.Corgi.Protocol.Client.Helper;
 using WeldaNix.Network;
 using WeldaNix.ClientClass;
-using ErrorCode = WeldaNix.Corgi.Protocol.Client.Helper.ErrorCode;
+using PlayerRecord = WeldaNix.ClientClass.PlayerRecord;
 
 namespace WeldaNix.ClientHelper
 {

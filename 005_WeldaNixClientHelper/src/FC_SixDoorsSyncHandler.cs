@@ -1,8 +1,7 @@
 using com.weldanix.corgi.protocol;
 using WeldaNix.ClientClass;
-using WeldaNix.Corgi.Protocol.Client.Helper;
+using SixDoorsInfo = WeldaNix.ClientClass.SixDoorsInfo;
 using WeldaNix.Network;
-using ErrorCode = WeldaNix.Corgi.Protocol.Client.Helper.ErrorCode;
 namespace WeldaNix.ClientHelper {
     /// <summary>
     /// Forwards the synced SixDoorsInfo to the six doors logic.

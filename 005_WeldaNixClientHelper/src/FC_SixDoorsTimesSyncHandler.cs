@@ -1,8 +1,7 @@
 using com.weldanix.corgi.protocol;
 using WeldaNix.ClientClass;
-using WeldaNix.Corgi.Protocol.Client.Helper;
+using SixDoorsTimes = WeldaNix.ClientClass.SixDoorsTimes;
 using WeldaNix.Network;
-using ErrorCode = WeldaNix.Corgi.Protocol.Client.Helper.ErrorCode;
 
 namespace WeldaNix.ClientHelper {
     /// <summary>

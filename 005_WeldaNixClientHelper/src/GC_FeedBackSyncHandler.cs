@@ -1,8 +1,6 @@
 using com.weldanix.corgi.protocol;
 using WeldaNix.ClientClass;
-using WeldaNix.Corgi.Protocol.Client.Helper;
 using WeldaNix.Network;
-using ErrorCode = WeldaNix.Corgi.Protocol.Client.Helper.ErrorCode;
 
 namespace WeldaNix.ClientHelper {
     /// <summary>

@@ -1,7 +1,5 @@
 using com.weldanix.corgi.protocol;
-using WeldaNix.Corgi.Protocol.Client.Helper;
 using WeldaNix.Network;
-using ErrorCode = WeldaNix.Corgi.Protocol.Client.Helper.ErrorCode;
 namespace WeldaNix.ClientHelper
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using com.weldanix.corgi.protocol;
 using WeldaNix.ClientClass;
-using WeldaNix.Corgi.Protocol.Client.Helper;
 using WeldaNix.Network;
 
 namespace WeldaNix.ClientHelper

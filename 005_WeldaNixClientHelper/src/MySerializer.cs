@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using WeldaNix.ClientClass;
-using WeldaNix.Corgi.Protocol.Client.Helper;
 using WeldaNix.Network;
 using ProtoBuf;
 using ProtoBuf.Meta;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using com.weldanix.corgi.protocol;
 using WeldaNix.Common;
-using WeldaNix.Corgi.Protocol.Client.Helper;
 
 namespace WeldaNix.ClientHelper
 {
@@ -230,6 +229,18 @@ namespace WeldaNix.ClientHelper
         {
             set { pNext = value; }
             get { return pNext; }
+        }
+
+        /// <summary>
+        /// Runs the handlers from this node on, in order, until one returns TERMINAL.
+        /// </summary>
+        internal void Invoke(Message message)
+        {
+            for (MessageHandleChain current = this; current != null; current = current.pNext)
+            {
+                if (current.callback_(message) == HandlerAction.TERMINAL)
+                    return;
+            }
         }
     }
 }

@@ -1,5 +1,4 @@
 using com.weldanix.corgi.protocol;
-using WeldaNix.Corgi.Protocol.Client.Helper;
 
 namespace WeldaNix.ClientHelper
 {

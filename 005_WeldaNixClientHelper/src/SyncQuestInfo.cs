@@ -1,8 +1,8 @@
 using com.weldanix.corgi.protocol;
 using WeldaNix.ClientClass;
-using WeldaNix.Corgi.Protocol.Client.Helper;
 using System.Collections.Generic;
 using Quest = WeldaNix.ClientClass.Quest;
+using QuestQuick = WeldaNix.ClientClass.QuestQuick;
 
 namespace WeldaNix.ClientHelper
 {

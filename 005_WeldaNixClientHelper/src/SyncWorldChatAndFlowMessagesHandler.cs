@@ -1,6 +1,5 @@
 using com.weldanix.corgi.protocol;
 using WeldaNix.Common;
-using WeldaNix.Corgi.Protocol.Client.Helper;
 using WeldaNix.ClientClass;
 using System.Collections.Generic;
 using ChatMessage = WeldaNix.ClientClass.ChatMessage;

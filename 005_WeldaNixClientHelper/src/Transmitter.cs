@@ -1,5 +1,4 @@
 using System.Threading;
-using WeldaNix.Corgi.Protocol.Client.Helper;
 using WeldaNix.Network;
 using WeldaNix.Common;
 

@@ -1,5 +1,4 @@
 using WeldaNix.ClientClass;
-using WeldaNix.Corgi.Protocol.Client.Helper;
 using WeldaNix.Network;
 using ProtoBuf.Meta;
 using System;

@@ -79,38 +79,4 @@ namespace WeldaNix.ClientHelper
 		OnMultiCombatRefresh OnMultiCombatRefresh{ get; set; }
 	}
 	
-	#region delegate IClientHelper_MultiCombat
-	/// <summary>
-	/// All the multi-combat delegates put result before callback.
-	/// </summary>
-	public delegate void OnMultiCombatQueryPlayerData(int result,int callback,MultiCombatPlayerInfo PlayerInfo);
-	
-	public delegate void OnMultiCombatQueryOrzData(int result,int callback,int groupOrzTimes,int areaOrzTimes);
-	
-	public delegate void OnMultiCombatQueryCombatInfo(int result,int callback,MultiCombatPlayerInfo attackerInfo,int attackerRanking,MultiCombatPlayerInfo defenderInfo,int defenderRanking);
-
-	public delegate void OnMultiCombatOrz(int result,int callback,CostAndRewardAndSync costAndRewardAndSync,int orzType);
-
-	public delegate void OnMultiCombatQueryServerList(int result,int callback,List<int> serverList);
-
-	public delegate void OnMultiCombatQueryRankList(int result,int callback,List<MultiCombatRankData> playerRankData);
-
-	public delegate void OnMultiCombatEnter(int result,int callback,MultiCombatEnterData enterData,List<MultiCombatPlayerInfo> oppent);
-
-	public delegate void OnMultiCombatFetchTodayReward(int result,int callback,int fetchId);
-
-	/// <summary>
-	/// Both new rankings and both area ids come back, so the client can update the two players'
-	/// standings without a further query.
-	/// </summary>
-	public delegate void OnMultiCombatBattle(int result,int callback,CombatResultAndReward combatResultAndReward,CostAndRewardAndSync costAndRewardAndSync,int newAttackerRanking,int newDefenderRanking,int currentAreaId,int passiveAreaId);
-	public delegate void OnMultiCombatQueryBattleRecord(int result,int callback,List<MultiCombatBattleRecord> battleRecord);
-
-	public delegate void OnMultiCombatQueryBattleData(int result,int callback,CombatResultAndReward  combatResultAndReward);
-
-
-	public delegate void OnMultiCombatRefresh(int result,int callback);
-
-	#endregion
-	
 }

@@ -1,6 +1,5 @@
 using WeldaNix;
 using WeldaNix.Network;
-using WeldaNix.Assertions;
 using WeldaNix.ClientClass;
 
 namespace WeldaNix.ClientHelper
@@ -17,7 +16,4 @@ namespace WeldaNix.ClientHelper
         OnQueryPlayerAvatar OnQueryPlayerAvatar { get; }
 	}
 	
-	#region delegate IClientHelper_Query
-	public delegate void OnQueryPlayerName(int result,int callback,int roleId,PlayerRecord playerRecord);
-	#endregion
 }

@@ -12,11 +12,5 @@ namespace WeldaNix.ClientHelper
 		OnQueryGoodsConfig OnQueryGoodsConfig{ get; set;}
 	}
 
-	#region delegate IClientHelper_QueryGoodsConfig
-	/// <summary>
-	/// The list element type is Good, not the Goods type used by the buy callbacks.
-	/// </summary>
-	public delegate void OnQueryGoodsConfig(int result,int callback,List<Good> data);
-	#endregion
 	
 }

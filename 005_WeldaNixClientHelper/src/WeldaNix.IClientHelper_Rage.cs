@@ -11,10 +11,4 @@ namespace WeldaNix.ClientHelper
         OnQueryRageAchievementInfo OnQueryRageAchievementInfo { get; set; }
     }
 
-    #region delegate IClientHelper_Rage
-    /// <summary>
-    /// The highest-rage list and the current list are kept apart so that both can be shown.
-    /// </summary>
-    public delegate void OnQueryRageAchievementInfo(int callback, int result,int highestRage, List<RageAchievementInfo> highestRageAchievemntList, List<RageAchievementInfo> currentRageAchievementList);
-    #endregion
 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using WeldaNix;
 using WeldaNix.Network;
-using WeldaNix.Assertions;
 using WeldaNix.ClientClass;
 
 namespace WeldaNix.ClientHelper
@@ -13,21 +12,5 @@ namespace WeldaNix.ClientHelper
 		OnQueryRankInfo OnQueryRankInfo { get; set;}
 	}
 
-	#region delegate IClientHelper_Rank
-	/// <summary>
-	/// The eight ranking lists are positional, so adding or reordering one changes every handler
-	/// that uses this delegate.
-	/// </summary>
-	public delegate void OnQueryRankInfo(int callback,int result,int rank,
-		List<PlayerRankInfo>  jingjiPlayerRankInfoList, long lastChangeTime, 
-		List<PlayerRankInfo>  guannengKingPlayerRankInfoList,		    
-		List<PlayerRankInfo>  strengthPlayerRankInfoList,
-	    List<PlayerRankInfo>  towerPlayerRankInfoList,
-	    List<PlayerRankInfo>  goldTopPlayerRankInfoList,
-	    List<PlayerRankInfo>  contributionNumPlayerRankInfoList,
-	    List<PlayerRankInfo>  talentPlayerRankInfoList,
-		List<PlayerRankInfo> rageRankInfoList);
-
-	#endregion
 
 }

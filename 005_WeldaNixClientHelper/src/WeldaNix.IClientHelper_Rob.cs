@@ -36,22 +36,4 @@ namespace WeldaNix.ClientHelper
 		OnSkillOneKeyMix OnSkillOneKeyMix { get; set;}
 
 	}
-	#region delegate IClientHelper_Rob
-	
-	/// <summary>
-	/// robTypes and freeRobCounts are parallel: freeRobCounts[i] belongs to robTypes[i].
-	/// </summary>
-	public delegate void OnQueryInitRobInfo(int callback,int result,List<int> robTypes,List<int> freeRobCounts,long lostFreeTime, List<int> fragmentIds,int mixTimes);
-	
-	public delegate void OnRobSelectSkill(int callback,int result,int robType,int skillId);
-	
-	public delegate void OnRob(int callback,int result,int robType,int playerId,int fragmentId, int mixTimes, WeldaNix.ClientClass.CostAndRewardAndSync costs);
-
-	/// <summary>
-	/// skillIds and skillRarities are parallel lists, and skills holds the full objects of the new
-	/// skills.
-	/// </summary>
-	public delegate void OnMixSkill(int callback,int result,WeldaNix.ClientClass.CostAndRewardAndSync costs,int robType,List<int> skillIds,List<int> skillRarities,int mixTimes, List<WeldaNix.ClientClass.Skill> skills);
-	
-	#endregion
 }

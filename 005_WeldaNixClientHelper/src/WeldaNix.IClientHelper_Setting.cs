@@ -16,9 +16,4 @@ namespace WeldaNix.ClientHelper
 
         OnSettingFeedback OnSettingFeedback { get; set; }
 	}
-	#region delegate IClientHelper_Setting
-    public delegate void OnSettingExchangeReward(int callback, int result, string strRewardKey, CostAndRewardAndSync costAndRewardAndSync);
-
-    public delegate void OnSettingFeedback(int callback, int result, string strInfo);
-	#endregion
 }

@@ -1,6 +1,5 @@
 using WeldaNix;
 using WeldaNix.Network;
-using WeldaNix.Assertions;
 using WeldaNix.ClientClass;
 
 namespace WeldaNix.ClientHelper

@@ -1,5 +1,4 @@
 using WeldaNix;
-using WeldaNix.Assertions;
 using WeldaNix.ClientClass;
 using WeldaNix.Network;
 

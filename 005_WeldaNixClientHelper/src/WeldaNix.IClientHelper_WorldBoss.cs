@@ -113,41 +113,11 @@ namespace WeldaNix.ClientHelper
 	}
 
 
-	public delegate void OnWorldBoss_Query(int result,int callback,WorldBossInfo worldBossInfo);
-
-	public delegate void OnWorldBoss_StopAutoBattle(int result,int callback);
-	
-	public delegate void OnWorldBoss_EnterView(int result,int callback,WorldBossInfo worldBossInfo);
-
-	public delegate void OnWorldBoss_LeaveView(int result,int callback);
-
-	public delegate void OnWorldBoss_ViewBattleRank(int result,int callback,List<WorldBossRankInfo> rankInfoList,int lastDamaged,int rank,int myDamage);	
-
-	public delegate void OnWorldBoss_ViewBattleNotify(List<WorldBossRankInfo> rankInfoList,int lastDamaged);
-
-	public delegate void OnWorldBoss_Excitation(int result,int callback,WeldaNix.ClientClass.CostAndRewardAndSync costAndRewardAndSync);
-
 	/// <summary>
 	/// Its fields match those of WorldBossExAttributeResultData, so a notification can be copied
 	/// into that class.
 	/// </summary>
 	public delegate void OnWorldBoss_ExcitationResultNotify(int result,bool isExcitation,List<int> attributes,List<int>attributevalues,WorldBossPlayerInfo playerInfo, int includeState);
-
-	public delegate void OnWorldBoss_Battle(int result,int callback,WeldaNix.ClientClass.CostAndRewardAndSync costAndRewardAndSync);
-
-	public delegate void OnWorldBoss_BattleResultNotify(int result,int roundNum,WeldaNix.ClientClass.CostAndRewardAndSync costAndRewardAndSync,WeldaNix.ClientClass.WorldBossPlayerBattleInfo friendInfo,WeldaNix.ClientClass.WorldBossPlayerBattleInfo monsterInfo);
-
-	/// <summary>
-	/// bossIds and leftTimes are parallel: leftTimes[i] belongs to bossIds[i].
-	/// </summary>
-	public delegate void OnWorldBoss_ActivityNotify(List<int>bossIds, List<int>leftTimes);
-
-	public delegate void OnWorldBoss_Respawn(int result,int callback,WeldaNix.ClientClass.CostAndRewardAndSync costAndRewardAndSync);
-
-	/// <summary>
-	/// isEnter echoes the request, and isAutoBattle reports the auto-battle state at that moment.
-	/// </summary>
-	public delegate void OnWorldBoss_EnterOrLeaveMainView(int result,int callback,bool isEnter,int enterType,int leftTime,bool isAutoBattle);
 
 	#endregion
 }

@@ -8,17 +8,21 @@ namespace ClientServerCommon
   public partial class JiangHuActivityConfig : global::ProtoBuf.IExtensible
   {
     
-    /// <summary>
-    /// Unlike the other lists here, this one has a setter, so a caller can swap the list.
-    /// protobuf-net adds decoded entries to whichever list the property holds at that moment.
-    /// </summary>
-    private global::System.Collections.Generic.List<JiangHuWelfareActivity> _activity = new global::System.Collections.Generic.List<JiangHuWelfareActivity>();
+    private JiangHuWelfareActivity _jiangHuWelfareActivity = null;
     /// <summary>
     /// Tag numbers, not member names, identify fields on the wire. Renumbering any ProtoMember
     /// breaks data already exchanged between client and server.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, Name=@"activity", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<JiangHuWelfareActivity> activity
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"jiangHuWelfareActivity", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public JiangHuWelfareActivity jiangHuWelfareActivity
+    {
+      get { return _jiangHuWelfareActivity; }
+      set { _jiangHuWelfareActivity = value; }
+    }
+
+    private ClientServerCommon.ActivityConfig.Activity _activity = null;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"activity", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public ClientServerCommon.ActivityConfig.Activity activity
     {
       get { return _activity; }
       set { _activity = value; }
@@ -135,6 +139,54 @@ namespace ClientServerCommon
         get { return _value; }
         set { _value = value; }
       }
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClaimGood")]
+    public partial class ClaimGood : global::ProtoBuf.IExtensible
+    {
+      private int _id = default(int);
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public int id
+      {
+        get { return _id; }
+        set { _id = value; }
+      }
+
+      private long _openTime = default(long);
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"openTime", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public long openTime
+      {
+        get { return _openTime; }
+        set { _openTime = value; }
+      }
+
+      private long _closeTime = default(long);
+      [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"closeTime", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public long closeTime
+      {
+        get { return _closeTime; }
+        set { _closeTime = value; }
+      }
+
+      private readonly global::System.Collections.Generic.List<Reward> _rewards = new global::System.Collections.Generic.List<Reward>();
+      [global::ProtoBuf.ProtoMember(4, Name=@"rewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public global::System.Collections.Generic.List<Reward> rewards
+      {
+        get { return _rewards; }
+      }
+
+      private string _description = "";
+      [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"description", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      [global::System.ComponentModel.DefaultValue("")]
+      public string description
+      {
+        get { return _description; }
+        set { _description = value; }
+      }
+
       private global::ProtoBuf.IExtension extensionObject;
       global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -4,8 +4,6 @@ using ProtoBuf.Meta;
 using ProtoBuf;
 using ClientServerCommon;
 
-namespace ClientCommon
-{
 	public sealed partial class ClientCommon_c2 : TypeModel
 	{
         /// <summary>
@@ -37,7 +35,7 @@ namespace ClientCommon
                             // that item's bytes, and EndSubItem returns the reader to the parent
                             // once they are consumed.
                             SubItemToken _tok6 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.Reward _itm7 = Read(null, source);
+                            global::ClientServerCommon.Reward _itm7 = Read((global::ClientServerCommon.Reward)null, source);
                             ProtoReader.EndSubItem(_tok6, source);
                             _lst4.Add(_itm7);
                         } while (source.TryReadFieldHeader(_fld5));
@@ -49,7 +47,7 @@ namespace ClientCommon
                         int _fld10 = source.FieldNumber;
                         do {
                             SubItemToken _tok11 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.InviteCodeConfig.InviteReward _itm12 = Read(null, source);
+                            global::ClientServerCommon.InviteCodeConfig.InviteReward _itm12 = Read((global::ClientServerCommon.InviteCodeConfig.InviteReward)null, source);
                             ProtoReader.EndSubItem(_tok11, source);
                             _lst9.Add(_itm12);
                         } while (source.TryReadFieldHeader(_fld10));
@@ -156,7 +154,7 @@ namespace ClientCommon
                         int _fld29 = source.FieldNumber;
                         do {
                             SubItemToken _tok30 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.Reward _itm31 = Read(null, source);
+                            global::ClientServerCommon.Reward _itm31 = Read((global::ClientServerCommon.Reward)null, source);
                             ProtoReader.EndSubItem(_tok30, source);
                             _lst28.Add(_itm31);
                         } while (source.TryReadFieldHeader(_fld29));
@@ -272,7 +270,7 @@ namespace ClientCommon
                         int _fld52 = source.FieldNumber;
                         do {
                             SubItemToken _tok53 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.SixDoorsConfig.Door _itm54 = Read(null, source);
+                            global::ClientServerCommon.SixDoorsConfig.Door _itm54 = Read((global::ClientServerCommon.SixDoorsConfig.Door)null, source);
                             ProtoReader.EndSubItem(_tok53, source);
                             _lst51.Add(_itm54);
                         } while (source.TryReadFieldHeader(_fld52));
@@ -299,7 +297,7 @@ namespace ClientCommon
                         int _fld65 = source.FieldNumber;
                         do {
                             SubItemToken _tok66 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.SixDoorsConfig.RuleDesc _itm67 = Read(null, source);
+                            global::ClientServerCommon.SixDoorsConfig.RuleDesc _itm67 = Read((global::ClientServerCommon.SixDoorsConfig.RuleDesc)null, source);
                             ProtoReader.EndSubItem(_tok66, source);
                             _lst64.Add(_itm67);
                         } while (source.TryReadFieldHeader(_fld65));
@@ -389,7 +387,7 @@ namespace ClientCommon
                         int _fld89 = source.FieldNumber;
                         do {
                             SubItemToken _tok90 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.Reward _itm91 = Read(null, source);
+                            global::ClientServerCommon.Reward _itm91 = Read((global::ClientServerCommon.Reward)null, source);
                             ProtoReader.EndSubItem(_tok90, source);
                             _lst88.Add(_itm91);
                         } while (source.TryReadFieldHeader(_fld89));
@@ -461,7 +459,7 @@ namespace ClientCommon
                         int _fld116 = source.FieldNumber;
                         do {
                             SubItemToken _tok117 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.SixDoorsConfig.RankReward _itm118 = Read(null, source);
+                            global::ClientServerCommon.SixDoorsConfig.RankReward _itm118 = Read((global::ClientServerCommon.SixDoorsConfig.RankReward)null, source);
                             ProtoReader.EndSubItem(_tok117, source);
                             _lst115.Add(_itm118);
                         } while (source.TryReadFieldHeader(_fld116));
@@ -534,7 +532,7 @@ namespace ClientCommon
                         int _fld140 = source.FieldNumber;
                         do {
                             SubItemToken _tok141 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.Reward _itm142 = Read(null, source);
+                            global::ClientServerCommon.Reward _itm142 = Read((global::ClientServerCommon.Reward)null, source);
                             ProtoReader.EndSubItem(_tok141, source);
                             _lst139.Add(_itm142);
                         } while (source.TryReadFieldHeader(_fld140));
@@ -547,4 +545,3 @@ namespace ClientCommon
 			return obj;
 		}
     }
-}

@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612
 
-namespace ClientServerCommon {
+using ClientServerCommon;
 #region Serializer (ClientCommon_c2)
     /// <summary>
     /// Represents a strongly-typed serializer for <see cref="ClientCommon_c2"/> instances.
@@ -636,5 +636,4 @@ namespace ClientServerCommon {
         }
     }
 #endregion
-}
 #pragma warning restore CS1591, CS0612

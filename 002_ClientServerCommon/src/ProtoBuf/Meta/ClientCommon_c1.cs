@@ -1,7 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 
-namespace ProtoBuf.Meta
-{
     using global::System;
     using global::System.ComponentModel;
     using global::ProtoBuf;
@@ -185,6 +183,5 @@ namespace ProtoBuf.Meta
         }
     }
     #pragma warning restore CS0618
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+
+namespace WeldaNix.ClientClass
+{
+    /// <summary>
+    /// Made from com.weldanix.corgi.protocol.MultiCombatPlayer, the player of the multi-combat player-data reply.
+    /// </summary>
+    public class MultiCombatPlayerInfo
+    {
+        public long nextResetTime;
+        public int todayUsedFreeCount;
+        public int todayUsedNotFreeCount;
+        public int accumulateCount;
+        public int usedAccumulateCount;
+        public int comboCount;
+        public int totalWinCount;
+        public int todayWinCount;
+        public int totalScore;
+        public int todayScore;
+        public int todayDidOrzGroup;
+        public int todayDidOrzArea;
+        public List<com.weldanix.corgi.protocol.MultiCombatPlayer.ScoreFetchStat> scoreFetchStat = new List<com.weldanix.corgi.protocol.MultiCombatPlayer.ScoreFetchStat>();
+        public long combatEndTime;
+
+        public MultiCombatPlayerInfo FromProtobuf(com.weldanix.corgi.protocol.MultiCombatPlayer p)
+        {
+            nextResetTime = p.nextResetTime;
+            todayUsedFreeCount = p.todayUsedFreeCount;
+            todayUsedNotFreeCount = p.todayUsedNotFreeCount;
+            accumulateCount = p.accumulateCount;
+            usedAccumulateCount = p.usedAccumulateCount;
+            comboCount = p.comboCount;
+            totalWinCount = p.totalWinCount;
+            todayWinCount = p.todayWinCount;
+            totalScore = p.totalScore;
+            todayScore = p.todayScore;
+            todayDidOrzGroup = p.todayDidOrzGroup;
+            todayDidOrzArea = p.todayDidOrzArea;
+            scoreFetchStat = new List<com.weldanix.corgi.protocol.MultiCombatPlayer.ScoreFetchStat>(p.scoreFetchStat);
+            combatEndTime = p.combatEndTime;
+            return this;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace com.weldanix.corgi.protocol {
+  [global::ProtoBuf.ProtoContract(Name = @"FC_GuildApplyRes")]
+  public class FC_GuildApplyRes : global::ProtoBuf.IExtensible {
+    public FC_GuildApplyRes() {}
+
+    private int _callback = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int callback {
+      get { return _callback; }
+      set { _callback = value; }
+    }
+
+    private int _result = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int result {
+      get { return _result; }
+      set { _result = value; }
+    }
+
+    private CostAndRewardAndSync _costAndRewardAndSync = null;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"costAndRewardAndSync", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public CostAndRewardAndSync costAndRewardAndSync {
+      get { return _costAndRewardAndSync; }
+      set { _costAndRewardAndSync = value; }
+    }
+
+    private long _punishEndTime = default(long);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"punishEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long punishEndTime {
+      get { return _punishEndTime; }
+      set { _punishEndTime = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+}

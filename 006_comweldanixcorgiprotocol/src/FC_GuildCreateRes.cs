@@ -1,0 +1,43 @@
+namespace com.weldanix.corgi.protocol {
+  [global::ProtoBuf.ProtoContract(Name = @"FC_GuildCreateRes")]
+  public class FC_GuildCreateRes : global::ProtoBuf.IExtensible {
+    public FC_GuildCreateRes() {}
+
+    private int _callback = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int callback {
+      get { return _callback; }
+      set { _callback = value; }
+    }
+
+    private int _result = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int result {
+      get { return _result; }
+      set { _result = value; }
+    }
+
+    private CostAndRewardAndSync _costAndRewardAndSync = null;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"costAndRewardAndSync", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public CostAndRewardAndSync costAndRewardAndSync {
+      get { return _costAndRewardAndSync; }
+      set { _costAndRewardAndSync = value; }
+    }
+
+    private GuildMiniInfo _guildMiniInfo = null;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"guildMiniInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public GuildMiniInfo guildMiniInfo {
+      get { return _guildMiniInfo; }
+      set { _guildMiniInfo = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+}

@@ -1,0 +1,27 @@
+namespace com.weldanix.corgi.protocol {
+  [global::ProtoBuf.ProtoContract(Name = @"FC_GuildOccupyDefendPosResultNotify")]
+  public class FC_GuildOccupyDefendPosResultNotify : global::ProtoBuf.IExtensible {
+    public FC_GuildOccupyDefendPosResultNotify() {}
+
+    private GuildDefendPositionInfo _guildDefendPositionInfo = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"guildDefendPositionInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public GuildDefendPositionInfo guildDefendPositionInfo {
+      get { return _guildDefendPositionInfo; }
+      set { _guildDefendPositionInfo = value; }
+    }
+
+    private int _id = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int id {
+      get { return _id; }
+      set { _id = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+}

@@ -1,0 +1,41 @@
+namespace com.weldanix.corgi.protocol {
+  [global::ProtoBuf.ProtoContract(Name = @"FC_QuerySingleEmailListInfoRes")]
+  public class FC_QuerySingleEmailListInfoRes : global::ProtoBuf.IExtensible {
+    public FC_QuerySingleEmailListInfoRes() {}
+
+    private int _callback = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int callback {
+      get { return _callback; }
+      set { _callback = value; }
+    }
+
+    private int _result = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int result {
+      get { return _result; }
+      set { _result = value; }
+    }
+
+    private int _emailType = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"emailType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int emailType {
+      get { return _emailType; }
+      set { _emailType = value; }
+    }
+
+    private readonly global::System.Collections.Generic.List<EmailPlayer> _emailPlayers = new global::System.Collections.Generic.List<EmailPlayer>();
+    [global::ProtoBuf.ProtoMember(4, Name = @"emailPlayers", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<EmailPlayer> emailPlayers {
+      get { return _emailPlayers; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+}

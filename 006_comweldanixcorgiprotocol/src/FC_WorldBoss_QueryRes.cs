@@ -1,0 +1,35 @@
+namespace com.weldanix.corgi.protocol {
+  [global::ProtoBuf.ProtoContract(Name = @"FC_WorldBoss_QueryRes")]
+  public class FC_WorldBoss_QueryRes : global::ProtoBuf.IExtensible {
+    public FC_WorldBoss_QueryRes() {}
+
+    private int _callback = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int callback {
+      get { return _callback; }
+      set { _callback = value; }
+    }
+
+    private int _result = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int result {
+      get { return _result; }
+      set { _result = value; }
+    }
+
+    private WorldBoss_Data _worldBoss_Data = null;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"worldBoss_Data", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public WorldBoss_Data worldBoss_Data {
+      get { return _worldBoss_Data; }
+      set { _worldBoss_Data = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+}

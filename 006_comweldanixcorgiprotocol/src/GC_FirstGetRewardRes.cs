@@ -1,0 +1,51 @@
+namespace com.weldanix.corgi.protocol {
+  [global::ProtoBuf.ProtoContract(Name = @"GC_FirstGetRewardRes")]
+  public class GC_FirstGetRewardRes : global::ProtoBuf.IExtensible {
+    public GC_FirstGetRewardRes() {}
+
+    private int _callback = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int callback {
+      get { return _callback; }
+      set { _callback = value; }
+    }
+
+    private int _result = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int result {
+      get { return _result; }
+      set { _result = value; }
+    }
+
+    private int _firstGetId = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"firstGetId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int firstGetId {
+      get { return _firstGetId; }
+      set { _firstGetId = value; }
+    }
+
+    private int _remainCount = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"remainCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int remainCount {
+      get { return _remainCount; }
+      set { _remainCount = value; }
+    }
+
+    private CostAndRewardAndSync _costAndRewardAndSync = null;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"costAndRewardAndSync", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public CostAndRewardAndSync costAndRewardAndSync {
+      get { return _costAndRewardAndSync; }
+      set { _costAndRewardAndSync = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+}
