@@ -5,8 +5,7 @@ using System.Collections.Generic;
 namespace WeldaNix.ClientHelper
 {
     /// <summary>
-    /// Sends the private message list query as a CF_ChatReq and turns the reply into ChatMessage
-    /// objects.
+    /// Sends the private message list query and turns the reply into ChatMessage objects.
     /// </summary>
     public class CF_QueryPrivateMessageListReqHandler
     {
@@ -21,7 +20,7 @@ namespace WeldaNix.ClientHelper
 
         public bool CF_QueryPrivateMessageListReq(int callback)
         {
-            com.weldanix.corgi.protocol.CF_ChatReq msg = new com.weldanix.corgi.protocol.CF_ChatReq();
+            com.weldanix.corgi.protocol.CF_QueryPrivateMessageListReq msg = new com.weldanix.corgi.protocol.CF_QueryPrivateMessageListReq();
             msg.callback = callback;
 
             // While statistics are open, the callback is replaced by the current time in

@@ -638,11 +638,226 @@ namespace WeldaNix.ClientHelper
 		{
 			set { invokeOnISDisconnect = value; }
 		}
+		
+		/// <summary>
+		/// Sets up the transmitter and the serializer, then calls every Init_ method, which builds the
+		/// feature's handlers and registers their replies.
+		/// </summary>
+		public void Initialize(bool pollingMode, bool useTypeMode)
+		{
+			this.pollingMode = pollingMode;
+			serializer.Initialize(useTypeMode, this);
+			transmitter = new Transmitter();
+			transmitter.ClientHelper = this;
+
+			Init_Account();
+			Init_Connection();
+			Init_ExceptionCallback();
+			Init_Sign();
+			Init_Notice();
+			Init_IntegrationWelfare();
+			Init_MysteryShop();
+			Init_Rage();
+			Init_Exchange();
+			Init_ChangeName();
+			Init_ApplePurchase();
+			Init_SixDoors();
+			Init_Tower();
+			// Init_<Feature>() of each further feature is called here.
+		}
+
+		/// <summary>
+		/// Registers the instance server's auth token reply and its disconnect push.
+		/// </summary>
+		public void Init_Connection()
+		{
+			ci_AuthTokenReqHandler = new CI_AuthTokenReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(329233, typeof(IC_AuthTokenRes));
+			protoBufController.RegisterProtocolHandler(329233, ci_AuthTokenReqHandler.OnIC_AuthTokenRes);
+
+			iC_ClientDisconnectNotifyHandler = new IC_Disconnect(this, transmitter);
+			protoBufController.RegisterProtocol(329234, typeof(ClientDisconnect));
+			protoBufController.RegisterProtocolHandler(329234, iC_ClientDisconnectNotifyHandler.OnIC_ClientDisconnect);
+		}
+
+		/// <summary>
+		/// Connects to the instance server. Once connected it sends Token and Account_idx; the
+		/// server's answer, or a failed connect with its SocketError, goes to OnISConnected.
+		/// </summary>
+		public bool ConnectIS(string hostname, int port, NetType netType, int areaID, int callback)
+		{
+			DisconnectIS();
+			this.netType = netType;
+			connection = manager_gs.CreateConnection(new System.Net.IPEndPoint(System.Net.IPAddress.Any, 0), ToEndPoint(hostname, port), System.Net.Sockets.ProtocolType.Tcp, pollingMode);
+			connection.OnConnected = (c, errorCode) => OnISConnect(errorCode, callback);
+			connection.OnReceived = OnISReceived;
+			connection.OnDisconnected = OnISClosed;
+			transmitter.Connection = connection;
+			status = NetStatus.NETSTATUS_CONNECTING;
+			connection.Connect();
+			return true;
+		}
+
+		private void OnISConnect(System.Net.Sockets.SocketError errorCode, int callback)
+		{
+			if (errorCode != System.Net.Sockets.SocketError.Success)
+			{
+				status = NetStatus.NETSTATUS_DISCONNECTED;
+				if (onISConnected != null)
+					onISConnected((int)errorCode, callback);
+				return;
+			}
+			status = NetStatus.NETSTATUS_CONNECTED;
+			connectedToGameServer = true;
+			ci_AuthTokenReqHandler.CI_AuthTokenReq(callback, token, account_idx);
+		}
+
+		/// <summary>
+		/// Decodes a frame into a Message and dispatches it through the controller; a reply to the
+		/// pending request (its id + 1) clears RequestID.
+		/// </summary>
+		private void OnISReceived(WeldaNix.Network.IConnection conn, byte[] buffer, int offset, int length)
+		{
+			int protocolID = 0;
+			Message message = new Message();
+			message.Protocol = serializer.Deserialize(buffer, offset, length, ref protocolID);
+			message.ProtocolID = protocolID;
+			if (message.Protocol == null)
+			{
+				WeldaNix.Common.Logger.Error("Failed to decode the message {0}", protocolID);
+				return;
+			}
+			if (protocolID == requestID + 1)
+				requestID = 0;
+			protoBufController.SendUpstream(message);
+		}
+
+		private void OnISClosed(WeldaNix.Network.IConnection conn)
+		{
+			status = NetStatus.NETSTATUS_DISCONNECTED;
+			connectedToGameServer = false;
+			if (OnISDisconnect != null)
+				OnISDisconnect();
+		}
+
+		public bool DisconnectIS()
+		{
+			if (connection == null)
+				return false;
+			connection.Disconnect();
+			connection = null;
+			status = NetStatus.NETSTATUS_DISCONNECTED;
+			connectedToGameServer = false;
+			return true;
+		}
+
+		public bool DisconnectAS()
+		{
+			manager_as.DisconnectAll();
+			return true;
+		}
+
+		public bool IsConnected()
+		{
+			return status == NetStatus.NETSTATUS_CONNECTED;
+		}
+
+		/// <summary>
+		/// Pumps the instance server connection and the auth server requests (in polling mode their
+		/// callbacks run here), then reports a disconnect that a request ran into.
+		/// </summary>
+		public void Update()
+		{
+			if (connection != null)
+				connection.Update();
+			ca_CreateAccountReqHandler.Update();
+			ca_QueryManifestReqHandler.Update();
+			ca_LoginReqHandler.Update();
+			ca_QuickLoginReqHandler.Update();
+			ca_ResetPasswordReqHandler.Update();
+			ca_BindAccountReqHandler.Update();
+			ca_AuthActivityCodeReqHandler.Update();
+			ca_QueryAreaListReqHandler.Update();
+			if (invokeOnISDisconnect)
+			{
+				invokeOnISDisconnect = false;
+				Message message = new Message();
+				message.Protocol = new ClientDisconnect();
+				iC_ClientDisconnectNotifyHandler.OnIC_ClientDisconnect(message);
+			}
+		}
+
+		public WeldaNix.Network.NetworkManager getNetA()
+		{
+			return manager_as;
+		}
+
+		public MySerializer getSerializer()
+		{
+			return serializer;
+		}
+
+		public ProtoBufController getProtoBufferController()
+		{
+			return protoBufController;
+		}
+
+		private static System.Net.IPEndPoint ToEndPoint(string hostName, int port)
+		{
+			System.Net.IPAddress address;
+			if (!System.Net.IPAddress.TryParse(hostName, out address))
+				address = System.Array.Find(System.Net.Dns.GetHostAddresses(hostName), a => a.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork);
+			return new System.Net.IPEndPoint(address, port);
+		}
+
+		//------------------------------------ExceptionCallback------------------------------------//
+		public OnReturnExceptionCallback OnReturnExceptionCallback
+		{
+			set { onReturnExceptionCallback = value; }
+			get { return onReturnExceptionCallback; }
+		}
+
+		public void Init_ExceptionCallback()
+		{
+			returnExceptionCallbackHandler = new ReturnExceptionCallbackHandler(this);
+			protoBufController.RegisterProtocol(329235, typeof(ReturnExceptionCallback));
+			protoBufController.RegisterProtocolHandler(329235, returnExceptionCallbackHandler.OnReturnExceptionCallback);
+		}
 		//------------------------------------CreateAccount------------------------------------//
 		public OnCreateAccount onCreateAccount
 		{
 			set { m_onCreateAccount = value; }
 			get { return m_onCreateAccount; }
+		}
+
+		/// <summary>
+		/// Builds the account handlers, each of which sends its request on a connection of its own to
+		/// the auth server, and registers their replies for decoding.
+		/// </summary>
+		public void Init_Account()
+		{
+			ca_CreateAccountReqHandler = new CA_CreateAccountReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol((int)MessageID.Message_AC_CreateAccountRes, typeof(AC_CreateAccountRes));
+			ca_QueryManifestReqHandler = new CA_QueryManifestReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol((int)MessageID.Message_AC_QueryManifestRes, typeof(AC_QueryManifestRes));
+			ca_LoginReqHandler = new CA_LoginReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol((int)MessageID.Message_AC_LoginRes, typeof(AC_LoginRes));
+			ca_QuickLoginReqHandler = new CA_QuickLoginReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol((int)MessageID.Message_AC_QuickLoginRes, typeof(AC_LoginRes));
+			ca_ResetPasswordReqHandler = new CA_ResetPasswordReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol((int)MessageID.Message_AC_ResetPasswordRes, typeof(AC_ResetPasswordRes));
+			ca_BindAccountReqHandler = new CA_BindAccountReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol((int)MessageID.Message_AC_BindAccountRes, typeof(AC_BindAccountRes));
+			ca_AuthActivityCodeReqHandler = new CA_AuthActivityCodeReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol((int)MessageID.Message_AC_AuthActivityCodeRes, typeof(AC_AuthActivityCodeRes));
+			ca_QueryAreaListReqHandler = new CA_QueryAreaListReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol((int)MessageID.Message_AC_QueryAreaListRes, typeof(AC_QueryAreaListRes));
+		}
+
+		public bool createAccount(string authServerHostName, int port, string email, string password, string mobile, WeldaNix.ClientClass.DeviceInfo deviceInfo, string klsso, int callback, int channelId)
+		{
+			ca_CreateAccountReqHandler.CreateAccount(ToEndPoint(authServerHostName, port), NetType.NETTYPE_TCP, email, password, mobile, deviceInfo, klsso, callback, channelId);
+			return true;
 		}
 		
 		//------------------------------------QueryManifest------------------------------------//
@@ -652,11 +867,29 @@ namespace WeldaNix.ClientHelper
 			get { return onQueryManifest; }
 		}
 
+		public bool queryManifest(string authServerHostName, int port, int resourceVersion, int version, int channelID, WeldaNix.ClientClass.DeviceInfo deviceInfo, int callback)
+		{
+			ca_QueryManifestReqHandler.QueryManifest(ToEndPoint(authServerHostName, port), NetType.NETTYPE_TCP, resourceVersion, version, channelID, deviceInfo, callback);
+			return true;
+		}
+
 		//------------------------------------Login------------------------------------//
 		public OnLogin OnLogin
 		{
 			set { onLogin = value; }
 			get { return onLogin; }
+		}
+
+		public bool login(string authServerHostName, int port, string email, string password, int version, int channelID, WeldaNix.ClientClass.DeviceInfo deviceInfo, string channelUniqueId, string token, int platformType, AccountChannel accountChannel, int callback)
+		{
+			ca_LoginReqHandler.Login(ToEndPoint(authServerHostName, port), NetType.NETTYPE_TCP, email, password, version, channelID, deviceInfo, channelUniqueId, token, platformType, accountChannel, callback);
+			return true;
+		}
+
+		public bool quickLogin(string authServerHostName, int port, int version, int channelID, WeldaNix.ClientClass.DeviceInfo deviceInfo, string klsso, string email, int callback)
+		{
+			ca_QuickLoginReqHandler.QuickLogin(ToEndPoint(authServerHostName, port), NetType.NETTYPE_TCP, version, channelID, deviceInfo, klsso, email, callback);
+			return true;
 		}
 
 		//------------------------------------ResetPassword------------------------------------//
@@ -666,11 +899,23 @@ namespace WeldaNix.ClientHelper
 			get { return onResetPassword; }
 		}
 
+		public bool resetPassword(string authServerHostName, int port, string email, string oldPassword, string newPassword, int callback)
+		{
+			ca_ResetPasswordReqHandler.ResetPassword(ToEndPoint(authServerHostName, port), NetType.NETTYPE_TCP, email, oldPassword, newPassword, callback);
+			return true;
+		}
+
 		//------------------------------------BindAccount------------------------------------//
 		public OnBindAccount OnBindAccount
 		{
 			set { onBindAccount = value; }
 			get { return onBindAccount; }
+		}
+
+		public bool bindAccount(string authServerHostName, int port, string email, string password, string mobile, WeldaNix.ClientClass.DeviceInfo deviceInfo, string klsso, int callback)
+		{
+			ca_BindAccountReqHandler.BindAccount(ToEndPoint(authServerHostName, port), NetType.NETTYPE_TCP, email, password, mobile, deviceInfo, klsso, callback);
+			return true;
 		}
 		
 		//------------------------------------AuthActivityCode------------------------------------//
@@ -680,11 +925,26 @@ namespace WeldaNix.ClientHelper
 			get { return onAuthActivityCode; }
 		}
 
+		/// <summary>
+		/// klsso goes to the handler's token.
+		/// </summary>
+		public bool authActivityCode(string authServerHostName, int port, string email, string password, string mobile, WeldaNix.ClientClass.DeviceInfo deviceInfo, string klsso, string activityCode, int callback)
+		{
+			ca_AuthActivityCodeReqHandler.AuthActivityCode(ToEndPoint(authServerHostName, port), NetType.NETTYPE_TCP, email, password, mobile, deviceInfo, klsso, activityCode, callback);
+			return true;
+		}
+
 		//------------------------------------QueryAreaList------------------------------------//
 		public OnQueryAreaList OnQueryAreaList
 		{
 			set { onQueryAreaList = value; }
 			get { return onQueryAreaList; }
+		}
+
+		public bool queryAreaList(string authServerHostName, int port, int playerId, WeldaNix.ClientClass.DeviceInfo deviceInfo, int callback)
+		{
+			ca_QueryAreaListReqHandler.QueryAreaList(ToEndPoint(authServerHostName, port), NetType.NETTYPE_TCP, playerId, deviceInfo, callback);
+			return true;
 		}
 
 		//------------------------------------GiveFiveStarsEvaluate------------------------------------//

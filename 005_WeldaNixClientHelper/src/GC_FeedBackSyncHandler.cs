@@ -1,5 +1,6 @@
 using com.weldanix.corgi.protocol;
 using WeldaNix.ClientClass;
+using FeedBackMiniInfo = WeldaNix.ClientClass.FeedBackMiniInfo;
 using WeldaNix.Network;
 
 namespace WeldaNix.ClientHelper {

@@ -47,4 +47,27 @@ namespace WeldaNix.ClientHelper
         TERMINAL = 0,       //协议处理终止位置
         CONTINUE = 1        //协议处理可以继续进行
     }
+
+    /// <summary>
+    /// Protocol ids of the auth server's messages; each reply is its request + 1.
+    /// </summary>
+    public enum MessageID
+    {
+        Message_CA_QueryManifestReq = 329216,
+        Message_AC_QueryManifestRes = 329217,
+        Message_CA_CreateAccountReq = 329218,
+        Message_AC_CreateAccountRes = 329219,
+        Message_CA_LoginReq = 329220,
+        Message_AC_LoginRes = 329221,
+        Message_CA_QuickLoginReq = 329222,
+        Message_AC_QuickLoginRes = 329223,
+        Message_CA_ResetPasswordReq = 329224,
+        Message_AC_ResetPasswordRes = 329225,
+        Message_CA_BindAccountReq = 329226,
+        Message_AC_BindAccountRes = 329227,
+        Message_CA_AuthActivityCodeReq = 329228,
+        Message_AC_AuthActivityCodeRes = 329229,
+        Message_CA_QueryAreaListReq = 329230,
+        Message_AC_QueryAreaListRes = 329231
+    }
 }

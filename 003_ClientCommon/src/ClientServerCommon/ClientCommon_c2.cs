@@ -195,7 +195,7 @@ using ClientServerCommon;
                                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                     // Passing null makes every element a fresh instance rather
                                     // than a merge into an earlier one.
-                                    global::ClientServerCommon.BreakthroughSetting item = global::ClientServerCommon.ClientCommon_c2.Read((global::ClientServerCommon.BreakthroughSetting)null, reader);
+                                    global::ClientServerCommon.BreakthroughSetting item = global::ClientCommon_c2.Read((global::ClientServerCommon.BreakthroughSetting)null, reader);
                                     // Ends the length-delimited element. The reader resumes right
                                     // after its body even if the nested Read stopped early at its
                                     // own end marker.
@@ -215,7 +215,7 @@ using ClientServerCommon;
                             {
                                 do {
                                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                    global::ClientServerCommon.AvatarConfig.TrainingSetting item = global::ClientServerCommon.ClientCommon_c2.Read((global::ClientServerCommon.AvatarConfig.TrainingSetting)null, reader);
+                                    global::ClientServerCommon.AvatarConfig.TrainingSetting item = global::ClientCommon_c2.Read((global::ClientServerCommon.AvatarConfig.TrainingSetting)null, reader);
                                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                     value.Add(item);
                                 } while (reader.TryReadFieldHeader(num3));
@@ -232,7 +232,7 @@ using ClientServerCommon;
                             {
                                 do {
                                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                    global::ClientServerCommon.AvatarConfig.Avatar item = global::ClientServerCommon.ClientCommon_c2.Read((global::ClientServerCommon.AvatarConfig.Avatar)null, reader);
+                                    global::ClientServerCommon.AvatarConfig.Avatar item = global::ClientCommon_c2.Read((global::ClientServerCommon.AvatarConfig.Avatar)null, reader);
                                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                     value.Add(item);
                                 } while (reader.TryReadFieldHeader(num4));
@@ -283,7 +283,7 @@ using ClientServerCommon;
                             {
                                 do {
                                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                    global::ClientServerCommon.AvatarConfig.PositionOpenRequireLevel item = global::ClientServerCommon.ClientCommon_c2.Read((global::ClientServerCommon.AvatarConfig.PositionOpenRequireLevel)null, reader);
+                                    global::ClientServerCommon.AvatarConfig.PositionOpenRequireLevel item = global::ClientCommon_c2.Read((global::ClientServerCommon.AvatarConfig.PositionOpenRequireLevel)null, reader);
                                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                     value.Add(item);
                                 } while (reader.TryReadFieldHeader(num5));
@@ -300,7 +300,7 @@ using ClientServerCommon;
                             {
                                 do {
                                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                    global::ClientServerCommon.AvatarConfig.CheerPostionSet item = global::ClientServerCommon.ClientCommon_c2.Read((global::ClientServerCommon.AvatarConfig.CheerPostionSet)null, reader);
+                                    global::ClientServerCommon.AvatarConfig.CheerPostionSet item = global::ClientCommon_c2.Read((global::ClientServerCommon.AvatarConfig.CheerPostionSet)null, reader);
                                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                     value.Add(item);
                                 } while (reader.TryReadFieldHeader(num6));
@@ -317,7 +317,7 @@ using ClientServerCommon;
                             // instance instead of replacing it: AP from the first copy survives if
                             // only DP appears in the second.
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            value = global::ClientServerCommon.ClientCommon_c2.Read(value, reader);
+                            value = global::ClientCommon_c2.Read(value, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             if (value != null)
                                 obj.trainingProportion = value;
@@ -475,7 +475,7 @@ using ClientServerCommon;
                                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                     // Each Cost starts from null, so no two list entries share an
                                     // instance.
-                                    global::ClientServerCommon.Cost item = global::ClientServerCommon.ClientCommon_c2.Read((global::ClientServerCommon.Cost)null, reader);
+                                    global::ClientServerCommon.Cost item = global::ClientCommon_c2.Read((global::ClientServerCommon.Cost)null, reader);
                                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                     value.Add(item);
                                 } while (reader.TryReadFieldHeader(num2));

@@ -1,0 +1,6 @@
+namespace WeldaNix.ClientHelper
+{
+    public class CG_RageAvatarStarExchangeReqHandler
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace WeldaNix.ClientClass
+{
+    public class DeviceInfo
+    {
+        public com.weldanix.corgi.protocol.DeviceInfo ToProtobuf()
+        {
+            return new com.weldanix.corgi.protocol.DeviceInfo();
+        }
+    }
+}

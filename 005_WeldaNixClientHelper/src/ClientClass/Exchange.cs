@@ -1,0 +1,10 @@
+namespace WeldaNix.ClientClass
+{
+    public class Exchange
+    {
+        public Exchange FromProtobuf(com.weldanix.corgi.protocol.Exchange p)
+        {
+            return this;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace WeldaNix.ClientClass
+{
+    public class Function
+    {
+        public Function FromProtobuf(com.weldanix.corgi.protocol.Function p)
+        {
+            return this;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace WeldaNix.ClientClass
+{
+    public class InviteReward
+    {
+        public InviteReward FromProtobuf(com.weldanix.corgi.protocol.InviteReward p)
+        {
+            return this;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace WeldaNix.ClientClass
+{
+    public class Notice
+    {
+        public Notice FromProtobuf(com.weldanix.corgi.protocol.Notice p)
+        {
+            return this;
+        }
+    }
+}
