@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using WeldaNix.ClientClass;
 
 namespace WeldaNix.ClientHelper
 {

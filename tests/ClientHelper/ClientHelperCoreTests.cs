@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
 using com.weldanix.corgi.protocol;
@@ -132,8 +133,10 @@ public class ClientHelperCoreTests
         int[] created = null;
         helper.onCreateAccount = (result, callback) => created = new[] { result, callback };
 
+        Stopwatch watch = Stopwatch.StartNew();
         Assert.True(helper.createAccount("127.0.0.1", ClosedPort(), "a@b.c", "pw", "", new WeldaNix.ClientClass.DeviceInfo(), "", 4, 0));
         Assert.True(LoopbackServer.Pump(helper, () => created != null));
         Assert.Equal(new[] { 1048577, 4 }, created);
+        Assert.True(watch.ElapsedMilliseconds >= 400, "two retries, 200 ms apart");
     }
 }
