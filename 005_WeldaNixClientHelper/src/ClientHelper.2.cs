@@ -1,6 +1,12 @@
 using System.Collections.Generic;
 using WeldaNix.ClientClass;
 using Cost = WeldaNix.ClientClass.Cost;
+using C2G_MysteryShopBuyReq = WeldaNix.ClientHelper.CG_MysteryShopBuyReqHandler;
+using C2G_MysteryShopChangeReq = WeldaNix.ClientHelper.CG_MysteryShopChangeReqHandler;
+using C2G_MysteryShopQueryReq = WeldaNix.ClientHelper.CG_MysteryShopQueryReqHandler;
+using C2S_ChangeNameReq = WeldaNix.ClientHelper.CG_ChangeNameReqHandler;
+using C2S_ApplePurchaseReq = WeldaNix.ClientHelper.CG_ApplePurchaseReqHandler;
+using C2G_TowerConsequentCombatReq = WeldaNix.ClientHelper.CG_TowerConsequentCombatReqHandler;
 
 using com.weldanix.corgi.protocol;
 
@@ -9,6 +15,12 @@ namespace WeldaNix.ClientHelper
 	public partial class ClientHelper : IClientHelper, IClientHelper_Activity, IClientHelper_ApplePurchase, IClientHelper_AvatarChangeName, IClientHelper_ChangeName, IClientHelper_Chat, IClientHelper_CheerPosition, IClientHelper_ConfigChangedFS, IClientHelper_ConfigChangedGS, IClientHelper_ConfigChangedIgnore, IClientHelper_Continue, IClientHelper_Email, IClientHelper_Equipment, IClientHelper_ExceptionCallback, IClientHelper_Exchange, IClientHelper_FacebookReward, IClientHelper_FeedBack, IClientHelper_Friend, IClientHelper_Guild, IClientHelper_HandBook, IClientHelper_IntegrationWelfare, IClientHelper_InvitationCode, IClientHelper_KongMingLamp, IClientHelper_LevelUpReward, IClientHelper_Melt, IClientHelper_Meridian, IClientHelper_Mine, IClientHelper_MultiCombat, IClientHelper_MysteryShop, IClientHelper_Notice, IClientHelper_Pve, IClientHelper_Query, IClientHelper_QueryGoodsConfig, IClientHelper_Quest, IClientHelper_Rage, IClientHelper_Rank, IClientHelper_Rob, IClientHelper_Setting, IClientHelper_Sign, IClientHelper_SixDoors, IClientHelper_Skill, IClientHelper_Spirit, IClientHelper_Stone, IClientHelper_Tavern, IClientHelper_Tower, IClientHelper_Tutorial, IClientHelper_UcVip, IClientHelper_WorldBoss
 	{
 		// ---------------------------------------------------- Notice
+		public OnNotice OnNotice
+		{
+			get { return onNotice; }
+			set { this.onNotice = value; }
+		}
+
 		public OnImgNoticeCheck OnImgNoticeCheck
 		{
 			get { return onImgNoticeCheck; }
@@ -159,30 +171,36 @@ namespace WeldaNix.ClientHelper
 		public OnQueryAvatarList OnQueryAvatarList
 		{
 			get{return onQueryAvatarList;}
+			set{onQueryAvatarList = value;}
 		}
 		public OnBuyConsignment OnBuyConsignment
 		{ 
 			get{return onBuyConsignment;}
+			set{onBuyConsignment = value;}
 		}
 		
 		public OnConsignment OnConsignment
 		{ 
 			get{return onConsignment;}
+			set{onConsignment = value;}
 		}
 		
 		public OnDownshelf OnDownshelf
 		{ 
 			get{return onDownshelf;}
+			set{onDownshelf = value;}
 		}
 		
 		public OnQueryConsignmentList OnQueryConsignmentList
 		{ 
 			get{return onQueryConsignmentList;}
+			set{onQueryConsignmentList = value;}
 		}
 		
 		public OnQuerySelfConsignment OnQuerySelfConsignment
 		{ 
 			get{return onQuerySelfConsignment;}
+			set{onQuerySelfConsignment = value;}
 		}
 
         /// <summary>
@@ -568,7 +586,7 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public bool towerConsequentCombat(int callback, int startLayer, int layers, int combatCount)
 		{
-			return cg_TowerConsequentCombatReqHandler.OnGC_TowerConsequentCombatRes(callback, startLayer, layers, combatCount);
+			return cg_TowerConsequentCombatReqHandler.CG_TowerConsequentCombatReq(callback, startLayer, layers, combatCount);
 		}
 		public bool towerGetReward(int callback)
 		{
@@ -663,6 +681,43 @@ namespace WeldaNix.ClientHelper
 			Init_ApplePurchase();
 			Init_SixDoors();
 			Init_Tower();
+			Init_Player();
+			Init_Avatar();
+			Init_Item();
+			Init_Dungeon();
+			Init_Arena();
+			Init_Reward();
+			Init_Activity();
+			Init_AvatarChangeName();
+			Init_Chat();
+			Init_CheerPosition();
+			Init_ConfigChangedFS();
+			Init_ConfigChangedGS();
+			Init_ConfigChangedIgnore();
+			Init_Continue();
+			Init_Email();
+			Init_Equipment();
+			Init_FacebookReward();
+			Init_FeedBack();
+			Init_Friend();
+			Init_HandBook();
+			Init_InvitationCode();
+			Init_KongMingLamp();
+			Init_LevelUpReward();
+			Init_Pve();
+			Init_WorldBoss();
+			Init_Rob();
+			Init_Quest();
+			Init_Query();
+			Init_QueryGoodsConfig();
+			Init_Rank();
+			Init_Setting();
+			Init_Skill();
+			Init_Spirit();
+			Init_Stone();
+			Init_Tavern();
+			Init_Tutorial();
+			Init_UcVip();
 			// Init_<Feature>() of each further feature is called here.
 		}
 
@@ -954,11 +1009,47 @@ namespace WeldaNix.ClientHelper
 			get { return onGiveFiveStarsEvaluate; }
 		}
 
+		public bool giveFiveStarsEvaluate(int callback, bool isEvaluate)
+		{
+			return cg_GiveFiveStarsEvaluateReqHandler.CG_GiveFiveStarsEvaluateReq(callback, isEvaluate);
+		}
+
 		//------------------------------------QueryInitInfo------------------------------------//
 		public OnQueryInitInfo OnQueryInitInfo
 		{
 			set { onQueryInitInfo = value; }
 			get { return onQueryInitInfo; }
+		}
+
+		public bool queryInitInfo(int callback)
+		{
+			return cg_QueryInitInfoReqHandler.CG_QueryInitInfoReq(callback);
+		}
+
+		/// <summary>
+		/// Registers the replies of the player requests: init info, five-star evaluation, notification
+		/// token, auth code, player reset and player info.
+		/// </summary>
+		public void Init_Player()
+		{
+			cg_QueryInitInfoReqHandler = new CG_QueryInitInfoReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328193, typeof(GC_QueryInitInfoRes));
+			protoBufController.RegisterProtocolHandler(328193, cg_QueryInitInfoReqHandler.OnGC_QueryInitInfoRes);
+			cg_GiveFiveStarsEvaluateReqHandler = new CG_GiveFiveStarsEvaluateReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328257, typeof(GC_GiveFiveStarsEvaluateRes));
+			protoBufController.RegisterProtocolHandler(328257, cg_GiveFiveStarsEvaluateReqHandler.OnGC_GiveFiveStarsEvaluateRes);
+			cg_sendNotificationTokenHandler = new CG_SendNotificationTokenHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328231, typeof(GC_SendNotificationTokenRes));
+			protoBufController.RegisterProtocolHandler(328231, cg_sendNotificationTokenHandler.OnGC_SendNotificationTokenRes);
+			cg_GetAuthCodeReqHandler = new CG_GetAuthCodeReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328261, typeof(GC_GetAuthCodeRes));
+			protoBufController.RegisterProtocolHandler(328261, cg_GetAuthCodeReqHandler.OnGC_GetAuthCodeRes);
+			cg_ResetPlayerInfoReqHandler = new CG_ResetPlayerInfoReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328263, typeof(GC_ResetPlayerInfoRes));
+			protoBufController.RegisterProtocolHandler(328263, cg_ResetPlayerInfoReqHandler.OnGC_ResetPlayerInfoRes);
+			cf_QueryPlayerInfoReqHandler = new CF_QueryPlayerInfoReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(393735, typeof(FC_QueryPlayerInfoRes));
+			protoBufController.RegisterProtocolHandler(393735, cf_QueryPlayerInfoReqHandler.OnFC_QueryPlayerInfoRes);
 		}
 
 		//------------------------------------Train avatar------------------------------------//
@@ -968,6 +1059,52 @@ namespace WeldaNix.ClientHelper
 			get { return onTrainAvatar; }
 		}
 
+		public bool trainAvatar(int callback, string avatarGUID, int trainId)
+		{
+			return cg_TrainAvatarReqHandler.CG_TrainAvatarReq(callback, avatarGUID, trainId);
+		}
+
+		/// <summary>
+		/// Registers the replies of the avatar requests: training, eating, breakthrough, battle and
+		/// cheer positions, skill and equipment swap, and avatar mix.
+		/// </summary>
+		public void Init_Avatar()
+		{
+			cg_TrainAvatarReqHandler = new CG_TrainAvatarReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328195, typeof(GC_TrainAvatarRes));
+			protoBufController.RegisterProtocolHandler(328195, cg_TrainAvatarReqHandler.OnGC_TrainAvatarRes);
+			cg_SaveTrainedAvatarReqHandler = new CG_SaveTrainedAvatarReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328197, typeof(GC_SaveTrainedAvatarRes));
+			protoBufController.RegisterProtocolHandler(328197, cg_SaveTrainedAvatarReqHandler.OnGC_SaveTrainedAvatarRes);
+			cg_UnsaveTrainedAvatarReqHandler = new CG_UnsaveTrainedAvatarReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328199, typeof(GC_UnsaveTrainedAvatarRes));
+			protoBufController.RegisterProtocolHandler(328199, cg_UnsaveTrainedAvatarReqHandler.OnGC_UnsaveTrainedAvatarRes);
+			cg_EatAvatarReqHandler = new CG_EatAvatarReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328203, typeof(GC_EatAvatarRes));
+			protoBufController.RegisterProtocolHandler(328203, cg_EatAvatarReqHandler.OnGC_EatAvatarRes);
+			cg_BreakthoughtAvatarReqHandler = new CG_BreakthoughtAvatarReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328201, typeof(GC_BreakthoughtAvatarRes));
+			protoBufController.RegisterProtocolHandler(328201, cg_BreakthoughtAvatarReqHandler.OnGC_BreakthoughtAvatarRes);
+			cg_AvatarChangeReqHandler = new CG_AvatarChangeReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328205, typeof(GC_AvatarChangeRes));
+			protoBufController.RegisterProtocolHandler(328205, cg_AvatarChangeReqHandler.OnGC_AvatarChangeRes);
+			cg_CheerAvatarChangeReqHandler = new CG_CheerAvatarChangeReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328207, typeof(GC_CheerAvatarChangeRes));
+			protoBufController.RegisterProtocolHandler(328207, cg_CheerAvatarChangeReqHandler.OnGC_CheerAvatarChangeRes);
+			cg_CheerPositionActiveReqHandler = new CG_CheerPositionActiveReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328209, typeof(GC_CheerPositionActiveRes));
+			protoBufController.RegisterProtocolHandler(328209, cg_CheerPositionActiveReqHandler.OnGC_CheerPositionActiveRes);
+			cg_AvatarChangeSkillAndEquipHandler = new CG_AvatarChangeSkillAndEquipHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328227, typeof(GC_AvatarChangeSkillAndEquipRes));
+			protoBufController.RegisterProtocolHandler(328227, cg_AvatarChangeSkillAndEquipHandler.OnGC_AvatarChangeSkillAndEquipRes);
+			cg_ChangePositionsHandler = new CG_ChangePositionsHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328229, typeof(GC_ChangePositionsRes));
+			protoBufController.RegisterProtocolHandler(328229, cg_ChangePositionsHandler.OnGC_ChangePositionsRes);
+			cg_AvatarMixReqHandler = new CG_AvatarMixReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328259, typeof(GC_AvatarMixRes));
+			protoBufController.RegisterProtocolHandler(328259, cg_AvatarMixReqHandler.OnGC_AvatarMixRes);
+		}
+
 		//------------------------------------Save trained avatar------------------------------------//
 		public OnSaveTrainedAvatar OnSaveTrainedAvatar
 		{
@@ -975,10 +1112,20 @@ namespace WeldaNix.ClientHelper
 			get { return onSaveTrainedAvatar; }
 		}
 
+		public bool saveTrainedAvatar(int callback, string avatarGUID)
+		{
+			return cg_SaveTrainedAvatarReqHandler.CG_SaveTrainedAvatarReq(callback, avatarGUID);
+		}
+
 		public OnUnsaveTrainedAvatar OnUnsaveTrainedAvatar
 		{
 			set { onUnsaveTrainedAvatar = value; }
 			get { return onUnsaveTrainedAvatar; }
+		}
+
+		public bool unsaveTrainedAvatar(int callback, string avatarGUID)
+		{
+			return cg_UnsaveTrainedAvatarReqHandler.CG_UnsaveTrainedAvatarReq(callback, avatarGUID);
 		}
 
 		//------------------------------------Eat avatar------------------------------------//
@@ -988,11 +1135,21 @@ namespace WeldaNix.ClientHelper
 			get { return onEatAvatar; }
 		}
 
+		public bool eatAvatar(int callback, string avatarGUID, List<string> destroyAvatarGUIDs)
+		{
+			return cg_EatAvatarReqHandler.CG_EatAvatarReq(callback, avatarGUID, destroyAvatarGUIDs);
+		}
+
 		//------------------------------------Breakthought avatar------------------------------------//
 		public OnBreakthoughtAvatar OnBreakthoughtAvatar
 		{
 			set { onBreakthoughtAvatar = value; }
 			get { return onBreakthoughtAvatar; }
+		}
+
+		public bool breakthoughtAvatar(int callback, string avatarGUID, List<string> destroyAvatarGUIDs, bool isCardBreakThough)
+		{
+			return cg_BreakthoughtAvatarReqHandler.CG_BreakthoughtAvatarReq(callback, avatarGUID, destroyAvatarGUIDs, isCardBreakThough);
 		}
 
 		//------------------------------------Equip Breakthought------------------------------------//
@@ -1002,11 +1159,21 @@ namespace WeldaNix.ClientHelper
 			get { return onEquipBreakthought; }
 		}
 
+		public bool equipBreakthought(int callback, string equipGUID, bool destroyType, List<string> destroyEquipGUIDs)
+		{
+			return cg_EquipBreakthoughtReqHandler.CG_EquipBreakthoughtReq(callback, equipGUID, destroyType, destroyEquipGUIDs);
+		}
+
 		//------------------------------------Equip Change------------------------------------//
 		public OnEquipChange OnEquipChange
 		{
 			set { onEquipChange = value; }
 			get { return onEquipChange; }
+		}
+
+		public bool equipChange(int callback, string avatarGUID, string equipOnGUID, string equipOffGUID)
+		{
+			return cg_EquipChangeReqHandler.CG_EquipChangeReq(callback, avatarGUID, equipOnGUID, equipOffGUID);
 		}
 
 		//------------------------------------Equip Strengthen------------------------------------//
@@ -1016,17 +1183,49 @@ namespace WeldaNix.ClientHelper
 			get { return onEquipStrengthen; }
 		}
 
+		public bool equipStrengthen(int callback, string equipGUID, bool strengthenType)
+		{
+			return cg_EquipStrengthenReqHandler.CG_EquipStrengthenReq(callback, equipGUID, strengthenType);
+		}
+
 		//------------------------------------Equip Mix------------------------------------//
 		public OnEquipMix OnEquipMix
 		{
 			set { onEquipMix = value; }
 			get { return onEquipMix; }
 		}
+
+		public bool equipMix(int callback, int equipScrollId)
+		{
+			return cg_EquipMixReqHandler.CG_EquipMixReq(callback, equipScrollId);
+		}
+
+		public void Init_Equipment()
+		{
+			cg_EquipBreakthoughtReqHandler = new CG_EquipBreakthoughtReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328499, typeof(GC_EquipBreakthoughtRes));
+			protoBufController.RegisterProtocolHandler(328499, cg_EquipBreakthoughtReqHandler.OnGC_EquipBreakthoughtRes);
+			cg_EquipChangeReqHandler = new CG_EquipChangeReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328501, typeof(GC_EquipChangeRes));
+			protoBufController.RegisterProtocolHandler(328501, cg_EquipChangeReqHandler.OnGC_EquipChangeRes);
+			cg_EquipStrengthenReqHandler = new CG_EquipStrengthenReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328503, typeof(GC_EquipStrengthenRes));
+			protoBufController.RegisterProtocolHandler(328503, cg_EquipStrengthenReqHandler.OnGC_EquipStrengthenRes);
+			cg_EquipMixReqHandler = new CG_EquipMixReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328505, typeof(GC_EquipMixRes));
+			protoBufController.RegisterProtocolHandler(328505, cg_EquipMixReqHandler.OnGC_EquipMixRes);
+		}
+
 		//------------------------------------Avatar Change------------------------------------//
 		public OnAvatarChange OnAvatarChange
 		{
 			set { onAvatarChange = value; }
 			get { return onAvatarChange; }
+		}
+
+		public bool avatarChange(int callback, int battlePosition, string avatarOffGUID, string avatarOnGUID)
+		{
+			return cg_AvatarChangeReqHandler.CG_AvatarChangeReq(callback, battlePosition, avatarOffGUID, avatarOnGUID);
 		}
 
 		//------------------------------------Cheer Avatar Change------------------------------------//
@@ -1036,11 +1235,21 @@ namespace WeldaNix.ClientHelper
 			get { return onCheerAvatarChange; }
 		}
 
+		public bool cheerAvatarChange(int callback, int cheerPosition, string oldAvatarGuid, string newAvatarGuid)
+		{
+			return cg_CheerAvatarChangeReqHandler.CG_CheerAvatarChangeReq(callback, cheerPosition, oldAvatarGuid, newAvatarGuid);
+		}
+
 		//------------------------------------Cheer Position Active------------------------------------//
 		public OnCheerPositionActive OnCheerPositionActive
 		{
 			set { onCheerPositionActive = value; }
 			get { return onCheerPositionActive; }
+		}
+
+		public bool cheerPositionActive(int callback, int cheerPosition)
+		{
+			return cg_CheerPositionActiveReqHandler.CG_CheerPositionActiveReq(callback, cheerPosition);
 		}
 
 		//------------------------------------Cheer Position Strengthen------------------------------------//
@@ -1050,11 +1259,57 @@ namespace WeldaNix.ClientHelper
 			get { return onCheerPositionStrengthen; }
 		}
 
+		public bool CheerPositionStrengthen(int callback, int cheerPositionId)
+		{
+			return cg_CheerPositionStrengthenReqHandler.CG_CheerPositionStrengthReq(callback, cheerPositionId);
+		}
+
+		public void Init_CheerPosition()
+		{
+			cg_CheerPositionStrengthenReqHandler = new CG_CheerPositionStrengthenReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328487, typeof(GC_CheerPositionStrengthRes));
+			protoBufController.RegisterProtocolHandler(328487, cg_CheerPositionStrengthenReqHandler.OnGC_CheerPositionStrengthRes);
+		}
+
 		//------------------------------------Sell Item------------------------------------//
 		public OnSellItem OnSellItem
 		{
 			set { onSellItem = value; }
 			get { return onSellItem; }
+		}
+
+		public bool sellItem(int callback, List<Cost> items)
+		{
+			return cg_SellItemReqHandler.CG_SellItemReq(callback, items);
+		}
+
+		/// <summary>
+		/// Registers the replies of the item and goods requests: selling, consuming, buying, the goods
+		/// list, buy-and-use and the exchanges.
+		/// </summary>
+		public void Init_Item()
+		{
+			cg_SellItemReqHandler = new CG_SellItemReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328211, typeof(GC_SellItemRes));
+			protoBufController.RegisterProtocolHandler(328211, cg_SellItemReqHandler.OnGC_SellItemRes);
+			cg_ConsumeItemReqHandler = new CG_ConsumeItemReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328213, typeof(GC_ConsumeItemRes));
+			protoBufController.RegisterProtocolHandler(328213, cg_ConsumeItemReqHandler.OnGC_ConsumeItemRes);
+			cg_BuyGoodsReqHandler = new CG_BuyGoodsReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328215, typeof(GC_BuyGoodsRes));
+			protoBufController.RegisterProtocolHandler(328215, cg_BuyGoodsReqHandler.OnGC_BuyGoodsRes);
+			cg_QueryGoodsListReqHandler = new CG_QueryGoodsListReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328217, typeof(GC_QueryGoodsListRes));
+			protoBufController.RegisterProtocolHandler(328217, cg_QueryGoodsListReqHandler.OnGC_QueryGoodsListRes);
+			cg_BuyAndUseReqHandler = new CG_BuyAndUseReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328233, typeof(GC_BuyAndUseRes));
+			protoBufController.RegisterProtocolHandler(328233, cg_BuyAndUseReqHandler.OnGC_BuyAndUseRes);
+			cg_ExchangeReqHandler = new CG_ExchangeReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328249, typeof(GC_ExchangeRes));
+			protoBufController.RegisterProtocolHandler(328249, cg_ExchangeReqHandler.OnGC_ExchangeRes);
+			cg_QueryExchangeListReqHandler = new CG_QueryExchangeListReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328251, typeof(GC_QueryExchangeListRes));
+			protoBufController.RegisterProtocolHandler(328251, cg_QueryExchangeListReqHandler.OnGC_QueryExchangeListRes);
 		}
 
 		//------------------------------------Consume Item------------------------------------//
@@ -1064,11 +1319,21 @@ namespace WeldaNix.ClientHelper
 			get { return onConsumeItem; }
 		}
 
+		public bool consumeItem(int callback, int itemId, int amount, int index, string phoneNum)
+		{
+			return cg_ConsumeItemReqHandler.CG_ConsumeItemReq(callback, itemId, amount, index, phoneNum);
+		}
+
 		//------------------------------------Buy Goods------------------------------------//
 		public OnBuyGoods OnBuyGoods
 		{
 			set { onBuyGoods = value; }
 			get { return onBuyGoods; }
+		}
+
+		public bool buyGoods(int callback, WeldaNix.ClientClass.GoodRecord goodRecord, int statusIndex, int countForCheck)
+		{
+			return cg_BuyGoodsReqHandler.CG_BuyGoodsReq(callback, goodRecord, statusIndex, countForCheck);
 		}
 
 		//------------------------------------QueryGoodsList------------------------------------//
@@ -1078,6 +1343,11 @@ namespace WeldaNix.ClientHelper
 			get { return onQueryGoodsList; }
 		}
 
+		public bool queryGoodsList(int callback)
+		{
+			return cg_QueryGoodsListReqHandler.CG_QueryGoodsListReq(callback);
+		}
+
 		//------------------------------------QueryDungeonList------------------------------------//
 		public OnQueryDungeonList OnQueryDungeonList
 		{
@@ -1085,11 +1355,66 @@ namespace WeldaNix.ClientHelper
 			get { return onQueryDungeonList; }
 		}
 
+		public bool queryDungeonList(int callback)
+		{
+			return cg_QueryDungeonListReqHandler.CG_QueryDungeonListReq(callback);
+		}
+
+		/// <summary>
+		/// Registers the replies of the dungeon requests: the dungeon list, combats, zone and dungeon
+		/// states, rewards and continued combats, with the completed-showing, last-combat and
+		/// combat-test replies, which no request method here sends.
+		/// </summary>
+		public void Init_Dungeon()
+		{
+			cg_QueryDungeonListReqHandler = new CG_QueryDungeonListReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328219, typeof(GC_QueryDungeonListRes));
+			protoBufController.RegisterProtocolHandler(328219, cg_QueryDungeonListReqHandler.OnGC_QueryDungeonListRes);
+			cg_CombatReqHandler = new CG_CombatReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328221, typeof(GC_CombatRes));
+			protoBufController.RegisterProtocolHandler(328221, cg_CombatReqHandler.OnGC_CombatRes);
+			cg_CompleteShowingReqHandler = new CG_CompleteShowingReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328223, typeof(GC_CompleteShowingRes));
+			protoBufController.RegisterProtocolHandler(328223, cg_CompleteShowingReqHandler.OnGC_CompleteShowingRes);
+			cg_QueryLastCombatReqHandler = new CG_QueryLastCombatReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328225, typeof(GC_QueryLastCombatRes));
+			protoBufController.RegisterProtocolHandler(328225, cg_QueryLastCombatReqHandler.OnGC_QueryLastCombatRes);
+			cg_SetZoneStatusReqHandler = new CG_SetZoneStatusReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328239, typeof(GC_SetZoneStatusRes));
+			protoBufController.RegisterProtocolHandler(328239, cg_SetZoneStatusReqHandler.OnGC_SetZoneStatusRes);
+			cg_SetDungeonStatusReqHandler = new CG_SetDungeonStatusReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328241, typeof(GC_SetDungeonStatusRes));
+			protoBufController.RegisterProtocolHandler(328241, cg_SetDungeonStatusReqHandler.OnGC_SetDungeonStatusRes);
+			cg_SetDungeonDialogStateReqHandler = new CG_SetDungeonDialogStateReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328243, typeof(GC_SetDungeonDialogStateRes));
+			protoBufController.RegisterProtocolHandler(328243, cg_SetDungeonDialogStateReqHandler.OnGC_SetDungeonDialogStateRes);
+			cg_ResetDungeonCompleteTimesReqHandler = new CG_ResetDungeonCompleteTimesReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328245, typeof(GC_ResetDungeonCompleteTimesRes));
+			protoBufController.RegisterProtocolHandler(328245, cg_ResetDungeonCompleteTimesReqHandler.OnGC_ResetDungeonCompleteTimesRes);
+			cg_DungeonGetRewardReqHandler = new CG_DungeonGetRewardReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328247, typeof(GC_DungeonGetRewardRes));
+			protoBufController.RegisterProtocolHandler(328247, cg_DungeonGetRewardReqHandler.OnGC_DungeonGetRewardRes);
+			cg_ContinueCombatReqHandler = new CG_ContinueCombatReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328265, typeof(GC_ContinueCombatRes));
+			protoBufController.RegisterProtocolHandler(328265, cg_ContinueCombatReqHandler.OnGC_ContinueCombatRes);
+			cg_ClearContinueCombatCDReqHandler = new CG_ClearContinueCombatCDReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328267, typeof(GC_ClearContinueCombatCDRes));
+			protoBufController.RegisterProtocolHandler(328267, cg_ClearContinueCombatCDReqHandler.OnGC_ClearContinueCombatCDRes);
+			cf_CombatTestReqHandler = new CF_CombatTestReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(393741, typeof(FC_CombatTestRes));
+			protoBufController.RegisterProtocolHandler(393741, cf_CombatTestReqHandler.OnFC_CombatTestRes);
+		}
+
 		//------------------------------------Combat------------------------------------//
 		public OnCombat OnCombat
 		{
 			set { onCombat = value; }
 			get { return onCombat; }
+		}
+
+		public bool combat(int callback, int zoneId, int dungeonId, int dungeonType)
+		{
+			return cg_CombatReqHandler.CG_CombatReq(callback, zoneId, dungeonId, dungeonType);
 		}
 
 		//------------------------------------CompleteShowing------------------------------------//
@@ -1116,12 +1441,22 @@ namespace WeldaNix.ClientHelper
 			set { onChangePositions = value; }
 			get { return onChangePositions; }
 		}
+
+		public bool changePositions(int callback, WeldaNix.ClientClass.AvatarPosInfo psoInfo)
+		{
+			return cg_ChangePositionsHandler.CG_ChangePositionsReq(callback, psoInfo);
+		}
 		
 		//------------------------------------发送通知Token------------------------------------//
 		public OnSendNotificationToken OnSendNotificationToken
 		{
 			set { onSendNotificationToken = value; }
 			get { return onSendNotificationToken; }
+		}
+
+		public bool sendNotificationToken(int callback, byte[] apnsToken)
+		{
+			return cg_sendNotificationTokenHandler.CG_SendNotificationTokenReq(callback, apnsToken);
 		}
 		
 		//------------------------------------兑换------------------------------------
@@ -1130,11 +1465,21 @@ namespace WeldaNix.ClientHelper
 			set { onExchange = value; }
 			get{ return onExchange; }
 		}
+
+		public bool exchange(int callback, int exchangeId, List<Cost> costs, int groupId)
+		{
+			return cg_ExchangeReqHandler.CG_ExchangeReq(callback, exchangeId, costs, groupId);
+		}
 		
 		public OnQueryExchangeList OnQueryExchangeList
 		{
 			set { onQueryExchangeList = value; }
 			get{ return onQueryExchangeList; }
+		}
+
+		public bool queryExchangeList(int callback, int type)
+		{
+			return cg_QueryExchangeListReqHandler.CG_QueryExchangeListReq(callback, type);
 		}
 		
 		//------------------------------------首冲活动------------------------------------//
@@ -1143,11 +1488,46 @@ namespace WeldaNix.ClientHelper
 			set { onFirstGetReward = value; }
 			get { return onFirstGetReward; }
 		}
+
+		public bool firstGetReward(int callback, int firstGetId)
+		{
+			return cg_FirstGetShopReqHandler.CG_FirstGetRewardReq(callback, firstGetId);
+		}
+
+		/// <summary>
+		/// Registers the replies of the reward requests: first-get, level and statistic rewards.
+		/// </summary>
+		public void Init_Reward()
+		{
+			cg_LevelRewardGetRewardReqHandler = new CG_LevelRewardGetRewardReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328235, typeof(GC_LevelRewardGetRewardRes));
+			protoBufController.RegisterProtocolHandler(328235, cg_LevelRewardGetRewardReqHandler.OnGC_LevelRewardGetRewardRes);
+			cg_QueryLevelRewardReqHandler = new CG_QueryLevelRewardReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328237, typeof(GC_QueryLevelRewardRes));
+			protoBufController.RegisterProtocolHandler(328237, cg_QueryLevelRewardReqHandler.OnGC_QueryLevelRewardRes);
+			cg_FirstGetShopReqHandler = new CG_FirstGetRewardReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328253, typeof(GC_FirstGetRewardRes));
+			protoBufController.RegisterProtocolHandler(328253, cg_FirstGetShopReqHandler.OnGC_FirstGetRewardRes);
+			cg_QueryFirstGetListReqHandler = new CG_QueryFirstGetListReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328255, typeof(GC_QueryFirstGetListRes));
+			protoBufController.RegisterProtocolHandler(328255, cg_QueryFirstGetListReqHandler.OnGC_QueryFirstGetListRes);
+			cf_QueryStatisticRewardReqHandler = new CF_QueryStatisticRewardReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(393312, typeof(FC_QueryStatisticRewardRes));
+			protoBufController.RegisterProtocolHandler(393312, cf_QueryStatisticRewardReqHandler.OnFC_QueryStatisticRewardRes);
+			cf_GetStatisticRewardReqHandler = new CF_GetStatisticRewardReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(393739, typeof(FC_GetStatisticRewardRes));
+			protoBufController.RegisterProtocolHandler(393739, cf_GetStatisticRewardReqHandler.OnFC_GetStatisticRewardRes);
+		}
 		
 		public OnQueryFirstGetList OnQueryFirstGetList
 		{
 			set { onQueryFirstGetList = value; }
 			get { return onQueryFirstGetList; }
+		}
+
+		public bool queryFirstGetList(int callback)
+		{
+			return cg_QueryFirstGetListReqHandler.CG_QueryFirstGetListReq(callback);
 		}
 		
 		//------------------------------------首购活动------------------------------------//
@@ -1157,6 +1537,11 @@ namespace WeldaNix.ClientHelper
 			set { onBuyAndUse = value; }
 			get { return onBuyAndUse; }
 		}
+
+		public bool buyAndUse(int callback, int goodsId, int statusIndex, int countForCheck)
+		{
+			return cg_BuyAndUseReqHandler.CG_BuyAndUseReq(callback, goodsId, statusIndex, countForCheck);
+		}
 		
 		//------------------------------------等级福利------------------------------------//
 		
@@ -1165,11 +1550,21 @@ namespace WeldaNix.ClientHelper
 			get { return onLevelRewardGetReward; }
 			set { onLevelRewardGetReward = value; }
 		}
+
+		public bool levelRewardGetReward(int callback, int levelRewardId)
+		{
+			return cg_LevelRewardGetRewardReqHandler.CG_LevelRewardGetRewardReq(callback, levelRewardId);
+		}
 		
 		public OnQueryLevelReward OnQueryLevelReward
 		{
 			get { return onQueryLevelReward; }
 			set { onQueryLevelReward = value; }
+		}
+
+		public bool queryLevelReward(int callback)
+		{
+			return cg_QueryLevelRewardReqHandler.CG_QueryLevelRewardReq(callback);
 		}
 
 		//------------------------------------副本------------------------------------//
@@ -1178,11 +1573,21 @@ namespace WeldaNix.ClientHelper
 			set { onSetZoneStatus = value; }
 			get { return onSetZoneStatus; }
 		}
+
+		public bool setZoneStatus(int callback, int zoneId, int status)
+		{
+			return cg_SetZoneStatusReqHandler.CG_SetZoneStatusReq(callback, zoneId, status);
+		}
 	
 		public OnSetDungeonStatus OnSetDungeonStatus
 		{
 			set { onSetDungeonStatus = value; }
 			get { return onSetDungeonStatus; }
+		}
+
+		public bool setDungeonStatus(int callback, int zoneId, int dungeonId, int status, int dungeonType)
+		{
+			return cg_SetDungeonStatusReqHandler.CG_SetDungeonStatusReq(callback, zoneId, dungeonId, status, dungeonType);
 		}
 
 		//------------------------------------Set Dungeon Dialog State------------------------------------//
@@ -1192,11 +1597,21 @@ namespace WeldaNix.ClientHelper
 			get { return onSetDungeonDialogState; }
 		}
 
+		public bool setDungeonDialogState(int callback, int zoneId, int dungeonId, int state, int dungeonType)
+		{
+			return cg_SetDungeonDialogStateReqHandler.CG_SetDungeonDialogStateReq(callback, zoneId, dungeonId, state, dungeonType);
+		}
+
 		//------------------------------------Reset Dungeon Complete Times------------------------------------//
 		public OnResetDungeonCompleteTimes OnResetDungeonCompleteTimes
 		{
 			set { onResetDungeonCompleteTimes = value; }
 			get { return onResetDungeonCompleteTimes; }
+		}
+
+		public bool resetDungeonCompleteTimes(int callback, int dungeonId, int zoneId)
+		{
+			return cg_ResetDungeonCompleteTimesReqHandler.CG_ResetDungeonCompleteTimesReq(callback, dungeonId, zoneId);
 		}
 
 		//------------------------------------Dungeon Commom Reward------------------------------------//
@@ -1205,11 +1620,21 @@ namespace WeldaNix.ClientHelper
 			set { onDungeonGetReward = value; }
 			get { return onDungeonGetReward; }
 		}
+
+		public bool dungeonGetReward(int callback, int zoneId, int dungeonDifficulty)
+		{
+			return cg_DungeonGetRewardReqHandler.CG_DungeonGetRewardReq(callback, zoneId, dungeonDifficulty);
+		}
 		//------------------------------------领取激活码-------------------------------------//
 		public OnGetAuthCode OnGetAuthCode
 		{
 			set { onGetAuthCode = value; }
 			get { return onGetAuthCode; }
+		}
+
+		public bool getAuthCode(int callback)
+		{
+			return cg_GetAuthCodeReqHandler.CG_GetAuthCodeReq(callback);
 		}
 		//------------------------------------ReSetPlayerInfo-------------------------------------//
 
@@ -1219,6 +1644,11 @@ namespace WeldaNix.ClientHelper
 			get { return onResetPlayerInfo; }
 		}
 
+		public bool resetPlayerInfo(int callback, string authcode)
+		{
+			return cg_ResetPlayerInfoReqHandler.CG_ResetPlayerInfoReq(callback, authcode);
+		}
+
 		//------------------------------------Continue Combat----------------------------//
 		public OnContinueCombat OnContinueCombat
 		{
@@ -1226,10 +1656,20 @@ namespace WeldaNix.ClientHelper
 			get { return onContinueCombat; }
 		}
 
+		public bool continueCombat(int callback, int zoneId, int dungeonId)
+		{
+			return cg_ContinueCombatReqHandler.CG_ContinueCombatReq(callback, zoneId, dungeonId);
+		}
+
 		public OnClearContinueCombatCD OnClearContinueCombatCD
 		{
 			set { onClearContinueCombatCD = value; }
 			get { return onClearContinueCombatCD; }
+		}
+
+		public bool clearContinueCombatCD(int callback)
+		{
+			return cg_ClearContinueCombatCDReqHandler.CG_ClearContinueCombatCDReq(callback);
 		}
 
 		public OnIC_ClientDisconnect OnIC_ClientDisconnect
@@ -1244,10 +1684,35 @@ namespace WeldaNix.ClientHelper
 			get { return onRank; }
 		}
 
+		/// <summary>
+		/// Registers the replies of the arena requests: the rank request (which no request method here
+		/// sends), the arena rank list, arena combat and grade point.
+		/// </summary>
+		public void Init_Arena()
+		{
+			cf_RankReqHandler = new CF_RankReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(393729, typeof(FC_RankRes));
+			protoBufController.RegisterProtocolHandler(393729, cf_RankReqHandler.OnFC_RankRes);
+			cf_QueryArenaRankReqHandler = new CF_QueryArenaRankReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(393731, typeof(FC_QueryArenaRankRes));
+			protoBufController.RegisterProtocolHandler(393731, cf_QueryArenaRankReqHandler.OnFC_QueryArenaRankRes);
+			cf_ArenaCombatReqHandler = new CF_ArenaCombatReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(393733, typeof(FC_ArenaCombatRes));
+			protoBufController.RegisterProtocolHandler(393733, cf_ArenaCombatReqHandler.OnFC_ArenaCombatRes);
+			cf_QueryGradePointReqHandler = new CF_QueryGradePointReqHandler(this, transmitter);
+			protoBufController.RegisterProtocol(393737, typeof(FC_QueryGradePointRes));
+			protoBufController.RegisterProtocolHandler(393737, cf_QueryGradePointReqHandler.OnFC_QueryGradePointRes);
+		}
+
 		public OnQueryArenaRank OnQueryArenaRank
 		{
 			set { onQueryArenaRank = value; }
 			get { return onQueryArenaRank; }
+		}
+
+		public bool queryArenaRank(int callback)
+		{
+			return cf_QueryArenaRankReqHandler.CF_QueryArenaRankReq(callback);
 		}
 
 		public OnArenaCombat OnArenaCombat
@@ -1256,10 +1721,20 @@ namespace WeldaNix.ClientHelper
 			get { return onArenaCombat; }
 		}
 
+		public bool arenaCombat(int callback, int rank)
+		{
+			return cf_ArenaCombatReqHandler.CF_ArenaCombatReq(callback, rank);
+		}
+
 		public OnQueryPlayerInfo OnQueryPlayerInfo
 		{
 			set { onQueryPlayerInfo = value; }
 			get { return onQueryPlayerInfo; }
+		}
+
+		public bool queryPlayerInfo(int callback, int playerId)
+		{
+			return cf_QueryPlayerInfoReqHandler.CF_QueryPlayerInfoReq(callback, playerId);
 		}
 
 		public OnQueryGradePoint OnQueryGradePoint
@@ -1268,16 +1743,31 @@ namespace WeldaNix.ClientHelper
 			get { return onQueryGradePoint; }
 		}
 
+		public bool queryGradePoint(int callback)
+		{
+			return cf_QueryGradePointReqHandler.CF_QueryGradePointReq(callback);
+		}
+
 		public OnQueryStatisticReward OnQueryStatisticReward
 		{
 			set { onQueryStatisticReward = value; }
 			get { return onQueryStatisticReward; }
 		}
 
+		public bool queryStatisticReward(int callback, int type)
+		{
+			return cf_QueryStatisticRewardReqHandler.CF_QueryStatisticRewardReq(callback, type);
+		}
+
 		public OnGetStatisticReward OnGetStatisticReward
 		{
 			set { onGetStatisticReward = value; }
 			get { return onGetStatisticReward; }
+		}
+
+		public bool getStatisticReward(int callback, int type, int id)
+		{
+			return cf_GetStatisticRewardReqHandler.CF_GetStatisticRewardReq(callback, type, id);
 		}
 
 		//---------------------本地战斗-----------------------
@@ -1292,6 +1782,11 @@ namespace WeldaNix.ClientHelper
 		{
 			get { return onAvatarMix; }
 			set { onAvatarMix = value; }
+		}
+
+		public bool avatarMix(int callback, int avatarScrollId)
+		{
+			return cg_AvatarMixReqHandler.CG_AvatarMixReq(callback, avatarScrollId);
 		}
 
 		

@@ -235,11 +235,191 @@ namespace WeldaNix.ClientHelper
         private OnDrawTaobao onDrawTaobao;
         private OnTaobaoAccumulatePick onTaobaoAccumulatePick;
 
+        //------------------------------------Activity------------------------------------//
+        public void Init_Activity()
+        {
+            cg_GetFixedTimeActivityRewardReqHandler = new CG_GetFixedTimeActivityRewardReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328449, typeof(GC_GetFixedTimeActivityRewardRes));
+            protoBufController.RegisterProtocolHandler(328449, cg_GetFixedTimeActivityRewardReqHandler.OnGC_GetFixedTimeActivityRewardRes);
+            cg_SignInContinueActivityReqHandler = new CG_SignInContinueActivityReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328451, typeof(GC_SignInContinueActivityRes));
+            protoBufController.RegisterProtocolHandler(328451, cg_SignInContinueActivityReqHandler.OnGC_SignInContinueActivityRes);
+            gc_SyncSignInContinueActivityCount = new GC_SyncSignInContinueActivityCount(this);
+            protoBufController.RegisterProtocol(328480, typeof(com.weldanix.corgi.protocol.GC_SyncSignInContinueActivityCount));
+            protoBufController.RegisterProtocolHandler(328480, gc_SyncSignInContinueActivityCount.OnSyncSignInContinueActivityCount);
+            cg_DrawLotteryReqHandler = new CG_DrawLotteryReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328453, typeof(GC_DrawLotteryRes));
+            protoBufController.RegisterProtocolHandler(328453, cg_DrawLotteryReqHandler.OnGC_DrawLotteryRes);
+            cf_QueryTreasureBowlInfoReqHandler = new CF_QueryTreasureBowlInfoReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(393283, typeof(FC_QueryTreasureBowlInfoRes));
+            protoBufController.RegisterProtocolHandler(393283, cf_QueryTreasureBowlInfoReqHandler.OnFC_QueryTreasureBowlInfoRes);
+            cf_PayAndGetRealMoneyReqHandler = new CF_PayAndGetRealMoneyReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(393985, typeof(FC_PayAndGetRealMoneyRes));
+            protoBufController.RegisterProtocolHandler(393985, cf_PayAndGetRealMoneyReqHandler.OnFC_PayAndGetRealMoneyRes);
+            cg_GetLotteryListHandler = new CG_GetLotteryListHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328455, typeof(GC_GetLotteryListRes));
+            protoBufController.RegisterProtocolHandler(328455, cg_GetLotteryListHandler.OnGC_GetLotteryListRes);
+            cg_PickStartServerRewardReqHandler = new CG_PickStartServerRewardReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328457, typeof(GC_PickStartServerRewardRes));
+            protoBufController.RegisterProtocolHandler(328457, cg_PickStartServerRewardReqHandler.OnGC_PickStartServerRewardRes);
+            cg_CycleQueryInfoReqHandler = new CG_CycleQueryInfoReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328459, typeof(GC_CycleQueryInfoRes));
+            protoBufController.RegisterProtocolHandler(328459, cg_CycleQueryInfoReqHandler.OnGC_CycleQueryInfoRes);
+            cg_CycleRandomAndMoveReqHandler = new CG_CycleRandomAndMoveReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328461, typeof(GC_CycleRandomAndMoveRes));
+            protoBufController.RegisterProtocolHandler(328461, cg_CycleRandomAndMoveReqHandler.OnGC_CycleRandomAndMoveRes);
+            cg_SinglePurchaseQueryReqHandler = new CG_SinglePurchaseQueryReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328463, typeof(GC_SinglePurchaseQueryRes));
+            protoBufController.RegisterProtocolHandler(328463, cg_SinglePurchaseQueryReqHandler.OnGC_SinglePurchaseQueryRes);
+            cg_SinglePurchasePickReqHandler = new CG_SinglePurchasePickReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328465, typeof(GC_SinglePurchasePickRes));
+            protoBufController.RegisterProtocolHandler(328465, cg_SinglePurchasePickReqHandler.OnGC_SinglePurchasePickRes);
+            gc_SinglePurchaseCanPickNotifyHandler = new GC_SinglePurchaseCanPickNotifyHandler(this);
+            protoBufController.RegisterProtocol(328481, typeof(GC_SinglePurchaseCanPickNotify));
+            protoBufController.RegisterProtocolHandler(328481, gc_SinglePurchaseCanPickNotifyHandler.OnSinglePurchaseCanPickNotify);
+            cg_MonthCardPickRewardReqHandler = new CG_MonthCardPickRewardReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328467, typeof(GC_MonthCardPickRewardRes));
+            protoBufController.RegisterProtocolHandler(328467, cg_MonthCardPickRewardReqHandler.OnGC_MonthCardPickRewardRes);
+            cg_QueryJiangHuWelfareDataReqHandler = new CG_QueryJiangHuWelfareDataReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328469, typeof(GC_QueryJiangHuWelfareDataRes));
+            protoBufController.RegisterProtocolHandler(328469, cg_QueryJiangHuWelfareDataReqHandler.OnGC_QueryJiangHuWelfareDataRes);
+            cg_GetJiangHuWelfareReqHandler = new CG_GetJiangHuWelfareReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328471, typeof(GC_GetJiangHuWelfareRes));
+            protoBufController.RegisterProtocolHandler(328471, cg_GetJiangHuWelfareReqHandler.OnGC_GetJiangHuWelfareRes);
+            cg_LotteryAccumulatePickReqHandler = new CG_LotteryAccumulatePickReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328473, typeof(GC_LotteryAccumulatePickRes));
+            protoBufController.RegisterProtocolHandler(328473, cg_LotteryAccumulatePickReqHandler.OnGC_LotteryAccumulatePickRes);
+            cg_GetTaobaoListHandler = new CG_GetTaobaoListHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328475, typeof(GC_GetTaobaoListRes));
+            protoBufController.RegisterProtocolHandler(328475, cg_GetTaobaoListHandler.OnGC_GetTaobaoListRes);
+            cg_DrawTaobaoReqHandler = new CG_DrawTaobaoReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328477, typeof(GC_DrawTaobaoRes));
+            protoBufController.RegisterProtocolHandler(328477, cg_DrawTaobaoReqHandler.OnGC_DrawTaobaoRes);
+            cg_TaobaoAccumulatePickReqHandler = new CG_TaobaoAccumulatePickReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328479, typeof(GC_TaobaoAccumulatePickRes));
+            protoBufController.RegisterProtocolHandler(328479, cg_TaobaoAccumulatePickReqHandler.OnGC_TaobaoAccumulatePickRes);
+        }
+        public bool getFixedTimeActivityReward(int callback)
+        {
+            return cg_GetFixedTimeActivityRewardReqHandler.CG_GetFixedTimeActivityRewardReq(callback);
+        }
+        public bool signInContinueActivity(int callback)
+        {
+            return cg_SignInContinueActivityReqHandler.CG_SignInContinueActivityReq(callback);
+        }
+        public bool drawLottery(int callback, int activityId)
+        {
+            return cg_DrawLotteryReqHandler.CG_DrawLotteryReq(callback, activityId);
+        }
+        public bool queryTreasureBowlInfo(int callback)
+        {
+            return cf_QueryTreasureBowlInfoReqHandler.CF_QueryTreasureBowlInfoReq(callback);
+        }
+        public bool payAndGetRealMoney(int callback)
+        {
+            return cf_PayAndGetRealMoneyReqHandler.CF_PayAndGetRealMoneyReq(callback);
+        }
+        public bool getLotteryList(int callback)
+        {
+            return cg_GetLotteryListHandler.CG_GetLotteryListReq(callback);
+        }
+        public bool pickStartServerReward(int callback, int pickId)
+        {
+            return cg_PickStartServerRewardReqHandler.CG_PickStartServerRewardReq(callback, pickId);
+        }
+        public bool cycleQueryInfo(int callback)
+        {
+            return cg_CycleQueryInfoReqHandler.CG_CycleQueryInfoReq(callback);
+        }
+        public bool cycleRandomAndMove(int callback)
+        {
+            return cg_CycleRandomAndMoveReqHandler.CG_CycleRandomAndMoveReq(callback);
+        }
+        public bool singleQuery(int callback)
+        {
+            return cg_SinglePurchaseQueryReqHandler.CG_SinglePurchaseQueryReq(callback);
+        }
+        public bool singlePick(int callback, int moneyAmount)
+        {
+            return cg_SinglePurchasePickReqHandler.CG_SinglePurchasePickReq(callback, moneyAmount);
+        }
+        public bool pickRewardMonthCard(int callback, int monthCardId)
+        {
+            return cg_MonthCardPickRewardReqHandler.CG_MonthCardPickRewardReq(callback, monthCardId);
+        }
+        public bool queryJiangHuWelfareInfo(int callback)
+        {
+            return cg_QueryJiangHuWelfareDataReqHandler.CG_QueryJiangHuWelfareDataReq(callback);
+        }
+        public bool getJiangHuWelfare(int callback, int claimGoodId)
+        {
+            return cg_GetJiangHuWelfareReqHandler.CG_GetJiangHuWelfareReq(callback, claimGoodId);
+        }
+        public bool pickLotteryAccumulate(int callback, int wantPickAccumulateId)
+        {
+            return cg_LotteryAccumulatePickReqHandler.CG_LotteryAccumulatePickReq(callback, wantPickAccumulateId);
+        }
+        public bool getTaobaoList(int callback)
+        {
+            return cg_GetTaobaoListHandler.CG_GetTaobaoListReq(callback);
+        }
+        public bool drawTaobao(int callback, int taobaoIndex)
+        {
+            return cg_DrawTaobaoReqHandler.CG_DrawTaobaoReq(callback, taobaoIndex);
+        }
+        public bool pickTaobaoAccumulate(int callback, int wantPickAccumulateId)
+        {
+            return cg_TaobaoAccumulatePickReqHandler.CG_TaobaoAccumulatePickReq(callback, wantPickAccumulateId);
+        }
+        public OnGetFixedTimeActivityReward OnGetFixedTimeActivityReward { get { return onGetFixedTimeActivityReward; } set { onGetFixedTimeActivityReward = value; } }
+        public OnSignInContinueActivity OnSignInContinueActivity { get { return onSignInContinueActivity; } set { onSignInContinueActivity = value; } }
+        public OnSyncSignInContinueActivityCount OnSyncSignInContinueActivityCount { get { return onSyncSignInContinueActivityCount; } set { onSyncSignInContinueActivityCount = value; } }
+        public OnDrawLottery OnDrawLottery { get { return onDrawLottery; } set { onDrawLottery = value; } }
+        public OnQueryTreasureBowlInfo OnQueryTreasureBowlInfo { get { return onQueryTreasureBowlInfo; } set { onQueryTreasureBowlInfo = value; } }
+        public OnPayAndGetRealMoney OnPayAndGetRealMoney { get { return onPayAndGetRealMoney; } set { onPayAndGetRealMoney = value; } }
+        public OnGetLotteryList OnGetLotteryList { get { return onGetLotteryList; } set { onGetLotteryList = value; } }
+        public OnPickStartServerReward OnPickStartServerReward { get { return onPickStartServerReward; } set { onPickStartServerReward = value; } }
+        public OnCycleQueryInfo OnCycleQueryInfo { get { return onCycleQueryInfo; } set { onCycleQueryInfo = value; } }
+        public OnCycleRandomAndMove OnCycleRandomAndMove { get { return onCycleRandomAndMove; } set { onCycleRandomAndMove = value; } }
+        public OnSinglePurchaseQuery OnSinglePurchaseQuery { get { return onSinglePurchaseQuery; } set { onSinglePurchaseQuery = value; } }
+        public OnSinglePurchasePick OnSinglePurchasePick { get { return onSinglePurchasePick; } set { onSinglePurchasePick = value; } }
+        public OnSinglePurchaseCanPickNotify OnSinglePurchaseCanPickNotify { get { return onSinglePurchaseCanPickNotify; } set { onSinglePurchaseCanPickNotify = value; } }
+        public OnMonthCardPick OnMonthCardPick { get { return onMonthCardPick; } set { onMonthCardPick = value; } }
+        public OnQueryJiangHuWelfareInfo OnQueryJiangHuWelfareInfo { get { return onQueryJiangHuWelfareInfo; } set { onQueryJiangHuWelfareInfo = value; } }
+        public OnGetJiangHuWelfare OnGetJiangHuWelfare { get { return onGetJiangHuWelfare; } set { onGetJiangHuWelfare = value; } }
+        public OnLotteryAccumulatePick OnLotteryAccumulatePick { get { return onLotteryAccumulatePick; } set { onLotteryAccumulatePick = value; } }
+        public OnGetTaobaoList OnGetTaobaoList { get { return onGetTaobaoList; } set { onGetTaobaoList = value; } }
+        public OnDrawTaobao OnDrawTaobao { get { return onDrawTaobao; } set { onDrawTaobao = value; } }
+        public OnTaobaoAccumulatePick OnTaobaoAccumulatePick { get { return onTaobaoAccumulatePick; } set { onTaobaoAccumulatePick = value; } }
+
         private CG_TavernQueryReqHandler cg_TavernQueryReqHandler;
         private CG_TavernBuyReqHandler cg_TavernBuyReqHandler;
 
         private OnTavernQuery onTavernQuery;
         private OnTavernBuy onTavernBuy;
+
+        public void Init_Tavern()
+        {
+            cg_TavernQueryReqHandler = new CG_TavernQueryReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(329013, typeof(GC_TavernQueryRes));
+            getProtoBufferController().RegisterProtocolHandler(329013, cg_TavernQueryReqHandler.OnGC_TavernQueryRes);
+            cg_TavernBuyReqHandler = new CG_TavernBuyReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(329015, typeof(GC_TavernBuyRes));
+            getProtoBufferController().RegisterProtocolHandler(329015, cg_TavernBuyReqHandler.OnGC_TavernBuyRes);
+        }
+
+        public bool TavernQuery(int callback, int tavernId)
+        {
+            return cg_TavernQueryReqHandler.CG_TavernQueryReq(callback, tavernId);
+        }
+
+        public bool TavernBuy(int callback, int tavernId)
+        {
+            return cg_TavernBuyReqHandler.CG_TavernBuyReq(callback, tavernId);
+        }
+
+        public OnTavernQuery OnTavernQuery { get { return onTavernQuery; } set { onTavernQuery = value; } }
+        public OnTavernBuy OnTavernBuy { get { return onTavernBuy; } set { onTavernBuy = value; } }
 
         private CG_EquipDismantlingReqHandler cg_EquipDismantlingReqHandler;
         private CG_EquipQueryDismantlingResultReqHandler cg_EquipQueryDismantlingResultReqHandler;
@@ -256,9 +436,36 @@ namespace WeldaNix.ClientHelper
         private OnFeedBackMessageListQuery onFeedBackMessageListQuery;
         private OnFeedBackSync onFeedBackSync;
 
+        //------------------------------------FeedBack------------------------------------//
+        public void Init_FeedBack()
+        {
+            cg_QueryFeedBackMessageListReqHandler = new CG_QueryFeedBackMessageListReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328509, typeof(GC_QueryFeedBackMessageListRes));
+            protoBufController.RegisterProtocolHandler(328509, cg_QueryFeedBackMessageListReqHandler.OnGC_QueryFeedBackMessageListRes);
+            gc_FeedBackSyncHandler = new GC_FeedBackSyncHandler(this);
+            protoBufController.RegisterProtocol(328510, typeof(GC_FeedBackSyncRes));
+            protoBufController.RegisterProtocolHandler(328510, gc_FeedBackSyncHandler.OnGC_FeedBackSyncRes);
+        }
+        public bool feedBackMessageListQuery(int callback)
+        {
+            return cg_QueryFeedBackMessageListReqHandler.CG_QueryFeedBackMessageListReq(callback);
+        }
+        public OnFeedBackMessageListQuery OnFeedBackMessageListQuery { get { return onFeedBackMessageListQuery; } set { onFeedBackMessageListQuery = value; } }
+        public OnFeedBackSync OnFeedBackSync { get { return onFeedBackSync; } set { onFeedBackSync = value; } }
+
         private CG_ConfigChangedNotifyReqHandler cg_ConfigChangedNotifyReqHandler;
 
         private OnConfigChangedGS onConfigChangedGS;
+
+        //------------------------------------ConfigChangedGS------------------------------------//
+        public void Init_ConfigChangedGS()
+        {
+            cg_ConfigChangedNotifyReqHandler = new CG_ConfigChangedNotifyReqHandler(this);
+            protoBufController.RegisterProtocol(328488, typeof(GC_ConfigChangedNotify));
+            protoBufController.RegisterProtocolHandler(328488, cg_ConfigChangedNotifyReqHandler.OnGC_ConfigChangedNotify);
+        }
+        public OnConfigChangedGS OnConfigChangedGS { get { return onConfigChangedGS; } set { onConfigChangedGS = value; } }
+
         private CG_ChatReqHandler cg_ChatReqHandler;
         private CF_QueryPrivateMessageListReqHandler cf_QueryPrivateMessageListReqHandler;
         private SyncWorldChatAndFlowMessagesHandler syncWorldChatAndFlowMessagesHandler;
@@ -266,9 +473,48 @@ namespace WeldaNix.ClientHelper
         private OnChat onChat;
         private OnQueryPrivateMessageList onQueryPrivateMessageList;
         private OnSyncWorldChatAndFlowMessages onSyncWorldChatAndFlowMessages;
+
+        //------------------------------------Chat------------------------------------//
+        public void Init_Chat()
+        {
+            cg_ChatReqHandler = new CG_ChatReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(393987, typeof(FC_ChatRes));
+            protoBufController.RegisterProtocolHandler(393987, cg_ChatReqHandler.OnFC_ChatRes);
+            cf_QueryPrivateMessageListReqHandler = new CF_QueryPrivateMessageListReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(393279, typeof(FC_QueryPrivateMessageListRes));
+            protoBufController.RegisterProtocolHandler(393279, cf_QueryPrivateMessageListReqHandler.OnFC_QueryPrivateMessageListRes);
+            syncWorldChatAndFlowMessagesHandler = new SyncWorldChatAndFlowMessagesHandler(this);
+            protoBufController.RegisterProtocol(393988, typeof(SyncWorldChatAndFlowMessages));
+            protoBufController.RegisterProtocolHandler(393988, syncWorldChatAndFlowMessagesHandler.OnSyncWorldChatAndFlowMessages);
+        }
+        public bool chat(int callback, WeldaNix.ClientClass.ChatMessage chatMessage)
+        {
+            return cg_ChatReqHandler.CF_ChatReq(callback, chatMessage);
+        }
+        public bool queryPrivateMessageList(int callback)
+        {
+            return cf_QueryPrivateMessageListReqHandler.CF_QueryPrivateMessageListReq(callback);
+        }
+        public OnChat OnChat { get { return onChat; } set { onChat = value; } }
+        public OnQueryPrivateMessageList OnQueryPrivateMessageList { get { return onQueryPrivateMessageList; } set { onQueryPrivateMessageList = value; } }
+        public OnSyncWorldChatAndFlowMessages OnSyncWorldChatAndFlowMessages { get { return onSyncWorldChatAndFlowMessages; } set { onSyncWorldChatAndFlowMessages = value; } }
         private CG_GetFacebookRewardReqHandler cg_GetFacebookRewardReqHandler;
 
         private OnFacebookReward onFacebookReward;
+
+        //------------------------------------FacebookReward------------------------------------//
+        public void Init_FacebookReward()
+        {
+            cg_GetFacebookRewardReqHandler = new CG_GetFacebookRewardReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328507, typeof(GC_FacebookRewardRes));
+            protoBufController.RegisterProtocolHandler(328507, cg_GetFacebookRewardReqHandler.OnGC_FacebookRewardRes);
+        }
+        public bool FacebookReward(int callback, int rewardtype)
+        {
+            return cg_GetFacebookRewardReqHandler.CG_FacebookRewardReq(callback, rewardtype);
+        }
+        public OnFacebookReward OnFacebookReward { get { return onFacebookReward; } set { onFacebookReward = value; } }
+
         private ReturnExceptionCallbackHandler returnExceptionCallbackHandler;
 
         private OnReturnExceptionCallback onReturnExceptionCallback;
@@ -284,9 +530,60 @@ namespace WeldaNix.ClientHelper
         private OnSyncNewEmailCount onSyncNewEmailCount;
         private OnQuerySingleEmailListInfo onQuerySingleEmailListInfo;
 
+        //------------------------------------Email------------------------------------//
+        public void Init_Email()
+        {
+            cf_DeleteEmailReqHandler = new CF_DeleteEmailReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(393991, typeof(FC_DeleteEmailRes));
+            protoBufController.RegisterProtocolHandler(393991, cf_DeleteEmailReqHandler.OnFC_DeleteEmailRes);
+            cf_GetAttachmentsReqHandler = new CF_GetAttachmentsReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(393993, typeof(FC_GetAttachmentsRes));
+            protoBufController.RegisterProtocolHandler(393993, cf_GetAttachmentsReqHandler.OnFC_GetAttachmentsRes);
+            cf_QueryEmailListInfoReqHandler = new CF_QueryEmailListInfoReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(393995, typeof(FC_QueryEmailListInfoRes));
+            protoBufController.RegisterProtocolHandler(393995, cf_QueryEmailListInfoReqHandler.OnFC_QueryEmailListInfoRes);
+            cf_QuerySingleEmailListInfoReqHandler = new CF_QuerySingleEmailListInfoReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(393258, typeof(FC_QuerySingleEmailListInfoRes));
+            protoBufController.RegisterProtocolHandler(393258, cf_QuerySingleEmailListInfoReqHandler.OnFC_QuerySingleEmailListInfoRes);
+            syncNewEmailCount = new SyncNewEmailCount(this);
+            protoBufController.RegisterProtocol(393996, typeof(FC_SyncEmailCount));
+            protoBufController.RegisterProtocolHandler(393996, syncNewEmailCount.OnSyncNewEmailCount);
+        }
+        public bool deleteEmail(int callback, List<long> deleteEmailIds)
+        {
+            return cf_DeleteEmailReqHandler.CF_DeleteEmailReq(callback, deleteEmailIds);
+        }
+        public bool getAttachments(int callback, long emailId)
+        {
+            return cf_GetAttachmentsReqHandler.CF_GetAttachmentsReq(callback, emailId);
+        }
+        public bool querySingleEmailListInfo(int callback, int emailType)
+        {
+            return cf_QuerySingleEmailListInfoReqHandler.CF_QuerySingleEmailListInfoReq(callback, emailType);
+        }
+        public OnDeleteEmail OnDeleteEmail { get { return onDeleteEmail; } set { onDeleteEmail = value; } }
+        public OnGetAttachments OnGetAttachments { get { return onGetAttachments; } set { onGetAttachments = value; } }
+        public OnQueryEmailListInfo OnQueryEmailListInfo { get { return onQueryEmailListInfo; } set { onQueryEmailListInfo = value; } }
+        public OnSyncNewEmailCount OnSyncNewEmailCount { get { return onSyncNewEmailCount; } set { onSyncNewEmailCount = value; } }
+        public OnQuerySingleEmailListInfo OnQuerySingleEmailListInfo { get { return onQuerySingleEmailListInfo; } set { onQuerySingleEmailListInfo = value; } }
+
         private CG_UcVipPickRewardReqHandler cg_UcVipPickRewardReqHandler;
 
         private OnUcVipPickReward onUcVipPickReward;
+
+        public void Init_UcVip()
+        {
+            cg_UcVipPickRewardReqHandler = new CG_UcVipPickRewardReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(329023, typeof(GC_UcVipPickRewardRes));
+            getProtoBufferController().RegisterProtocolHandler(329023, cg_UcVipPickRewardReqHandler.OnGC_UcVipPickRewardRes);
+        }
+
+        public bool ucVipPicReward(int callback, int type)
+        {
+            return cg_UcVipPickRewardReqHandler.CG_UcVipPickRewardReq(callback, type);
+        }
+
+        public OnUcVipPickReward OnUcVipPickReward { get { return onUcVipPickReward; } set { onUcVipPickReward = value; } }
 
         private CF_AddFriendReqHandler cf_AddFriendReqHandler;
         private CF_AnswerFriendReqHandler cf_AnswerFriendReqHandler;
@@ -308,6 +605,67 @@ namespace WeldaNix.ClientHelper
         private OnRemoveFriend onRemoveFriend;
         private OnReceiveRefuseFriend onReceiveRefuseFriend;
 
+        //------------------------------------Friend------------------------------------//
+        public void Init_Friend()
+        {
+            cf_AnswerFriendReqHandler = new CF_AnswerFriendReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(393999, typeof(FC_AnswerFriendRes));
+            protoBufController.RegisterProtocolHandler(393999, cf_AnswerFriendReqHandler.OnFC_AnswerFriendRes);
+            cf_InviteFriendReqHandler = new CF_InviteFriendReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394001, typeof(FC_InviteFriendRes));
+            protoBufController.RegisterProtocolHandler(394001, cf_InviteFriendReqHandler.OnFC_InviteFriendRes);
+            cf_QueryInitFriendReqHandler = new CF_QueryInitFriendReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(393236, typeof(FC_QueryInitFriendRes));
+            protoBufController.RegisterProtocolHandler(393236, cf_QueryInitFriendReqHandler.OnFC_QueryInitFriendRes);
+            cf_RandomFriendReqHandler = new CF_RandomFriendReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394003, typeof(FC_RandomFriendRes));
+            protoBufController.RegisterProtocolHandler(394003, cf_RandomFriendReqHandler.OnFC_RandomFriendRes);
+            cf_RemoveFriendReqHandler = new CF_RemoveFriendReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394005, typeof(FC_RemoveFriendRes));
+            protoBufController.RegisterProtocolHandler(394005, cf_RemoveFriendReqHandler.OnFC_RemoveFriendRes);
+            cf_AddFriendReqHandler = new CF_AddFriendReqHandler(this);
+            protoBufController.RegisterProtocol(394006, typeof(FC_AddFriendRes));
+            protoBufController.RegisterProtocolHandler(394006, cf_AddFriendReqHandler.OnFC_AddFriendRes);
+            cf_DelFriendReqHandler = new CF_DelFriendReqHandler(this);
+            protoBufController.RegisterProtocol(394007, typeof(FC_DelFriendRes));
+            protoBufController.RegisterProtocolHandler(394007, cf_DelFriendReqHandler.OnFC_DelFriendRes);
+            cf_ReceiveInviteFriendReqHandler = new CF_ReceiveInviteFriendReqHandler(this);
+            protoBufController.RegisterProtocol(394008, typeof(FC_ReceiveInviteFriendRes));
+            protoBufController.RegisterProtocolHandler(394008, cf_ReceiveInviteFriendReqHandler.OnFC_ReceiveInviteFriendRes);
+            cf_ReceiveRefuseFriendReqHandler = new CF_ReceiveRefuseFriendReqHandler(this);
+            protoBufController.RegisterProtocol(394009, typeof(FC_ReceiveRefuseFriendRes));
+            protoBufController.RegisterProtocolHandler(394009, cf_ReceiveRefuseFriendReqHandler.OnFC_ReceiveRefuseFriendRes);
+        }
+        public bool AnswerFriend(int callback, int activePlayerId, string activePlayerName, long passiveEmailId, int isYes)
+        {
+            return cf_AnswerFriendReqHandler.CF_AnswerFriendReq(callback, activePlayerId, activePlayerName, passiveEmailId, isYes);
+        }
+        public bool InviteFriend(int callback, int passivePlayerId, string passivePlayerName)
+        {
+            return cf_InviteFriendReqHandler.CF_InviteFriendReq(callback, passivePlayerId, passivePlayerName);
+        }
+        public bool QueryInitFriend(int callback)
+        {
+            return cf_QueryInitFriendReqHandler.CF_QueryInitFriendReq(callback);
+        }
+        public bool RandomFriend(int callback)
+        {
+            return cf_RandomFriendReqHandler.CF_RandomFriendReq(callback);
+        }
+        public bool RemoveFriend(int callback, int removePlayerId)
+        {
+            return cf_RemoveFriendReqHandler.CF_RemoveFriendReq(callback, removePlayerId);
+        }
+        public OnAnswerFriend OnAnswerFriend { get { return onAnswerFriend; } set { onAnswerFriend = value; } }
+        public OnInviteFriend OnInviteFriend { get { return onInviteFriend; } set { onInviteFriend = value; } }
+        public OnQueryInitFriend OnQueryInitFriend { get { return onQueryInitFriend; } set { onQueryInitFriend = value; } }
+        public OnRandomFriend OnRandomFriend { get { return onRandomFriend; } set { onRandomFriend = value; } }
+        public OnRemoveFriend OnRemoveFriend { get { return onRemoveFriend; } set { onRemoveFriend = value; } }
+        public OnAddFriend OnAddFriend { get { return onAddFriend; } set { onAddFriend = value; } }
+        public OnDelFriend OnDelFriend { get { return onDelFriend; } set { onDelFriend = value; } }
+        public OnReceiveInviteFriend OnReceiveInviteFriend { get { return onReceiveInviteFriend; } set { onReceiveInviteFriend = value; } }
+        public OnReceiveRefuseFriend OnReceiveRefuseFriend { get { return onReceiveRefuseFriend; } set { onReceiveRefuseFriend = value; } }
+
         private CF_MineQueryReqHandler cf_MineQueryReqHandler;
         private CF_MineRobReqHandler cf_MineRobReqHandler;
         private CF_MineChangeAssistFriendReqHandler cf_MineChangeAssistFriendReqHandler;
@@ -323,17 +681,84 @@ namespace WeldaNix.ClientHelper
         private OnAvatarChangeName onAvatarChangeName;
         private OnAvatarRecoverName onAvatarRecoverName;
 
+        //------------------------------------AvatarChangeName------------------------------------//
+        public void Init_AvatarChangeName()
+        {
+            cg_AvatarChangeNameReqHandler = new CG_AvatarChangeNameReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328483, typeof(GC_AvatarChangeNameRes));
+            protoBufController.RegisterProtocolHandler(328483, cg_AvatarChangeNameReqHandler.OnGC_AvatarChangeNameRes);
+            cg_AvatarRecoverNameReqHandler = new CG_AvatarRecoverNameReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328485, typeof(GC_AvatarRecoverNameRes));
+            protoBufController.RegisterProtocolHandler(328485, cg_AvatarRecoverNameReqHandler.OnGC_AvatarRecoverNameRes);
+        }
+        public bool avatarChangeName(int callback, int avatarResourceId, string name)
+        {
+            return cg_AvatarChangeNameReqHandler.CG_AvatarChangeNameReq(callback, avatarResourceId, name);
+        }
+        public bool avatarRecoverName(int callback, int avatarResourceId)
+        {
+            return cg_AvatarRecoverNameReqHandler.CG_AvatarRecoverNameReq(callback, avatarResourceId);
+        }
+        public OnAvatarChangeName OnAvatarChangeName { get { return onAvatarChangeName; } set { onAvatarChangeName = value; } }
+        public OnAvatarRecoverName OnAvatarRecoverName { get { return onAvatarRecoverName; } set { onAvatarRecoverName = value; } }
+
         private CG_SkillChangeReqHandler cg_SkillChangeReqHandler;
         private CG_SkillEatReqHandler cg_SkillEatReqHandler;
 
         private OnSkillChange onSkillChange;
         private OnSkillEat onSkillEat;
 
+        public void Init_Skill()
+        {
+            cg_SkillEatReqHandler = new CG_SkillEatReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(327700, typeof(GC_SkillEatRes));
+            getProtoBufferController().RegisterProtocolHandler(327700, cg_SkillEatReqHandler.OnGC_SkillEatRes);
+            cg_SkillChangeReqHandler = new CG_SkillChangeReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(329001, typeof(GC_SkillChangeRes));
+            getProtoBufferController().RegisterProtocolHandler(329001, cg_SkillChangeReqHandler.OnGC_SkillChangeRes);
+        }
+
+        public bool skillEat(int callback, string skillGUID, List<string> destroySkillGUIDs)
+        {
+            return cg_SkillEatReqHandler.CG_SkillEatReq(callback, skillGUID, destroySkillGUIDs);
+        }
+
+        public bool skillChange(int callback, string avatarGUID, string skillOnGUID, string skillOffGUID, int skillType)
+        {
+            return cg_SkillChangeReqHandler.CG_SkillChangeReq(callback, avatarGUID, skillOnGUID, skillOffGUID, skillType);
+        }
+
+        public OnSkillEat OnSkillEat { get { return onSkillEat; } set { onSkillEat = value; } }
+        public OnSkillChange OnSkillChange { get { return onSkillChange; } set { onSkillChange = value; } }
+
         private CG_SettingExchangeRewardReqHandler cg_SettingExchangeRewardReqHandler;
         private CG_SettingFeedbackReqHandler cg_SettingFeedbackReqHandler;
 
         private OnSettingExchangeReward onSettingExchangeReward;
         private OnSettingFeedback onSettingFeedback;
+
+        public void Init_Setting()
+        {
+            cg_SettingExchangeRewardReqHandler = new CG_SettingExchangeRewardReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328997, typeof(GC_SettingExchangeRewardRes));
+            getProtoBufferController().RegisterProtocolHandler(328997, cg_SettingExchangeRewardReqHandler.OnGC_SettingExchangeRewardRes);
+            cg_SettingFeedbackReqHandler = new CG_SettingFeedbackReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328999, typeof(GC_SettingFeedbackRes));
+            getProtoBufferController().RegisterProtocolHandler(328999, cg_SettingFeedbackReqHandler.OnGC_SettingFeedbackRes);
+        }
+
+        public bool SettingExchangeReward(int callback, string strRewardKey)
+        {
+            return cg_SettingExchangeRewardReqHandler.CG_SettingExchangeRewardReq(callback, strRewardKey);
+        }
+
+        public bool SettingFeedback(int callback, int type, string strInfo)
+        {
+            return cg_SettingFeedbackReqHandler.CG_SettingFeedbackReq(callback, type, strInfo);
+        }
+
+        public OnSettingExchangeReward OnSettingExchangeReward { get { return onSettingExchangeReward; } set { onSettingExchangeReward = value; } }
+        public OnSettingFeedback OnSettingFeedback { get { return onSettingFeedback; } set { onSettingFeedback = value; } }
 
         private CG_EquipBreakthoughtReqHandler cg_EquipBreakthoughtReqHandler;
         private CG_EquipChangeReqHandler cg_EquipChangeReqHandler;
@@ -574,17 +999,125 @@ namespace WeldaNix.ClientHelper
         private CF_QueryArenaRankReqHandler cf_QueryArenaRankReqHandler;
         private CF_ArenaCombatReqHandler cf_ArenaCombatReqHandler;
         private CF_QueryPlayerInfoReqHandler cf_QueryPlayerInfoReqHandler;
+        private CF_QueryGradePointReqHandler cf_QueryGradePointReqHandler;
         private CG_KongMingLampQueryReqHandler cg_KongmingLampQueryReqHandler;
         private CG_KongMingLampAnswerReqHandler cg_KongMingLampAnswerReqHandler;
         private CG_KongMingLampFetchReqHandler cg_KongMingLampFetchReqHandler;
         private CF_ConfigChangedNotifyReqHandler cf_ConfigChangedNotifyReqHandler;
 
+        //------------------------------------KongMingLamp------------------------------------//
+        public void Init_KongMingLamp()
+        {
+            cg_KongmingLampQueryReqHandler = new CG_KongMingLampQueryReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328519, typeof(GC_KongMingLampQueryRes));
+            protoBufController.RegisterProtocolHandler(328519, cg_KongmingLampQueryReqHandler.OnGC_KongMingLampQueryRes);
+            cg_KongMingLampAnswerReqHandler = new CG_KongMingLampAnswerReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328521, typeof(GC_KongMingLampAnswerRes));
+            protoBufController.RegisterProtocolHandler(328521, cg_KongMingLampAnswerReqHandler.OnGC_KongMingLampAnswerRes);
+            cg_KongMingLampFetchReqHandler = new CG_KongMingLampFetchReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328523, typeof(GC_KongMingLampFetchRes));
+            protoBufController.RegisterProtocolHandler(328523, cg_KongMingLampFetchReqHandler.OnGC_KongMingLampFetchRes);
+        }
+        public bool KongMingLampQuery(int callback)
+        {
+            return cg_KongmingLampQueryReqHandler.CG_KongMingLampQueryReq(callback);
+        }
+        public bool KongMingLampAnswer(int callback, int chooseIndex)
+        {
+            return cg_KongMingLampAnswerReqHandler.CG_KongMingLampAnswerReq(callback, chooseIndex);
+        }
+        public bool KongMingLampFetch(int callback)
+        {
+            return cg_KongMingLampFetchReqHandler.CG_KongMingLampFetchReq(callback);
+        }
+        public OnKongMingLampQuery OnKongMingLampQuery { get { return onKongMingLampQuery; } set { onKongMingLampQuery = value; } }
+        public OnKongMingLampAnswer OnKongMingLampAnswer { get { return onKongMingLampAnswer; } set { onKongMingLampAnswer = value; } }
+        public OnKongMingLampFetch OnKongMingLampFetch { get { return onKongMingLampFetch; } set { onKongMingLampFetch = value; } }
+
+        //------------------------------------ConfigChangedFS------------------------------------//
+        public void Init_ConfigChangedFS()
+        {
+            cf_ConfigChangedNotifyReqHandler = new CF_ConfigChangedNotifyReqHandler(this);
+            protoBufController.RegisterProtocol(393989, typeof(FC_ConfigChangedNotify));
+            protoBufController.RegisterProtocolHandler(393989, cf_ConfigChangedNotifyReqHandler.OnFC_ConfigChangedNotify);
+        }
+        public OnConfigChangedFS OnConfigChangedFS { get { return onConfigChangedFS; } set { onConfigChangedFS = value; } }
+
         private CG_StoneAttachReqHandler cg_StoneAttachReqHandler;
         private CG_StoneRemoveQueryPreviewReqHandler cg_StoneRemoveQueryPreviewReqHandler;
         private CG_StoneRemoveReqHandler cg_StoneRemoveReqHandler;
+
+        public void Init_Stone()
+        {
+            cg_StoneAttachReqHandler = new CG_StoneAttachReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(329007, typeof(GC_StoneAttachRes));
+            getProtoBufferController().RegisterProtocolHandler(329007, cg_StoneAttachReqHandler.OnGC_StoneAttachRes);
+            cg_StoneRemoveQueryPreviewReqHandler = new CG_StoneRemoveQueryPreviewReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(329009, typeof(GC_StoneRemoveQueryPreviewRes));
+            getProtoBufferController().RegisterProtocolHandler(329009, cg_StoneRemoveQueryPreviewReqHandler.OnGC_StoneRemoveQueryPreviewRes);
+            cg_StoneRemoveReqHandler = new CG_StoneRemoveReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(329011, typeof(GC_StoneRemoveRes));
+            getProtoBufferController().RegisterProtocolHandler(329011, cg_StoneRemoveReqHandler.OnGC_StoneRemoveRes);
+        }
+
+        public bool attachStone(int callback, string guid, List<int> stoneIds, List<int> counts)
+        {
+            return cg_StoneAttachReqHandler.CG_StoneAttachReq(callback, guid, stoneIds, counts);
+        }
+
+        public bool queryPreview(int callback, string guid)
+        {
+            return cg_StoneRemoveQueryPreviewReqHandler.CG_StoneRemoveQueryPreviewReq(callback, guid);
+        }
+
+        public bool removeStone(int callback, string guid)
+        {
+            return cg_StoneRemoveReqHandler.CG_StoneRemoveReq(callback, guid);
+        }
+
+        public OnStoneAttach OnStoneAttach { get { return onStoneAttach; } set { onStoneAttach = value; } }
+        public OnStoneRemoveQueryPreview OnStoneRemoveQueryPreview { get { return onStoneRemoveQueryPreview; } set { onStoneRemoveQueryPreview = value; } }
+        public OnStoneRemove OnStoneRemove { get { return onStoneRemove; } set { onStoneRemove = value; } }
+
         private CG_SpiritChangeReqHandler cg_SpiritChangeReqHandler;
         private CG_SpiritEatReqHandler cg_SpiritEatReqHandler;
+
+        public void Init_Spirit()
+        {
+            cg_SpiritChangeReqHandler = new CG_SpiritChangeReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(329003, typeof(GC_SpiritChangeRes));
+            getProtoBufferController().RegisterProtocolHandler(329003, cg_SpiritChangeReqHandler.OnGC_SpiritChangeRes);
+            cg_SpiritEatReqHandler = new CG_SpiritEatReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(329005, typeof(GC_SpiritEatRes));
+            getProtoBufferController().RegisterProtocolHandler(329005, cg_SpiritEatReqHandler.OnGC_SpiritEatRes);
+        }
+
+        public bool spiritChange(int callback, string avatarGUID, string spiritOnGUID, string spiritOffGUID, int slotIndex)
+        {
+            return cg_SpiritChangeReqHandler.CG_SpiritChangeReq(callback, avatarGUID, spiritOnGUID, spiritOffGUID, slotIndex);
+        }
+
+        public bool spiritEat(int callback, string spiritGUID, List<string> destroySpiritGUIDs)
+        {
+            return cg_SpiritEatReqHandler.CG_SpiritEatReq(callback, spiritGUID, destroySpiritGUIDs);
+        }
+
+        public OnSpiritChange OnSpiritChange { get { return onSpiritChange; } set { onSpiritChange = value; } }
+        public OnSpiritEat OnSpiritEat { get { return onSpiritEat; } set { onSpiritEat = value; } }
         private CG_ConfigChangedIgnoreReqHandler cg_ConfigChangedIgnoreReqHandler;
+
+        //------------------------------------ConfigChangedIgnore------------------------------------//
+        public void Init_ConfigChangedIgnore()
+        {
+            cg_ConfigChangedIgnoreReqHandler = new CG_ConfigChangedIgnoreReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328491, typeof(GC_ConfigChangedIgnoreRes));
+            protoBufController.RegisterProtocolHandler(328491, cg_ConfigChangedIgnoreReqHandler.OnGC_ConfigChangedIgnoreRes);
+        }
+        public bool configChangedIgnore(int callback)
+        {
+            return cg_ConfigChangedIgnoreReqHandler.CG_ConfigChangedIgnoreReq(callback);
+        }
+        public OnConfigChangedIgnore OnConfigChangedIgnore { get { return onConfigChangedIgnore; } set { onConfigChangedIgnore = value; } }
 
         private CG_QueryQuestInfoReqHandler cg_queryQuestInfoReqHandler;
         private CG_PickQuestRewardReqHandler cg_pickQuestRewardReqHandler;
@@ -594,26 +1127,144 @@ namespace WeldaNix.ClientHelper
         private OnPickQuestReward onPickQuestReward;
         private OnSyncQuestInfo onSyncQuestInfo;
 
+        public void Init_Quest()
+        {
+            cg_queryQuestInfoReqHandler = new CG_QueryQuestInfoReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328989, typeof(GC_QueryQuestInfoRes));
+            getProtoBufferController().RegisterProtocolHandler(328989, cg_queryQuestInfoReqHandler.OnGC_QueryQuestInfoRes);
+            cg_pickQuestRewardReqHandler = new CG_PickQuestRewardReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328991, typeof(GC_PickQuestRewardRes));
+            getProtoBufferController().RegisterProtocolHandler(328991, cg_pickQuestRewardReqHandler.OnGC_PickQuestRewardRes);
+            syncQuestInfo = new SyncQuestInfo(this);
+            getProtoBufferController().RegisterProtocol(328992, typeof(Sync_QuestInfo));
+            getProtoBufferController().RegisterProtocolHandler(328992, syncQuestInfo.OnSyncQuestInfo);
+        }
+
+        public bool QueryQuestInfo(int callback)
+        {
+            return cg_queryQuestInfoReqHandler.CG_QueryQuestInfoReq(callback);
+        }
+
+        public bool PickQuestReward(int callback, int questId)
+        {
+            return cg_pickQuestRewardReqHandler.CG_PickQuestRewardReq(callback, questId);
+        }
+
+        public OnQueryQuestInfo OnQueryQuestInfo { get { return onQueryQuestInfo; } set { onQueryQuestInfo = value; } }
+        public OnPickQuestReward OnPickQuestReward { get { return onPickQuestReward; } set { onPickQuestReward = value; } }
+        public OnSyncQuestInfo OnSyncQuestInfo { get { return onSyncQuestInfo; } set { onSyncQuestInfo = value; } }
+
         private CG_GetLevelUpRewardHandler cg_GetLevelUpRewardHandler;
 
         private OnGetLevelUpReward onGetLevelUpReward;
+
+        //------------------------------------LevelUpReward------------------------------------//
+        public void Init_LevelUpReward()
+        {
+            cg_GetLevelUpRewardHandler = new CG_GetLevelUpRewardHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328525, typeof(GC_GetLevelUpRewardRes));
+            protoBufController.RegisterProtocolHandler(328525, cg_GetLevelUpRewardHandler.OnGC_GetLevelUpRewardRes);
+        }
+        public bool getLevelUpReward(int callback, int wantPickLevel)
+        {
+            return cg_GetLevelUpRewardHandler.CG_GetLevelUpRewardReq(callback, wantPickLevel);
+        }
+        public OnGetLevelUpReward OnGetLevelUpReward { get { return onGetLevelUpReward; } set { onGetLevelUpReward = value; } }
+
         public CG_InvitationCodeQueryReqHandler cg_InvitationCodeQueryReqHandler;
         private OnQueryInviteCodeInfoRes onQueryInviteCodeInfoRes;
         private CG_PickInviteCodeRewardReqHandler cg_PickInviteCodeRewardReqHandler;
         private OnPickInviteCodeRewardRes onPickInviteCodeRewardRes;
 
+        //------------------------------------InvitationCode------------------------------------//
+        public void Init_InvitationCode()
+        {
+            cg_InvitationCodeQueryReqHandler = new CG_InvitationCodeQueryReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328515, typeof(GC_QueryInviteCodeInfoRes));
+            protoBufController.RegisterProtocolHandler(328515, cg_InvitationCodeQueryReqHandler.OnGC_QueryInviteCodeInfoRes);
+            cg_PickInviteCodeRewardReqHandler = new CG_PickInviteCodeRewardReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328517, typeof(GC_PickInviteCodeRewardRes));
+            protoBufController.RegisterProtocolHandler(328517, cg_PickInviteCodeRewardReqHandler.OnGC_PickInviteCodeRewardRes);
+        }
+        public bool QueryInviteCodeInfoReq(int callback)
+        {
+            return cg_InvitationCodeQueryReqHandler.CG_QueryInviteCodeInfoReq(callback);
+        }
+        public bool PickInviteCodeRewardReq(int callback, int id)
+        {
+            return cg_PickInviteCodeRewardReqHandler.CG_PickInviteCodeRewardReq(callback, id);
+        }
+        public OnQueryInviteCodeInfoRes OnQueryInviteCodeInfoRes { get { return onQueryInviteCodeInfoRes; } set { onQueryInviteCodeInfoRes = value; } }
+        public OnPickInviteCodeRewardRes OnPickInviteCodeRewardRes { get { return onPickInviteCodeRewardRes; } set { onPickInviteCodeRewardRes = value; } }
+
         private CG_GetTutorialAvatarAndSetPlayerNameReqHandler cg_GetTutorialAvatarAndSetPlayerNameReqHandler;
         private CG_CompleteTutorialReqHandler cg_CompleteTutorialReqHandler;
         private CF_FetchRandomPlayerNamesReqHandler cf_FetchRandomPlayerNamesReqHandler;
+        private CG_NoviceCombatReqHandler cg_NoviceCombatReqHandler;
 
         private OnCompleteTutorial onCompleteTutorial;
         private OnGetTutorialAvatarAndSetPlayerName onGetTutorialAvatarAndSetPlayerName;
         private OnNoviceCombat onNoviceCombat;
         private OnFetchRandomPlayerNames onFetchRandomPlayerNames;
 
+        public void Init_Tutorial()
+        {
+            cg_GetTutorialAvatarAndSetPlayerNameReqHandler = new CG_GetTutorialAvatarAndSetPlayerNameReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(329017, typeof(GC_GetTutorialAvatarAndSetPlayerNameRes));
+            getProtoBufferController().RegisterProtocolHandler(329017, cg_GetTutorialAvatarAndSetPlayerNameReqHandler.OnGC_GetTutorialAvatarAndSetPlayerNameRes);
+            cg_CompleteTutorialReqHandler = new CG_CompleteTutorialReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(329019, typeof(GC_CompleteTutorialRes));
+            getProtoBufferController().RegisterProtocolHandler(329019, cg_CompleteTutorialReqHandler.OnGC_CompleteTutorialRes);
+            cg_NoviceCombatReqHandler = new CG_NoviceCombatReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(329021, typeof(GC_NoviceCombatRes));
+            getProtoBufferController().RegisterProtocolHandler(329021, cg_NoviceCombatReqHandler.OnGC_NoviceCombatRes);
+            cf_FetchRandomPlayerNamesReqHandler = new CF_FetchRandomPlayerNamesReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394533, typeof(FC_FetchRandomPlayerNamesRes));
+            getProtoBufferController().RegisterProtocolHandler(394533, cf_FetchRandomPlayerNamesReqHandler.OnFC_FetchRandomPlayerNamesRes);
+        }
+
+        public bool getTutorialAvatarAndSetPlayerName(int callback, int resourceId, string playerName, int tutorialId, string inviteCode)
+        {
+            return cg_GetTutorialAvatarAndSetPlayerNameReqHandler.CG_GetTutorialAvatarAndSetPlayerNameReq(callback, resourceId, playerName, tutorialId, inviteCode);
+        }
+
+        public bool completeTutorial(int callback, int tutorialId)
+        {
+            return cg_CompleteTutorialReqHandler.CG_CompleteTutorialReq(callback, tutorialId);
+        }
+
+        public bool noviceCombat(int callback)
+        {
+            return cg_NoviceCombatReqHandler.CG_NoviceCombatReq(callback);
+        }
+
+        public bool fetchRandomPlayerNames(int callback)
+        {
+            return cf_FetchRandomPlayerNamesReqHandler.CF_FetchRandomPlayerNamesReq(callback);
+        }
+
+        public OnGetTutorialAvatarAndSetPlayerName OnGetTutorialAvatarAndSetPlayerName { get { return onGetTutorialAvatarAndSetPlayerName; } set { onGetTutorialAvatarAndSetPlayerName = value; } }
+        public OnCompleteTutorial OnCompleteTutorial { get { return onCompleteTutorial; } set { onCompleteTutorial = value; } }
+        public OnNoviceCombat OnNoviceCombat { get { return onNoviceCombat; } set { onNoviceCombat = value; } }
+        public OnFetchRandomPlayerNames OnFetchRandomPlayerNames { get { return onFetchRandomPlayerNames; } set { onFetchRandomPlayerNames = value; } }
+
         private CG_QueryGoodsConfigReqHandler cg_QueryGoodsConfigReqHandler;
 
         private OnQueryGoodsConfig onQueryGoodsConfig;
+
+        public void Init_QueryGoodsConfig()
+        {
+            cg_QueryGoodsConfigReqHandler = new CG_QueryGoodsConfigReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328995, typeof(GC_QueryGoodsConfigRes));
+            getProtoBufferController().RegisterProtocolHandler(328995, cg_QueryGoodsConfigReqHandler.OnGC_QueryGoodsConfigRes);
+        }
+
+        public bool QueryGoodsConfig(int callback)
+        {
+            return cg_QueryGoodsConfigReqHandler.CG_QueryGoodsConfigReq(callback);
+        }
+
+        public OnQueryGoodsConfig OnQueryGoodsConfig { get { return onQueryGoodsConfig; } set { onQueryGoodsConfig = value; } }
 
         private CG_RageDrawLotteryReqHandler cg_RageDrawLotteryReqHandler;
         private CG_RageGetCollectionRewardReqHandler cg_RageGetCollectionRewardReqHandler;
@@ -632,6 +1283,19 @@ namespace WeldaNix.ClientHelper
 
         private OnQueryHandBook onQueryHandBook;
 
+        //------------------------------------HandBook------------------------------------//
+        public void Init_HandBook()
+        {
+            cg_QueryHandBookReqHandler = new CG_QueryHandBookReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328513, typeof(GC_QueryHandBookRes));
+            protoBufController.RegisterProtocolHandler(328513, cg_QueryHandBookReqHandler.OnGC_QueryHandBookRes);
+        }
+        public bool queryHandBook(int callback)
+        {
+            return cg_QueryHandBookReqHandler.CG_QueryHandBookReq(callback);
+        }
+        public OnQueryHandBook OnQueryHandBook { get { return onQueryHandBook; } set { onQueryHandBook = value; } }
+
         private CG_ChangeMeridianReqHandler cg_ChangeMeridianReqHandler;
         private CG_SaveMeridianReqHandler cg_SaveMeridianReqHandler;
 
@@ -645,6 +1309,35 @@ namespace WeldaNix.ClientHelper
         private OnQueryContinueUpdate onQueryContinueUpdate;
         private OnDoContinue onDoContinue;
         private OnRestartContinue onRestartContinue;
+
+        //------------------------------------Continue------------------------------------//
+        public void Init_Continue()
+        {
+            cg_ContinueQueryReqHandler = new CG_ContinueQueryReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328493, typeof(GC_QueryContinueRes));
+            protoBufController.RegisterProtocolHandler(328493, cg_ContinueQueryReqHandler.OnGC_QueryContinueRes);
+            cg_DoContinueReqHandler = new CG_DoContinueReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328495, typeof(GC_DoContinueRes));
+            protoBufController.RegisterProtocolHandler(328495, cg_DoContinueReqHandler.OnGC_DoContinueRes);
+            cg_RestartContinueReqHandler = new CG_RestartContinueReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328497, typeof(GC_RestartContinueRes));
+            protoBufController.RegisterProtocolHandler(328497, cg_RestartContinueReqHandler.OnGC_RestartContinueRes);
+        }
+        public bool QueryContinue(int callback)
+        {
+            return cg_ContinueQueryReqHandler.CG_QueryContinueReq(callback);
+        }
+        public bool DoContinueReq(int callback, int type)
+        {
+            return cg_DoContinueReqHandler.CG_DoContinueReq(callback, type);
+        }
+        public bool RestartContinueReq(int callback)
+        {
+            return cg_RestartContinueReqHandler.CG_RestartContinueReq(callback);
+        }
+        public OnQueryContinueUpdate OnQueryContinueUpdate { get { return onQueryContinueUpdate; } set { onQueryContinueUpdate = value; } }
+        public OnDoContinue OnDoContinue { get { return onDoContinue; } set { onDoContinue = value; } }
+        public OnRestartContinue OnRestartContinue { get { return onRestartContinue; } set { onRestartContinue = value; } }
 
         private CG_RefundCombatReqHandler cg_RefundCombatReqHandler;
 
@@ -663,11 +1356,83 @@ namespace WeldaNix.ClientHelper
         private OnMixSkill onMixSkill;
         private OnRobNotify onRobNotify;
 
+        public void Init_Rob()
+        {
+            cf_QueryInitRobInfoReqHandler = new CF_QueryInitRobInfoReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(393223, typeof(FC_RobType_QueryInitInfoRes));
+            getProtoBufferController().RegisterProtocolHandler(393223, cf_QueryInitRobInfoReqHandler.OnFC_QueryInitRobInfoRes);
+            cf_RobSelectSkillReqHandler = new CF_RobSelectSkillReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394521, typeof(FC_RobType_SelectRes));
+            getProtoBufferController().RegisterProtocolHandler(394521, cf_RobSelectSkillReqHandler.OnFC_RobSelectSkillRes);
+            cf_RobReqHandler = new CF_RobReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394523, typeof(FC_RobType_RobRes));
+            getProtoBufferController().RegisterProtocolHandler(394523, cf_RobReqHandler.OnFC_RobRes);
+            cf_MixSkillReqHandler = new CF_MixSkillReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394525, typeof(FC_RobType_MixRes));
+            getProtoBufferController().RegisterProtocolHandler(394525, cf_MixSkillReqHandler.OnFC_MixSkillRes);
+            cf_RobNotifyHandler = new CF_RobNotifyHandler(this);
+            getProtoBufferController().RegisterProtocol(394526, typeof(FC_RobTypeNotify));
+            getProtoBufferController().RegisterProtocolHandler(394526, cf_RobNotifyHandler.OnFC_RobTypeNotify);
+            cf_SkillOneKeyMixReqHandler = new CF_SkillOneKeyMixReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394529, typeof(FC_SkillOneKeyMixRes));
+            getProtoBufferController().RegisterProtocolHandler(394529, cf_SkillOneKeyMixReqHandler.OnFC_SkillOneKeyMixRes);
+        }
+
+        public bool queryInitRobInfo(int callback, int robType)
+        {
+            return cf_QueryInitRobInfoReqHandler.CF_QueryInitRobInfoReq(callback, robType);
+        }
+
+        public bool robSelectSkill(int callback, int robType, int skillId)
+        {
+            return cf_RobSelectSkillReqHandler.CF_RobSelectSkillReq(callback, robType, skillId);
+        }
+
+        public bool rob(int callback, int robType, int playerId, int fragmentId)
+        {
+            return cf_RobReqHandler.CF_RobReq(callback, robType, playerId, fragmentId);
+        }
+
+        public bool mixSkill(int callback, int robType, int skillId)
+        {
+            return cf_MixSkillReqHandler.CF_MixSkillReq(callback, robType, skillId);
+        }
+
+        public bool oneKeyMixSkill(int callback, int skillId)
+        {
+            return cf_SkillOneKeyMixReqHandler.CF_SkillOneKeyMixReq(callback, skillId);
+        }
+
+        public OnQueryInitRobInfo OnQueryInitRobInfo { get { return onQueryInitRobInfo; } set { onQueryInitRobInfo = value; } }
+        public OnRobSelectSkill OnRobSelectSkill { get { return onRobSelectSkill; } set { onRobSelectSkill = value; } }
+        public OnRob OnRob { get { return onRob; } set { onRob = value; } }
+        public OnMixSkill OnMixSkill { get { return onMixSkill; } set { onMixSkill = value; } }
+        public OnRobNotify OnRobNotify { get { return onRobNotify; } set { onRobNotify = value; } }
+        public OnSkillOneKeyMix OnSkillOneKeyMix { get { return onSkillOneKeyMix; } set { onSkillOneKeyMix = value; } }
+
         private CF_QueryPlayerNameReqHandler cf_QueryPlayerNameReqHandler;
         private CF_QueryPlayerAvatarReqHandler cf_QueryPlayerAvatarReqHandler;
 
         private OnQueryPlayerName onQueryPlayerName;
         private OnQueryPlayerAvatar onQueryPlayerAvatar;
+
+        public void Init_Query()
+        {
+            cf_QueryPlayerNameReqHandler = new CF_QueryPlayerNameReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(393250, typeof(FC_QueryPlayerNameRes));
+            getProtoBufferController().RegisterProtocolHandler(393250, cf_QueryPlayerNameReqHandler.OnFC_QueryPlayerNameRes);
+            cf_QueryPlayerAvatarReqHandler = new CF_QueryPlayerAvatarReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394531, typeof(FC_QueryPlayerAvatarRes));
+            getProtoBufferController().RegisterProtocolHandler(394531, cf_QueryPlayerAvatarReqHandler.OnFC_QueryPlayerAvatarRes);
+        }
+
+        public bool QueryPlayerName(int callback, string playerName)
+        {
+            return cf_QueryPlayerNameReqHandler.CF_QueryPlayerNameReq(callback, playerName);
+        }
+
+        public OnQueryPlayerName OnQueryPlayerName { get { return onQueryPlayerName; } set { onQueryPlayerName = value; } }
+        public OnQueryPlayerAvatar OnQueryPlayerAvatar { get { return onQueryPlayerAvatar; } set { onQueryPlayerAvatar = value; } }
 
         private CF_PVEQueryRankReqHandler cf_PVEQueryRankReqHandler;
         
@@ -704,6 +1469,146 @@ namespace WeldaNix.ClientHelper
 
         private OnPVEGamingOneKeySweepChooseLevel onPVEGamingOneKeySweepChooseLevel;
         private OnPVEGamingOneKeySweepAttributeDetail onPVEGamingOneKeySweepAttributeDetail;
+
+        public void Init_Pve()
+        {
+            cf_PVEQueryRankReqHandler = new CF_PVEQueryRankReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394497, typeof(FC_PVEQueryRankRes));
+            getProtoBufferController().RegisterProtocolHandler(394497, cf_PVEQueryRankReqHandler.OnFC_PVEQueryRankRes);
+            cg_PVEQueryInitReqHandler = new CG_PVEQueryInitReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328961, typeof(GC_PVEQueryInitRes));
+            getProtoBufferController().RegisterProtocolHandler(328961, cg_PVEQueryInitReqHandler.OnGC_PVEQueryInitRes);
+            cg_PVEStartReqHandler = new CG_PVEStartReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328963, typeof(GC_PVEStartRes));
+            getProtoBufferController().RegisterProtocolHandler(328963, cg_PVEStartReqHandler.OnGC_PVEStartRes);
+            cg_PVEGamingPrepareAddAttributeReqHandler = new CG_PVEGamingPrepareAddAttributeReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328965, typeof(GC_PVEGamingPrepareAddAttributeRes));
+            getProtoBufferController().RegisterProtocolHandler(328965, cg_PVEGamingPrepareAddAttributeReqHandler.OnGC_PVEGamingPrepareAddAttributeRes);
+            cg_PVEGamingMoveReqHandler = new CG_PVEGamingMoveReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328967, typeof(GC_PVEGamingMoveRes));
+            getProtoBufferController().RegisterProtocolHandler(328967, cg_PVEGamingMoveReqHandler.OnGC_PVEGamingMoveRes);
+            cg_PVEGamingFinishReqHandler = new CG_PVEGamingFinishReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328969, typeof(GC_PVEGamingFinishRes));
+            getProtoBufferController().RegisterProtocolHandler(328969, cg_PVEGamingFinishReqHandler.OnGC_PVEGamingFinishRes);
+            cg_PVEGamingBattleResultReqHandler = new CG_PVEGamingBattleResultReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328971, typeof(GC_PVEGamingBattleResultRes));
+            getProtoBufferController().RegisterProtocolHandler(328971, cg_PVEGamingBattleResultReqHandler.OnGC_PVEGamingBattleResultRes);
+            cg_PVEGamingBattleAddAttributeReqHandler = new CG_PVEGamingBattleAddAttributeReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328973, typeof(GC_PVEGamingBattleAddAttributeRes));
+            getProtoBufferController().RegisterProtocolHandler(328973, cg_PVEGamingBattleAddAttributeReqHandler.OnGC_PVEGamingBattleAddAttributeRes);
+            cg_PVEGamingRewardRandomReqHandler = new CG_PVEGamingRewardRandomReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328975, typeof(GC_PVEGamingRewardRandomRes));
+            getProtoBufferController().RegisterProtocolHandler(328975, cg_PVEGamingRewardRandomReqHandler.OnGC_PVEGamingRewardRandomRes);
+            cg_PVEGamingQuickFinishReqHandler = new CG_PVEGamingQuickFinishReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328977, typeof(GC_PVEGamingQuickFinishRes));
+            getProtoBufferController().RegisterProtocolHandler(328977, cg_PVEGamingQuickFinishReqHandler.OnGC_PVEGamingQuickFinishRes);
+            cg_PVEGamingSaveRecordReqHandler = new CG_PVEGamingSaveRecordReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328979, typeof(GC_PVEGamingSaveRecordRes));
+            getProtoBufferController().RegisterProtocolHandler(328979, cg_PVEGamingSaveRecordReqHandler.OnGC_PVEGamingSaveRecordRes);
+            cg_PVEGamingGuessChooseReqHandler = new CG_PVEGamingGuessChooseReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328981, typeof(GC_PVEGamingGuessChooseRes));
+            getProtoBufferController().RegisterProtocolHandler(328981, cg_PVEGamingGuessChooseReqHandler.OnGC_PVEGamingGuessChooseRes);
+            cg_PVEGamingGuessResultReqHandler = new CG_PVEGamingGuessResultReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328983, typeof(GC_PVEGamingGuessResultRes));
+            getProtoBufferController().RegisterProtocolHandler(328983, cg_PVEGamingGuessResultReqHandler.OnGC_PVEGamingGuessResultRes);
+            cg_PVEGamingOneKeySweepChooseLevelReqHandler = new CG_PVEGamingOneKeySweepChooseLevelReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328985, typeof(GC_PVEGamingOneKeySweepChooseLevelRes));
+            getProtoBufferController().RegisterProtocolHandler(328985, cg_PVEGamingOneKeySweepChooseLevelReqHandler.OnGC_PVEGamingOneKeySweepChooseLevelRes);
+            cg_PVEGamingOneKeySweepAttributeDetailReqHandler = new CG_PVEGamingOneKeySweepAttributeDetailReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(328987, typeof(GC_PVEGamingOneKeySweepAttributeDetailRes));
+            getProtoBufferController().RegisterProtocolHandler(328987, cg_PVEGamingOneKeySweepAttributeDetailReqHandler.OnGC_PVEGamingOneKeySweepAttributeDetailRes);
+        }
+
+        public bool PVEQueryRank(int callback)
+        {
+            return cf_PVEQueryRankReqHandler.CF_PVEQueryRankReq(callback);
+        }
+
+        public bool PVEQueryInit(int callback)
+        {
+            return cg_PVEQueryInitReqHandler.CG_PVEQueryInitReq(callback);
+        }
+
+        public bool PVEStart(int callback)
+        {
+            return cg_PVEStartReqHandler.CG_PVEStartReq(callback);
+        }
+
+        public bool PVEGamingPrepareAddAttribute(int callback, int prepareType)
+        {
+            return cg_PVEGamingPrepareAddAttributeReqHandler.CG_PVEGamingPrepareAddAttributeReq(callback, prepareType);
+        }
+
+        public bool PVEGamingMove(int callback, int dir)
+        {
+            return cg_PVEGamingMoveReqHandler.CG_PVEGamingMoveReq(callback, dir);
+        }
+
+        public bool PVEGamingFinish(int callback)
+        {
+            return cg_PVEGamingFinishReqHandler.CG_PVEGamingFinishReq(callback);
+        }
+
+        public bool PVEGamingBattleResult(int callback)
+        {
+            return cg_PVEGamingBattleResultReqHandler.CG_PVEGamingBattleResultReq(callback);
+        }
+
+        public bool PVEGamingBattleAddAttribute(int callback, int type)
+        {
+            return cg_PVEGamingBattleAddAttributeReqHandler.CG_PVEGamingBattleAddAttributeReq(callback, type);
+        }
+
+        public bool PVEGamingRewardRandom(int callback)
+        {
+            return cg_PVEGamingRewardRandomReqHandler.CG_PVEGamingRewardRandomReq(callback);
+        }
+
+        public bool PVEGamingQuickFinish(int callback)
+        {
+            return cg_PVEGamingQuickFinishReqHandler.CG_PVEGamingQuickFinishReq(callback);
+        }
+
+        public bool PVEGamingSaveRecord(int callback, int yesOrNo)
+        {
+            return cg_PVEGamingSaveRecordReqHandler.CG_PVEGamingSaveRecordReq(callback, yesOrNo);
+        }
+
+        public bool PVEGamingGuessChoose(int callback, int guessType)
+        {
+            return cg_PVEGamingGuessChooseReqHandler.CG_PVEGamingGuessChooseReq(callback, guessType);
+        }
+
+        public bool PVEGamingGuessResult(int callback)
+        {
+            return cg_PVEGamingGuessResultReqHandler.CG_PVEGamingGuessResultReq(callback);
+        }
+
+        public bool PVEGamingOneKeySweepChooseLevel(int callback, int finishLevel)
+        {
+            return cg_PVEGamingOneKeySweepChooseLevelReqHandler.CG_PVEGamingOneKeySweepChooseLevelReq(callback, finishLevel);
+        }
+
+        public bool PVEGamingOneKeySweepAttributeDetail(int callback)
+        {
+            return cg_PVEGamingOneKeySweepAttributeDetailReqHandler.CG_PVEGamingOneKeySweepAttributeDetailReq(callback);
+        }
+
+        public OnPVEQueryRank OnPVEQueryRank { get { return onPVEQueryRank; } set { onPVEQueryRank = value; } }
+        public OnPVEQueryInit OnPVEQueryInit { get { return onPVEQueryInit; } set { onPVEQueryInit = value; } }
+        public OnPVEStart OnPVEStart { get { return onPVEStart; } set { onPVEStart = value; } }
+        public OnPVEGamingPrepareAddAttribute OnPVEGamingPrepareAddAttribute { get { return onPVEGamingPrepareAddAttribute; } set { onPVEGamingPrepareAddAttribute = value; } }
+        public OnPVEGamingMove OnPVEGamingMove { get { return onPVEGamingMove; } set { onPVEGamingMove = value; } }
+        public OnPVEGamingFinish OnPVEGamingFinish { get { return onPVEGamingFinish; } set { onPVEGamingFinish = value; } }
+        public OnPVEGamingBattleResult OnPVEGamingBattleResult { get { return onPVEGamingBattleResult; } set { onPVEGamingBattleResult = value; } }
+        public OnPVEGamingBattleAddAttribute OnPVEGamingBattleAddAttribute { get { return onPVEGamingBattleAddAttribute; } set { onPVEGamingBattleAddAttribute = value; } }
+        public OnPVEGamingRewardRandom OnPVEGamingRewardRandom { get { return onPVEGamingRewardRandom; } set { onPVEGamingRewardRandom = value; } }
+        public OnPVEGamingQuickFinish OnPVEGamingQuickFinish { get { return onPVEGamingQuickFinish; } set { onPVEGamingQuickFinish = value; } }
+        public OnPVEGamingSaveRecord OnPVEGamingSaveRecord { get { return onPVEGamingSaveRecord; } set { onPVEGamingSaveRecord = value; } }
+        public OnPVEGamingGuessChoose OnPVEGamingGuessChoose { get { return onPVEGamingGuessChoose; } set { onPVEGamingGuessChoose = value; } }
+        public OnPVEGamingGuessResult OnPVEGamingGuessResult { get { return onPVEGamingGuessResult; } set { onPVEGamingGuessResult = value; } }
+        public OnPVEGamingOneKeySweepChooseLevel OnPVEGamingOneKeySweepChooseLevel { get { return onPVEGamingOneKeySweepChooseLevel; } set { onPVEGamingOneKeySweepChooseLevel = value; } }
+        public OnPVEGamingOneKeySweepAttributeDetail OnPVEGamingOneKeySweepAttributeDetail { get { return onPVEGamingOneKeySweepAttributeDetail; } set { onPVEGamingOneKeySweepAttributeDetail = value; } }
 
         private CG_NoticeReqHandler cg_NoticeReqHandler;
         private CG_ImgNoticeCheckReqHandler cg_ImgNoticeCheckReqHandler;
@@ -889,6 +1794,118 @@ namespace WeldaNix.ClientHelper
         private CF_WorldBoss_ActivityNotifyReqHandler cf_WorldBoss_ActivityNotifyReqHandler;
         private CF_WorldBoss_EnterOrLeaveMainViewReqHandler cf_WorldBoss_EnterOrLeaveMainViewReqHandler;
 
+        public void Init_WorldBoss()
+        {
+            cf_WorldBoss_QueryReqHandler = new CF_WorldBoss_QueryReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394499, typeof(FC_WorldBoss_QueryRes));
+            getProtoBufferController().RegisterProtocolHandler(394499, cf_WorldBoss_QueryReqHandler.OnFC_WorldBoss_QueryRes);
+            cf_WorldBoss_StopAutoBattleReqHandler = new CF_WorldBoss_StopAutoBattleReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394501, typeof(FC_WorldBoss_StopAutoBattleRes));
+            getProtoBufferController().RegisterProtocolHandler(394501, cf_WorldBoss_StopAutoBattleReqHandler.OnFC_WorldBoss_StopAutoBattleRes);
+            cf_WorldBoss_EnterViewReqHandler = new CF_WorldBoss_EnterViewReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394503, typeof(FC_WorldBoss_EnterViewRes));
+            getProtoBufferController().RegisterProtocolHandler(394503, cf_WorldBoss_EnterViewReqHandler.OnFC_WorldBoss_EnterViewRes);
+            cf_WorldBoss_LeaveViewReqHandler = new CF_WorldBoss_LeaveViewReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394505, typeof(FC_WorldBoss_LeaveViewRes));
+            getProtoBufferController().RegisterProtocolHandler(394505, cf_WorldBoss_LeaveViewReqHandler.OnFC_WorldBoss_LeaveViewRes);
+            cf_WorldBoss_ViewBattleRankReqHandler = new CF_WorldBoss_ViewBattleRankReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394507, typeof(FC_WorldBoss_ViewBattleRankRes));
+            getProtoBufferController().RegisterProtocolHandler(394507, cf_WorldBoss_ViewBattleRankReqHandler.OnFC_WorldBoss_ViewBattleRankRes);
+            cf_WorldBoss_ExcitationReqHandler = new CF_WorldBoss_ExcitationReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394509, typeof(FC_WorldBoss_ExcitationRes));
+            getProtoBufferController().RegisterProtocolHandler(394509, cf_WorldBoss_ExcitationReqHandler.OnFC_WorldBoss_ExcitationRes);
+            cf_WorldBoss_BattleReqHandler = new CF_WorldBoss_BattleReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394511, typeof(FC_WorldBoss_BattleRes));
+            getProtoBufferController().RegisterProtocolHandler(394511, cf_WorldBoss_BattleReqHandler.OnFC_WorldBoss_BattleRes);
+            cf_WorldBoss_RespawnReqHandler = new CF_WorldBoss_RespawnReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394513, typeof(FC_WorldBoss_RespawnRes));
+            getProtoBufferController().RegisterProtocolHandler(394513, cf_WorldBoss_RespawnReqHandler.OnFC_WorldBoss_RespawnRes);
+            cf_WorldBoss_EnterOrLeaveMainViewReqHandler = new CF_WorldBoss_EnterOrLeaveMainViewReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(394515, typeof(FC_WorldBoss_EnterOrLeaveMainViewRes));
+            getProtoBufferController().RegisterProtocolHandler(394515, cf_WorldBoss_EnterOrLeaveMainViewReqHandler.OnFC_WorldBoss_EnterOrLeaveMainViewRes);
+            cf_WorldBoss_ViewBattleReqHandler = new CF_WorldBoss_ViewBattleReqHandler(this);
+            getProtoBufferController().RegisterProtocol(394516, typeof(FC_WorldBoss_ViewBattleNotify));
+            getProtoBufferController().RegisterProtocolHandler(394516, cf_WorldBoss_ViewBattleReqHandler.OnFC_WorldBoss_ViewBattleNotify);
+            cf_WorldBoss_BattleResultReqHandler = new CF_WorldBoss_BattleResultReqHandler(this);
+            getProtoBufferController().RegisterProtocol(394517, typeof(FC_WorldBoss_BattleResultNotify));
+            getProtoBufferController().RegisterProtocolHandler(394517, cf_WorldBoss_BattleResultReqHandler.OnFC_WorldBoss_BattleResultNotify);
+            cf_WorldBoss_ActivityNotifyReqHandler = new CF_WorldBoss_ActivityNotifyReqHandler(this);
+            getProtoBufferController().RegisterProtocol(394518, typeof(FC_WorldBoss_ActivityNotify));
+            getProtoBufferController().RegisterProtocolHandler(394518, cf_WorldBoss_ActivityNotifyReqHandler.OnFC_WorldBoss_ActivityNotify);
+        }
+
+        public bool WorldBoss_Query(int callback)
+        {
+            return cf_WorldBoss_QueryReqHandler.CF_WorldBoss_QueryReq(callback);
+        }
+
+        public bool WorldBoss_StopAutoBattle(int callback, bool wantAuto)
+        {
+            return cf_WorldBoss_StopAutoBattleReqHandler.CF_WorldBoss_StopAutoBattleReq(callback, wantAuto);
+        }
+
+        public bool WorldBoss_EnterView(int callback)
+        {
+            return cf_WorldBoss_EnterViewReqHandler.CF_WorldBoss_EnterViewReq(callback);
+        }
+
+        public bool WorldBoss_LeaveView(int callback)
+        {
+            return cf_WorldBoss_LeaveViewReqHandler.CF_WorldBoss_LeaveViewReq(callback);
+        }
+
+        public bool WorldBoss_ViewBattleRank(int callback)
+        {
+            return cf_WorldBoss_ViewBattleRankReqHandler.CF_WorldBoss_ViewBattleRankReq(callback);
+        }
+
+        public bool WorldBoss_Excitation(int callback, int type)
+        {
+            return cf_WorldBoss_ExcitationReqHandler.CF_WorldBoss_ExcitationReq(callback, type);
+        }
+
+        public bool WorldBoss_Battle(int callback)
+        {
+            return cf_WorldBoss_BattleReqHandler.CF_WorldBoss_BattleReq(callback);
+        }
+
+        public bool WorldBoss_Respawn(int callback)
+        {
+            return cf_WorldBoss_RespawnReqHandler.CF_WorldBoss_RespawnReq(callback);
+        }
+
+        public bool WorldBoss_EnterOrLeaveMainView(int callback, bool isEnter)
+        {
+            return cf_WorldBoss_EnterOrLeaveMainViewReqHandler.CF_WorldBoss_EnterOrLeaveMainViewReq(callback, isEnter);
+        }
+
+        public OnWorldBoss_Query OnWorldBoss_Query { get { return onWorldBoss_Query; } set { onWorldBoss_Query = value; } }
+        public OnWorldBoss_StopAutoBattle OnWorldBoss_StopAutoBattle { get { return onWorldBoss_StopAutoBattle; } set { onWorldBoss_StopAutoBattle = value; } }
+        public OnWorldBoss_EnterView OnWorldBoss_EnterView { get { return onWorldBoss_EnterView; } set { onWorldBoss_EnterView = value; } }
+        public OnWorldBoss_LeaveView OnWorldBoss_LeaveView { get { return onWorldBoss_LeaveView; } set { onWorldBoss_LeaveView = value; } }
+        public OnWorldBoss_ViewBattleRank OnWorldBoss_ViewBattleRank { get { return onWorldBoss_ViewBattleRank; } set { onWorldBoss_ViewBattleRank = value; } }
+        public OnWorldBoss_Excitation OnWorldBoss_Excitation { get { return onWorldBoss_Excitation; } set { onWorldBoss_Excitation = value; } }
+        public OnWorldBoss_Battle OnWorldBoss_Battle { get { return onWorldBoss_Battle; } set { onWorldBoss_Battle = value; } }
+        public OnWorldBoss_Respawn OnWorldBoss_Respawn { get { return onWorldBoss_Respawn; } set { onWorldBoss_Respawn = value; } }
+        public OnWorldBoss_EnterOrLeaveMainView OnWorldBoss_EnterOrLeaveMainView { get { return onWorldBoss_EnterOrLeaveMainView; } set { onWorldBoss_EnterOrLeaveMainView = value; } }
+        public OnWorldBoss_ViewBattleNotify OnWorldBoss_ViewBattleNotify { get { return onWorldBoss_ViewBattleNotify; } set { onWorldBoss_ViewBattleNotify = value; } }
+        public OnWorldBoss_BattleResultNotify OnWorldBoss_BattleResultNotify { get { return onWorldBoss_BattleResultNotify; } set { onWorldBoss_BattleResultNotify = value; } }
+        public OnWorldBoss_ActivityNotify OnWorldBoss_ActivityNotify { get { return onWorldBoss_ActivityNotify; } set { onWorldBoss_ActivityNotify = value; } }
+
         private CF_QueryRankInfoReqHandler cf_QueryRankInfoReqHandler;
+
+        public void Init_Rank()
+        {
+            cf_QueryRankInfoReqHandler = new CF_QueryRankInfoReqHandler(this, transmitter);
+            getProtoBufferController().RegisterProtocol(393281, typeof(FC_QueryRankInfoRes));
+            getProtoBufferController().RegisterProtocolHandler(393281, cf_QueryRankInfoReqHandler.OnFC_QueryRankInfoRes);
+        }
+
+        public bool queryRankInfo(int callback)
+        {
+            return cf_QueryRankInfoReqHandler.CF_QueryRankInfoReq(callback);
+        }
+
+        public OnQueryRankInfo OnQueryRankInfo { get { return onQueryRankInfo; } set { onQueryRankInfo = value; } }
     }
 }
