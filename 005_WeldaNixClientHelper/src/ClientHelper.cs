@@ -431,6 +431,43 @@ namespace WeldaNix.ClientHelper
         private OnAvatarRevive onAvatarRevive;
         private OnAvatarQueryReviveResult onAvatarQueryReviveResult;
 
+        //------------------------------------Melt------------------------------------//
+        public void Init_Melt()
+        {
+            cg_EquipDismantlingReqHandler = new CG_EquipDismantlingReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328769, typeof(GC_EquipDismantlingRes));
+            protoBufController.RegisterProtocolHandler(328769, cg_EquipDismantlingReqHandler.OnGC_EquipDismantlingRes);
+            cg_EquipQueryDismantlingResultReqHandler = new CG_EquipQueryDismantlingResultReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328771, typeof(GC_EquipQueryDismantlingResultRes));
+            protoBufController.RegisterProtocolHandler(328771, cg_EquipQueryDismantlingResultReqHandler.OnGC_EquipQueryDismantlingResultRes);
+            cg_AvatarReviveReqHandler = new CG_AvatarReviveReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328773, typeof(GC_AvatarReviveRes));
+            protoBufController.RegisterProtocolHandler(328773, cg_AvatarReviveReqHandler.OnGC_AvatarReviveRes);
+            cg_AvatarQueryReviveResultReqHandler = new CG_AvatarQueryReviveResultReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328775, typeof(GC_AvatarQueryReviveResultRes));
+            protoBufController.RegisterProtocolHandler(328775, cg_AvatarQueryReviveResultReqHandler.OnGC_AvatarQueryReviveResultRes);
+        }
+        public bool equipDismantling(int callback, List<string> equipGUIDs)
+        {
+            return cg_EquipDismantlingReqHandler.CG_EquipDismantlingReq(callback, equipGUIDs);
+        }
+        public bool equipQueryDismantlingResult(int callback, List<string> equipGUIDs)
+        {
+            return cg_EquipQueryDismantlingResultReqHandler.CG_EquipQueryDismantlingResultReq(callback, equipGUIDs);
+        }
+        public bool avatarRevive(int callback, string avatarGUID)
+        {
+            return cg_AvatarReviveReqHandler.CG_AvatarReviveReq(callback, avatarGUID);
+        }
+        public bool avatarQueryReviveResult(int callback, string avatarGUID)
+        {
+            return cg_AvatarQueryReviveResultReqHandler.CG_AvatarQueryReviveResultReq(callback, avatarGUID);
+        }
+        public OnEquipDismantling OnEquipDismantling { get { return onEquipDismantling; } set { onEquipDismantling = value; } }
+        public OnEquipQueryDismantlingResult OnEquipQueryDismantlingResult { get { return onEquipQueryDismantlingResult; } set { onEquipQueryDismantlingResult = value; } }
+        public OnAvatarRevive OnAvatarRevive { get { return onAvatarRevive; } set { onAvatarRevive = value; } }
+        public OnAvatarQueryReviveResult OnAvatarQueryReviveResult { get { return onAvatarQueryReviveResult; } set { onAvatarQueryReviveResult = value; } }
+
         private CG_QueryFeedBackMessageListReqHandler cg_QueryFeedBackMessageListReqHandler;
         private GC_FeedBackSyncHandler gc_FeedBackSyncHandler;
         private OnFeedBackMessageListQuery onFeedBackMessageListQuery;
@@ -675,6 +712,43 @@ namespace WeldaNix.ClientHelper
         private OnMineRob onMineRob;
         private OnMineChangeAssisFriend onMineChangeAssisFriend;
         private OnMineFetchGameMoney onMineFetchGameMoney;
+
+        //------------------------------------Mine------------------------------------//
+        public void Init_Mine()
+        {
+            cf_MineQueryReqHandler = new CF_MineQueryReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394321, typeof(FC_MineQueryRes));
+            protoBufController.RegisterProtocolHandler(394321, cf_MineQueryReqHandler.OnFC_MineQueryRes);
+            cf_MineRobReqHandler = new CF_MineRobReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394323, typeof(FC_MineRobRes));
+            protoBufController.RegisterProtocolHandler(394323, cf_MineRobReqHandler.OnFC_MineRobRes);
+            cf_MineChangeAssistFriendReqHandler = new CF_MineChangeAssistFriendReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394325, typeof(FC_MineChangeAssistFriendRes));
+            protoBufController.RegisterProtocolHandler(394325, cf_MineChangeAssistFriendReqHandler.OnFC_MineChangeAssistFriendRes);
+            cf_MineFetchGameMoneyReqHandler = new CF_MineFetchGameMoneyReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394327, typeof(FC_MineFetchGameMoneyRes));
+            protoBufController.RegisterProtocolHandler(394327, cf_MineFetchGameMoneyReqHandler.OnFC_MineFetchGameMoneyRes);
+        }
+        public bool mineQuery(int callback, int level)
+        {
+            return cf_MineQueryReqHandler.CF_MineQueryReq(callback, level);
+        }
+        public bool mineRob(int callback, int oldOwnerId, int mineId)
+        {
+            return cf_MineRobReqHandler.CF_MineRobReq(callback, oldOwnerId, mineId);
+        }
+        public bool mineChangeAssistFriend(int callback, int oldAssistId, int newAssistId)
+        {
+            return cf_MineChangeAssistFriendReqHandler.CF_MineChangeAssistFriendReq(callback, oldAssistId, newAssistId);
+        }
+        public bool mineFetchGameMoney(int callback)
+        {
+            return cf_MineFetchGameMoneyReqHandler.CF_MineFetchGameMoneyReq(callback);
+        }
+        public OnMineQuery OnMineQuery { get { return onMineQuery; } set { onMineQuery = value; } }
+        public OnMineRob OnMineRob { get { return onMineRob; } set { onMineRob = value; } }
+        public OnMineChangeAssisFriend OnMineChangeAssisFriend { get { return onMineChangeAssisFriend; } set { onMineChangeAssisFriend = value; } }
+        public OnMineFetchGameMoney OnMineFetchGameMoney { get { return onMineFetchGameMoney; } set { onMineFetchGameMoney = value; } }
         private CG_AvatarChangeNameReqHandler cg_AvatarChangeNameReqHandler;
         private CG_AvatarRecoverNameReqHandler cg_AvatarRecoverNameReqHandler;
 
@@ -1301,6 +1375,27 @@ namespace WeldaNix.ClientHelper
 
         private OnChangeMeridian onChangeMeridian;
         private OnSaveMeridian onSaveMeridian;
+
+        //------------------------------------Meridian------------------------------------//
+        public void Init_Meridian()
+        {
+            cg_ChangeMeridianReqHandler = new CG_ChangeMeridianReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328785, typeof(GC_ChangeMeridianRes));
+            protoBufController.RegisterProtocolHandler(328785, cg_ChangeMeridianReqHandler.OnGC_ChangeMeridianRes);
+            cg_SaveMeridianReqHandler = new CG_SaveMeridianReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328787, typeof(GC_SaveMeridianRes));
+            protoBufController.RegisterProtocolHandler(328787, cg_SaveMeridianReqHandler.OnGC_SaveMeridianRes);
+        }
+        public bool ChangeMeridian(int callback, int meridianId, string avatarGuid)
+        {
+            return cg_ChangeMeridianReqHandler.CG_ChangeMeridianReq(callback, meridianId, avatarGuid);
+        }
+        public bool SaveMeridian(int callback, string avatarGuid, bool saveOrNot, int meridianId)
+        {
+            return cg_SaveMeridianReqHandler.CG_SaveMeridianReq(callback, avatarGuid, saveOrNot, meridianId);
+        }
+        public OnChangeMeridian OnChangeMeridian { get { return onChangeMeridian; } set { onChangeMeridian = value; } }
+        public OnSaveMeridian OnSaveMeridian { get { return onSaveMeridian; } set { onSaveMeridian = value; } }
 
         private CG_ContinueQueryReqHandler cg_ContinueQueryReqHandler;
         private CG_DoContinueReqHandler cg_DoContinueReqHandler;
