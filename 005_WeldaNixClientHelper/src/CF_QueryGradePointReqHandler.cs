@@ -1,5 +1,3 @@
-using WeldaNix.ClientClass;
-
 namespace WeldaNix.ClientHelper
 {
     public class CF_QueryGradePointReqHandler

@@ -718,6 +718,11 @@ namespace WeldaNix.ClientHelper
 			Init_Tavern();
 			Init_Tutorial();
 			Init_UcVip();
+			Init_Guild();
+			Init_MultiCombat();
+			Init_Mine();
+			Init_Melt();
+			Init_Meridian();
 			// Init_<Feature>() of each further feature is called here.
 		}
 
@@ -1863,6 +1868,95 @@ namespace WeldaNix.ClientHelper
 		{
 			set { onMultiCombatRefresh = value; }
 			get { return onMultiCombatRefresh; }
+		}
+
+		public void Init_MultiCombat()
+		{
+			multiCombatHandler = new MultiCombatHandler(this, transmitter);
+			protoBufController.RegisterProtocol(328737, typeof(MC_MultiCOmbatQueryPlayerDataRes));
+			protoBufController.RegisterProtocolHandler(328737, multiCombatHandler.OnMC_MultiCOmbatQueryPlayerDataRes);
+			protoBufController.RegisterProtocol(328739, typeof(MC_MultiCombatQueryOrzDataRes));
+			protoBufController.RegisterProtocolHandler(328739, multiCombatHandler.OnMC_MultiCombatQueryOrzDataRes);
+			protoBufController.RegisterProtocol(328741, typeof(MC_MultiCombatQueryCombatInfoRes));
+			protoBufController.RegisterProtocolHandler(328741, multiCombatHandler.OnMC_MultiCombatQueryCombatInfoRes);
+			protoBufController.RegisterProtocol(328743, typeof(MC_MultiCombatOrzRes));
+			protoBufController.RegisterProtocolHandler(328743, multiCombatHandler.OnMC_MultiCombatOrzRes);
+			protoBufController.RegisterProtocol(328745, typeof(MC_MultiCombatQueryServerListRes));
+			protoBufController.RegisterProtocolHandler(328745, multiCombatHandler.OnMC_MultiCombatQueryServerListRes);
+			protoBufController.RegisterProtocol(328747, typeof(MC_MultiCombatQueryRankListRes));
+			protoBufController.RegisterProtocolHandler(328747, multiCombatHandler.OnMC_MultiCombatQueryRankListRes);
+			protoBufController.RegisterProtocol(328749, typeof(MC_MultiCombatEnterRes));
+			protoBufController.RegisterProtocolHandler(328749, multiCombatHandler.OnMC_MultiCombatEnterRes);
+			protoBufController.RegisterProtocol(328751, typeof(MC_MultiCombatFetchTodayRewardRes));
+			protoBufController.RegisterProtocolHandler(328751, multiCombatHandler.OnMC_MultiCombatFetchTodayRewardRes);
+			protoBufController.RegisterProtocol(328753, typeof(GC_MultiCombatBattleRes));
+			protoBufController.RegisterProtocolHandler(328753, multiCombatHandler.OnGC_MultiCombatBattleRes);
+			protoBufController.RegisterProtocol(328755, typeof(MC_MultiCombatQueryBattleRecordRes));
+			protoBufController.RegisterProtocolHandler(328755, multiCombatHandler.OnMC_MultiCombatQueryBattleRecordRes);
+			protoBufController.RegisterProtocol(328757, typeof(MC_MultiCombatQueryBattleDataRes));
+			protoBufController.RegisterProtocolHandler(328757, multiCombatHandler.OnMC_MultiCombatQueryBattleDataRes);
+			protoBufController.RegisterProtocol(328759, typeof(MC_MultiCombatRefreshRes));
+			protoBufController.RegisterProtocolHandler(328759, multiCombatHandler.OnMC_MultiCombatRefreshRes);
+		}
+
+		public bool MultiCombatQueryPlayerData(int callback, int areaId)
+		{
+			return multiCombatHandler.CM_MultiCombatQueryPlayerDataReq(callback, areaId);
+		}
+
+		public bool MultiCombatQueryOrzData(int callback, int areaId)
+		{
+			return multiCombatHandler.CM_MultiCombatQueryOrzDataReq(callback, areaId);
+		}
+
+		public bool MultiCombatQueryCombatInfo(int callback, int areaId, int playerId)
+		{
+			return multiCombatHandler.CM_MultiCombatQueryCombatInfoReq(callback, areaId, playerId);
+		}
+
+		public bool MultiCombatOrz(int callback, int areaId, bool groupOrArea, int orzType)
+		{
+			return multiCombatHandler.CM_MultiCombatOrzReq(callback, areaId, groupOrArea, orzType);
+		}
+
+		public bool MultiCombatQueryServerList(int callback, int areaId)
+		{
+			return multiCombatHandler.CM_MultiCombatQueryServerListReq(callback, areaId);
+		}
+
+		public bool MultiCombatQueryRankList(int callback, int areaId)
+		{
+			return multiCombatHandler.CM_MultiCombatQueryRankListReq(callback, areaId);
+		}
+
+		public bool MultiCombatEnter(int callback, int areaId)
+		{
+			return multiCombatHandler.CM_MultiCombatEnterReq(callback, areaId);
+		}
+
+		public bool MultiCombatFetchTodayReward(int callback, int areaId, int fetchId)
+		{
+			return multiCombatHandler.CM_MultiCombatFetchTodayRewardReq(callback, areaId, fetchId);
+		}
+
+		public bool MultiCombatBattle(int callback, int areaId, int passiveAreaId, int passivePlayerId)
+		{
+			return multiCombatHandler.CG_MultiCombatBattleReq(callback, areaId, passiveAreaId, passivePlayerId);
+		}
+
+		public bool MultiCombatQueryBattleRecord(int callback, int areaId)
+		{
+			return multiCombatHandler.CM_MultiCombatQueryBattleRecordReq(callback, areaId);
+		}
+
+		public bool MultiCombatQueryBattleData(int callback, int areaId, long idx)
+		{
+			return multiCombatHandler.CM_MultiCombatQueryBattleDataReq(callback, areaId, idx);
+		}
+
+		public bool MultiCombatRefresh(int callback, int areaId, int refreshType)
+		{
+			return multiCombatHandler.CM_MultiCombatRefreshReq(callback, areaId, refreshType);
 		}
 	}
 }

@@ -155,6 +155,7 @@ namespace WeldaNix.ClientHelper
         private OnMultiCombatQueryBattleRecord onMultiCombatQueryBattleRecord;
         private OnMultiCombatQueryBattleData onMultiCombatQueryBattleData;
         private OnMultiCombatRefresh onMultiCombatRefresh;
+        private MultiCombatHandler multiCombatHandler;
         
         // 世界BOSS回调
         private OnWorldBoss_Query onWorldBoss_Query;
@@ -997,6 +998,372 @@ namespace WeldaNix.ClientHelper
         private CG_GuildCampionQueryZoneInfoReqHandler cg_GuildCampionQueryZoneInfoReqHandler;
         private CG_GuildCampionResetReqHandler cg_GuildCampionResetReqHandler;
         private CG_GuildCampionQueryAllocPlayerListReqHandler cg_GuildCampionQueryAllocPlayerListReqHandler;
+
+        //------------------------------------Guild------------------------------------//
+        public void Init_Guild()
+        {
+            cf_GuildQueryGuildListHandler = new CF_GuildQueryGuildListHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394241, typeof(FC_GuildQueryGuildListRes));
+            protoBufController.RegisterProtocolHandler(394241, cf_GuildQueryGuildListHandler.OnFC_GuildQueryGuildListRes);
+            cf_GuildQueryRankListHandler = new CF_GuildQueryRankListHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394243, typeof(FC_GuildQueryRankListRes));
+            protoBufController.RegisterProtocolHandler(394243, cf_GuildQueryRankListHandler.OnFC_GuildQueryRankListRes);
+            cf_GuildQueryMyGuildHandler = new CF_GuildQueryMyGuildHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394245, typeof(FC_GuildQueryMyGuildRes));
+            protoBufController.RegisterProtocolHandler(394245, cf_GuildQueryMyGuildHandler.OnFC_GuildQueryMyGuildRes);
+            cf_GuildCreateHandler = new CF_GuildCreateHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394247, typeof(FC_GuildCreateRes));
+            protoBufController.RegisterProtocolHandler(394247, cf_GuildCreateHandler.OnFC_GuildCreateRes);
+            cf_GuildApplyHandler = new CF_GuildApplyHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394249, typeof(FC_GuildApplyRes));
+            protoBufController.RegisterProtocolHandler(394249, cf_GuildApplyHandler.OnFC_GuildApplyRes);
+            cf_GuildQuitHandler = new CF_GuildQuitHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394251, typeof(FC_GuildQuitRes));
+            protoBufController.RegisterProtocolHandler(394251, cf_GuildQuitHandler.OnFC_GuildQuitRes);
+            cf_GuildReviewInviteHandler = new CF_GuildReviewInviteHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394253, typeof(FC_GuildReviewInviteRes));
+            protoBufController.RegisterProtocolHandler(394253, cf_GuildReviewInviteHandler.OnFC_GuildReviewInviteRes);
+            cf_GuildReviewApplyHandler = new CF_GuildReviewApplyHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394255, typeof(FC_GuildReviewApplyRes));
+            protoBufController.RegisterProtocolHandler(394255, cf_GuildReviewApplyHandler.OnFC_GuildReviewApplyRes);
+            cf_GuildInviteHandler = new CF_GuildInviteHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394257, typeof(FC_GuildInviteRes));
+            protoBufController.RegisterProtocolHandler(394257, cf_GuildInviteHandler.OnFC_GuildInviteRes);
+            cf_GuildBuildingLevelUpHandler = new CF_GuildBuildingLevelUpHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394259, typeof(FC_GuildBuildingLevelUpRes));
+            protoBufController.RegisterProtocolHandler(394259, cf_GuildBuildingLevelUpHandler.OnFC_GuildBuildingLevelUpRes);
+            cf_GuildQueryTaskListHandler = new CF_GuildQueryTaskListHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394261, typeof(FC_GuildQueryTaskListRes));
+            protoBufController.RegisterProtocolHandler(394261, cf_GuildQueryTaskListHandler.OnFC_GuildQueryTaskListRes);
+            cf_GuildRefreshTaskHandler = new CF_GuildRefreshTaskHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394263, typeof(FC_GuildRefreshTaskRes));
+            protoBufController.RegisterProtocolHandler(394263, cf_GuildRefreshTaskHandler.OnFC_GuildRefreshTaskRes);
+            cf_GuildQueryPlayerListHandler = new CF_GuildQueryPlayerListHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394265, typeof(FC_GuildQueryPlayerListRes));
+            protoBufController.RegisterProtocolHandler(394265, cf_GuildQueryPlayerListHandler.OnFC_GuildQueryPlayerListRes);
+            cf_GuildSetPlayerRoleHandler = new CF_GuildSetPlayerRoleHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394267, typeof(FC_GuildSetPlayerRoleRes));
+            protoBufController.RegisterProtocolHandler(394267, cf_GuildSetPlayerRoleHandler.OnFC_GuildSetPlayerRoleRes);
+            cf_GuildKickPlayerHandler = new CF_GuildKickPlayerHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394269, typeof(FC_GuildKickPlayerRes));
+            protoBufController.RegisterProtocolHandler(394269, cf_GuildKickPlayerHandler.OnFC_GuildKickPlayerRes);
+            cf_GuildGetTaskRefreshHandler = new CF_GuildGetTaskRefreshHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394271, typeof(FC_GuildGetTaskRefreshRes));
+            protoBufController.RegisterProtocolHandler(394271, cf_GuildGetTaskRefreshHandler.OnFC_GuildGetTaskRefreshRes);
+            cf_GuildQueryApplyListHandler = new CF_GuildQueryApplyListHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394273, typeof(FC_GuildQueryApplyListRes));
+            protoBufController.RegisterProtocolHandler(394273, cf_GuildQueryApplyListHandler.OnFC_GuildQueryApplyListRes);
+            cf_GuildDoTaskHandler = new CF_GuildDoTaskHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394275, typeof(FC_GuildDoTaskRes));
+            protoBufController.RegisterProtocolHandler(394275, cf_GuildDoTaskHandler.OnFC_GuildDoTaskRes);
+            cf_GuildSetIconHandler = new CF_GuildSetIconHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394277, typeof(FC_GuildSetIconRes));
+            protoBufController.RegisterProtocolHandler(394277, cf_GuildSetIconHandler.OnFC_GuildSetIconRes);
+            cf_GuildSetAnnouncementHandler = new CF_GuildSetAnnouncementHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394279, typeof(FC_GuildSetAnnouncementRes));
+            protoBufController.RegisterProtocolHandler(394279, cf_GuildSetAnnouncementHandler.OnFC_GuildSetAnnouncementRes);
+            cf_GuildSetLastViewInsideAnnouncementTimeHandler = new CF_GuildSetLastViewInsideAnnouncementTimeHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394281, typeof(FC_GuildSetLastViewInsideAnnouncementTimeRes));
+            protoBufController.RegisterProtocolHandler(394281, cf_GuildSetLastViewInsideAnnouncementTimeHandler.OnFC_GuildSetLastViewInsideAnnouncementTimeRes);
+            cf_GuildQueryTotalMoneyHandler = new CF_GuildQueryTotalMoneyHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394283, typeof(FC_GuildQueryTotalMoneyRes));
+            protoBufController.RegisterProtocolHandler(394283, cf_GuildQueryTotalMoneyHandler.OnFC_GuildQueryTotalMoneyRes);
+            cf_GuildQueryRoleCountHandler = new CF_GuildQueryRoleCountHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394285, typeof(FC_GuildQueryRoleCountRes));
+            protoBufController.RegisterProtocolHandler(394285, cf_GuildQueryRoleCountHandler.OnFC_GuildQueryRoleCountRes);
+            cf_GuildDistributeGuildMoneyHandler = new CF_GuildDistributeGuildMoneyHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394287, typeof(FC_GuildDistributeGuildMoneyRes));
+            protoBufController.RegisterProtocolHandler(394287, cf_GuildDistributeGuildMoneyHandler.OnFC_GuildDistributeGuildMoneyRes);
+            cf_GuildQueryGuildRecordHandler = new CF_GuildQueryGuildRecordHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394291, typeof(FC_GuildQueryGuildRecordRes));
+            protoBufController.RegisterProtocolHandler(394291, cf_GuildQueryGuildRecordHandler.OnFC_GuildQueryGuildRecordRes);
+            cf_GuildOccupyDefendPosReqHandler = new CF_GuildOccupyDefendPosReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394293, typeof(FC_GuildOccupyDefendPosRes));
+            protoBufController.RegisterProtocolHandler(394293, cf_GuildOccupyDefendPosReqHandler.OnFC_GuildOccupyDefendPosRes);
+            cf_GuildQueryCombatListReqHandler = new CF_GuildQueryCombatListReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394295, typeof(FC_GuildQueryCombatListRes));
+            protoBufController.RegisterProtocolHandler(394295, cf_GuildQueryCombatListReqHandler.OnFC_GuildQueryCombatListRes);
+            cf_GuildQueryDefendInfosReqHandler = new CF_GuildQueryDefendInfosReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394297, typeof(FC_GuildQueryDefendInfosRes));
+            protoBufController.RegisterProtocolHandler(394297, cf_GuildQueryDefendInfosReqHandler.OnFC_GuildQueryDefendInfosRes);
+            cf_GuildRaiseAttackReqHandler = new CF_GuildRaiseAttackReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394299, typeof(FC_GuildRaiseAttackRes));
+            protoBufController.RegisterProtocolHandler(394299, cf_GuildRaiseAttackReqHandler.OnFC_GuildRaiseAttackRes);
+            cf_GuildSetDefenderReqHandler = new CF_GuildSetDefenderReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394301, typeof(FC_GuildSetDefenderRes));
+            protoBufController.RegisterProtocolHandler(394301, cf_GuildSetDefenderReqHandler.OnFC_GuildSetDefenderRes);
+            cf_GuildSetInvinceTimeReqHandler = new CF_GuildSetInvinceTimeReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394303, typeof(FC_GuildSetInvinceTimeRes));
+            protoBufController.RegisterProtocolHandler(394303, cf_GuildSetInvinceTimeReqHandler.OnFC_GuildSetInvinceTimeRes);
+            cf_GuildQueryAttackDefendPositionInfoReqHandler = new CF_GuildQueryAttackDefendPositionInfoReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394311, typeof(FC_GuildQueryAttackDefendPositionInfoRes));
+            protoBufController.RegisterProtocolHandler(394311, cf_GuildQueryAttackDefendPositionInfoReqHandler.OnFC_GuildQueryAttackDefendPositionInfoRes);
+            cf_GuildRaiseKickMasterHandler = new CF_GuildRaiseKickMasterHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394313, typeof(FC_GuildRaiseKickMasterRes));
+            protoBufController.RegisterProtocolHandler(394313, cf_GuildRaiseKickMasterHandler.OnFC_GuildRaiseKickMasterRes);
+            cf_GuildChooseKickMasterHandler = new CF_GuildChooseKickMasterHandler(this, transmitter);
+            protoBufController.RegisterProtocol(394315, typeof(FC_GuildChooseKickMasterRes));
+            protoBufController.RegisterProtocolHandler(394315, cf_GuildChooseKickMasterHandler.OnFC_GuildChooseKickMasterRes);
+            cg_GuildCampionQueryAllocPlayerListReqHandler = new CG_GuildCampionQueryAllocPlayerListReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328705, typeof(GC_GuildCampionQueryAllocPlayerListRes));
+            protoBufController.RegisterProtocolHandler(328705, cg_GuildCampionQueryAllocPlayerListReqHandler.OnGC_GuildCampionQueryAllocPlayerListRes);
+            cg_GuildCampionQueryInfoReqHandler = new CG_GuildCampionQueryInfoReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328707, typeof(GC_GuildCampionQueryInfoRes));
+            protoBufController.RegisterProtocolHandler(328707, cg_GuildCampionQueryInfoReqHandler.OnGC_GuildCampionQueryInfoRes);
+            cg_GuildCampionQueryZoneInfoReqHandler = new CG_GuildCampionQueryZoneInfoReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328709, typeof(GC_GuildCampionQueryZoneInfoRes));
+            protoBufController.RegisterProtocolHandler(328709, cg_GuildCampionQueryZoneInfoReqHandler.OnGC_GuildCampionQueryZoneInfoRes);
+            cg_GuildCampionQueryDungeonInfoReqHandler = new CG_GuildCampionQueryDungeonInfoReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328711, typeof(GC_GuildCampionQueryDungeonInfoRes));
+            protoBufController.RegisterProtocolHandler(328711, cg_GuildCampionQueryDungeonInfoReqHandler.OnGC_GuildCampionQueryDungeonInfoRes);
+            cg_GuildCampionQueryRankInfoReqHandler = new CG_GuildCampionQueryRankInfoReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328713, typeof(GC_GuildCampionQueryRankInfoRes));
+            protoBufController.RegisterProtocolHandler(328713, cg_GuildCampionQueryRankInfoReqHandler.OnGC_GuildCampionQueryRankInfoRes);
+            cg_GuildCampionCombatReqHandler = new CG_GuildCampionCombatReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328715, typeof(GC_GuildCampionCombatRes));
+            protoBufController.RegisterProtocolHandler(328715, cg_GuildCampionCombatReqHandler.OnGC_GuildCampionCombatRes);
+            cg_GuildCampionResetReqHandler = new CG_GuildCampionResetReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328717, typeof(GC_GuildCampionResetRes));
+            protoBufController.RegisterProtocolHandler(328717, cg_GuildCampionResetReqHandler.OnGC_GuildCampionResetRes);
+            cg_GuildCampionAllocReqHandler = new CG_GuildCampionAllocReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328719, typeof(GC_GuildCampionAllocRes));
+            protoBufController.RegisterProtocolHandler(328719, cg_GuildCampionAllocReqHandler.OnGC_GuildCampionAllocRes);
+            cg_GuildCampionQueryDepotReqHandler = new CG_GuildCampionQueryDepotReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328721, typeof(GC_GuildCampionQueryDepotRes));
+            protoBufController.RegisterProtocolHandler(328721, cg_GuildCampionQueryDepotReqHandler.OnGC_GuildCampionQueryDepotRes);
+            cg_GuildCampionQueryDepotRecordsReqHandler = new CG_GuildCampionQueryDepotRecordsReqHandler(this, transmitter);
+            protoBufController.RegisterProtocol(328723, typeof(GC_GuildCampionQueryDepotRecordsRes));
+            protoBufController.RegisterProtocolHandler(328723, cg_GuildCampionQueryDepotRecordsReqHandler.OnGC_GuildCampionQueryDepotRecordsRes);
+            fc_GuildPlayerInfoNotifyHandler = new FC_GuildPlayerInfoNotifyHandler(this);
+            protoBufController.RegisterProtocol(394288, typeof(FC_GuildPlayerInfoNotify));
+            protoBufController.RegisterProtocolHandler(394288, fc_GuildPlayerInfoNotifyHandler.OnGuildGuildPlayerInfoNotifyRes);
+            fc_GuildFlexibleInfoNotifyHandler = new FC_GuildFlexibleInfoNotifyHandler(this);
+            protoBufController.RegisterProtocol(394289, typeof(FC_GuildFlexibleInfoNotify));
+            protoBufController.RegisterProtocolHandler(394289, fc_GuildFlexibleInfoNotifyHandler.OnGuildFlexibleInfoNotifyRes);
+            fc_GuildOccupyDefendPosResultNotifyHandler = new FC_GuildOccupyDefendPosResultNotifyHandler(this);
+            protoBufController.RegisterProtocol(394304, typeof(FC_GuildOccupyDefendPosResultNotify));
+            protoBufController.RegisterProtocolHandler(394304, fc_GuildOccupyDefendPosResultNotifyHandler.OnGuildOccupyDefendPosResultNotifyRes);
+            fc_GuildTaskRefreshNotifyHandler = new FC_GuildTaskRefreshNotifyHandler(this);
+            protoBufController.RegisterProtocol(394305, typeof(FC_GuildTaskRefreshNotify));
+            protoBufController.RegisterProtocolHandler(394305, fc_GuildTaskRefreshNotifyHandler.OnGuildTaskRefreshNotifyRes);
+            fc_GuildBuildingLevelUpNotifyHandler = new FC_GuildBuildingLevelUpNotifyHandler(this);
+            protoBufController.RegisterProtocol(394306, typeof(FC_GuildBuildingLevelUpNotify));
+            protoBufController.RegisterProtocolHandler(394306, fc_GuildBuildingLevelUpNotifyHandler.OnGuildBuildingLevelUpNotifyRes);
+            fc_GuildNewsNotifyHandler = new FC_GuildNewsNotifyHandler(this);
+            protoBufController.RegisterProtocol(394307, typeof(FC_GuildNewsNotify));
+            protoBufController.RegisterProtocolHandler(394307, fc_GuildNewsNotifyHandler.OnGuildNewsNotifyRes);
+            fc_GuildWarResultNotifyHandler = new FC_GuildWarResultNotifyHandler(this);
+            protoBufController.RegisterProtocol(394308, typeof(FC_GuildWarResultNotify));
+            protoBufController.RegisterProtocolHandler(394308, fc_GuildWarResultNotifyHandler.OnGuildWarResultNotifyRes);
+        }
+        public bool GuildQueryGuildList(int callback, string keyWord)
+        {
+            return cf_GuildQueryGuildListHandler.CF_GuildQueryGuildListReq(callback, keyWord);
+        }
+        public bool GuildQueryRankList(int callback, string keyWord, int startRank)
+        {
+            return cf_GuildQueryRankListHandler.CF_GuildQueryRankListReq(callback, keyWord, startRank);
+        }
+        public bool GuildQueryMyGuild(int callback)
+        {
+            return cf_GuildQueryMyGuildHandler.CF_GuildQueryMyGuildReq(callback);
+        }
+        public bool GuildCreate(int callback, string guildName)
+        {
+            return cf_GuildCreateHandler.CF_GuildCreateReq(callback, guildName);
+        }
+        public bool GuildApply(int callback, int guildId)
+        {
+            return cf_GuildApplyHandler.CF_GuildApplyReq(callback, guildId);
+        }
+        public bool GuildQuit(int callback)
+        {
+            return cf_GuildQuitHandler.CF_GuildQuitReq(callback);
+        }
+        public bool GuildReviewInvite(int callback, long emailId, bool decision)
+        {
+            return cf_GuildReviewInviteHandler.CF_GuildReviewInviteReq(callback, emailId, decision);
+        }
+        public bool GuildReviewApply(int callback, int playerId, bool decision)
+        {
+            return cf_GuildReviewApplyHandler.CF_GuildReviewApplyReq(callback, playerId, decision);
+        }
+        public bool GuildInvite(int callback, int playerId)
+        {
+            return cf_GuildInviteHandler.CF_GuildInviteReq(callback, playerId);
+        }
+        public bool GuildBuildingLevelUp(int callback, int buildingId, int upgradeBuildingLevel)
+        {
+            return cf_GuildBuildingLevelUpHandler.CF_GuildBuildingLevelUpReq(callback, buildingId, upgradeBuildingLevel);
+        }
+        public bool GuildQueryTaskLit(int callback)
+        {
+            return cf_GuildQueryTaskListHandler.CF_GuildQueryTaskListReq(callback);
+        }
+        public bool GuildRefreshTask(int callback)
+        {
+            return cf_GuildRefreshTaskHandler.CF_GuildRefreshTaskReq(callback);
+        }
+        public bool GuildQueryPlayerList(int callback, int defendPositionId)
+        {
+            return cf_GuildQueryPlayerListHandler.CF_GuildQueryPlayerListReq(callback, defendPositionId);
+        }
+        public bool GuildSetPlayerRole(int callback, int playerId, int roleId)
+        {
+            return cf_GuildSetPlayerRoleHandler.CF_GuildSetPlayerRoleReq(callback, playerId, roleId);
+        }
+        public bool GuildKickPlayer(int callback, int playerId)
+        {
+            return cf_GuildKickPlayerHandler.CF_GuildKickPlayerReq(callback, playerId);
+        }
+        public bool GuildGetTaskRefresh(int callback)
+        {
+            return cf_GuildGetTaskRefreshHandler.CF_GuildGetTaskRefreshReq(callback);
+        }
+        public bool GuildQueryApplyList(int callback)
+        {
+            return cf_GuildQueryApplyListHandler.CF_GuildQueryApplyListReq(callback);
+        }
+        public bool GuildDoTask(int callback, int taskId)
+        {
+            return cf_GuildDoTaskHandler.CF_GuildDoTaskReq(callback, taskId);
+        }
+        public bool GuildSetIcon(int callback, List<int> textureIds)
+        {
+            return cf_GuildSetIconHandler.CF_GuildSetIconReq(callback, textureIds);
+        }
+        public bool GuildSetAnnouncement(int callback, string insideAnnouncement, string outsideAnnouncement)
+        {
+            return cf_GuildSetAnnouncementHandler.CF_GuildSetAnnouncementReq(callback, insideAnnouncement, outsideAnnouncement);
+        }
+        public bool GuildSetLastViewAnnouncementTime(int callback)
+        {
+            return cf_GuildSetLastViewInsideAnnouncementTimeHandler.CF_GuildSetLastViewInsideAnnouncementTimeReq(callback);
+        }
+        public bool GuildQueryTotalMoney(int callback)
+        {
+            return cf_GuildQueryTotalMoneyHandler.CF_GuildQueryTotalMoneyReq(callback);
+        }
+        public bool GuildQueryRoleCount(int callback)
+        {
+            return cf_GuildQueryRoleCountHandler.CF_GuildQueryRoleCountReq(callback);
+        }
+        public bool GuildDistributeGuildMoney(int callback, List<int> roles, List<int> counts)
+        {
+            return cf_GuildDistributeGuildMoneyHandler.CF_GuildDistributeGuildMoneyReq(callback, roles, counts);
+        }
+        public bool GuildQueryGuildRecord(int callback, int guildId)
+        {
+            return cf_GuildQueryGuildRecordHandler.CF_GuildQueryGuildRecordReq(callback, guildId);
+        }
+        public bool GuildOccupyDefendPos(int callback, int defendPosId, int guildId, int selfGuildId)
+        {
+            return cf_GuildOccupyDefendPosReqHandler.CF_GuildOccupyDefendPosReq(callback, defendPosId, guildId, selfGuildId);
+        }
+        public bool GuildQueryCombatList(int callback, int type)
+        {
+            return cf_GuildQueryCombatListReqHandler.CF_GuildQueryCombatListReq(callback, type);
+        }
+        public bool GuildQueryDefendInfos(int callback, int selfGuildId)
+        {
+            return cf_GuildQueryDefendInfosReqHandler.CF_GuildQueryDefendInfosReq(callback, selfGuildId);
+        }
+        public bool GuildRaiseAttack(int callback, int guildId, int selfGuildId)
+        {
+            return cf_GuildRaiseAttackReqHandler.CF_GuildRaiseAttackReq(callback, guildId, selfGuildId);
+        }
+        public bool GuildSetDefender(int callback, int selfGuildId, int defendPosId, int playerId)
+        {
+            return cf_GuildSetDefenderReqHandler.CF_GuildSetDefenderReq(callback, selfGuildId, defendPosId, playerId);
+        }
+        public bool GuildSetInvinceTime(int callback, int selfGuildId, long startTime)
+        {
+            return cf_GuildSetInvinceTimeReqHandler.CF_GuildSetInvinceTimeReq(callback, selfGuildId, startTime);
+        }
+        public bool GuildQueryAttackDefendPosInfo(int callback)
+        {
+            return cf_GuildQueryAttackDefendPositionInfoReqHandler.CF_GuildQueryAttackDefendPositionInfoReq(callback);
+        }
+        public bool GuildRaiseKickMaster(int callback)
+        {
+            return cf_GuildRaiseKickMasterHandler.CF_GuildRaiseKickMasterReq(callback);
+        }
+        public bool GuildChooseKickMaster(int callback, bool isAgree)
+        {
+            return cf_GuildChooseKickMasterHandler.CF_GuildChooseKickMasterReq(callback, isAgree);
+        }
+        public bool GuildCampionQueryAllocPlayerList(int callback, int guildId, int zoneId)
+        {
+            return cg_GuildCampionQueryAllocPlayerListReqHandler.CG_GuildCampionQueryAllocPlayerListReq(callback, guildId, zoneId);
+        }
+        public bool GuildCampionQueryInfo(int callback, int guildId)
+        {
+            return cg_GuildCampionQueryInfoReqHandler.CG_GuildCampionQueryInfoReq(callback, guildId);
+        }
+        public bool GuildCampionQueryZoneInfo(int callback, int zoneId, int guildId)
+        {
+            return cg_GuildCampionQueryZoneInfoReqHandler.CG_GuildCampionQueryZoneInfoReq(callback, zoneId, guildId);
+        }
+        public bool GuildCampionQueryDungeonInfo(int callback, int dungeonId, int guildId)
+        {
+            return cg_GuildCampionQueryDungeonInfoReqHandler.CG_GuildCampionQueryDungeonInfoReq(callback, dungeonId, guildId);
+        }
+        public bool GuildCampionQueryRankInfo(int callback, int zoneId, int guildId)
+        {
+            return cg_GuildCampionQueryRankInfoReqHandler.CG_GuildCampionQueryRankInfoReq(callback, zoneId, guildId);
+        }
+        public bool GuildCampionCombat(int callback, int dungeonId, int guildId)
+        {
+            return cg_GuildCampionCombatReqHandler.CG_GuildCampionCombatReq(callback, dungeonId, guildId);
+        }
+        public bool GuildCampionReset(int callback, int zoneId, int guildId)
+        {
+            return cg_GuildCampionResetReqHandler.CG_GuildCampionResetReq(callback, zoneId, guildId);
+        }
+        public bool GuildCampionAlloc(int callback, long uid, int playerId, int guildId)
+        {
+            return cg_GuildCampionAllocReqHandler.CG_GuildCampionAllocReq(callback, uid, playerId, guildId);
+        }
+        public bool GuildCampionQueryDepot(int callback, int guildId)
+        {
+            return cg_GuildCampionQueryDepotReqHandler.CG_GuildCampionQueryDepotReq(callback, guildId);
+        }
+        public bool GuildCampionQueryDepotRecords(int callback, int guildId)
+        {
+            return cg_GuildCampionQueryDepotRecordsReqHandler.CG_GuildCampionQueryDepotRecordsReq(callback, guildId);
+        }
+        public OnGuildQueryGuildListRes OnGuildQueryGuildListRes { get { return onGuildQueryGuildListRes; } set { onGuildQueryGuildListRes = value; } }
+        public OnGuildQueryRankListRes OnGuildQueryRankListRes { get { return onGuildQueryRankListRes; } set { onGuildQueryRankListRes = value; } }
+        public OnGuildQueryMyGuildRes OnGuildQueryMyGuildRes { get { return onGuildQueryMyGuildRes; } set { onGuildQueryMyGuildRes = value; } }
+        public OnGuildCreateRes OnGuildCreateRes { get { return onGuildCreateRes; } set { onGuildCreateRes = value; } }
+        public OnGuildApplyRes OnGuildApplyRes { get { return onGuildApplyRes; } set { onGuildApplyRes = value; } }
+        public OnGuildQuitRes OnGuildQuitRes { get { return onGuildQuitRes; } set { onGuildQuitRes = value; } }
+        public OnGuildReviewInviteRes OnGuildReviewInviteRes { get { return onGuildReviewInviteRes; } set { onGuildReviewInviteRes = value; } }
+        public OnGuildReviewApplyRes OnGuildReviewApplyRes { get { return onGuildReviewApplyRes; } set { onGuildReviewApplyRes = value; } }
+        public OnGuildInviteRes OnGuildInviteRes { get { return onGuildInviteRes; } set { onGuildInviteRes = value; } }
+        public OnGuildBuildingLevelUpRes OnGuildBuildingLevelUpRes { get { return onGuildBuildingLevelUpRes; } set { onGuildBuildingLevelUpRes = value; } }
+        public OnGuildQueryTaskListRes OnGuildQueryTaskListRes { get { return onGuildQueryTaskListRes; } set { onGuildQueryTaskListRes = value; } }
+        public OnGuildRefreshTaskRes OnGuildRefreshTaskRes { get { return onGuildRefreshTaskRes; } set { onGuildRefreshTaskRes = value; } }
+        public OnGuildQueryPlayerListRes OnGuildQueryPlayerListRes { get { return onGuildQueryPlayerListRes; } set { onGuildQueryPlayerListRes = value; } }
+        public OnGuildSetPlayerRoleRes OnGuildSetPlayerRoleRes { get { return onGuildSetPlayerRoleRes; } set { onGuildSetPlayerRoleRes = value; } }
+        public OnGuildKickPlayerRes OnGuildKickPlayerRes { get { return onGuildKickPlayerRes; } set { onGuildKickPlayerRes = value; } }
+        public OnGuildGetTaskRefreshRes OnGuildGetTaskRefreshRes { get { return onGuildGetTaskRefreshRes; } set { onGuildGetTaskRefreshRes = value; } }
+        public OnGuildQueryApplyListRes OnGuildQueryApplyListRes { get { return onGuildQueryApplyListRes; } set { onGuildQueryApplyListRes = value; } }
+        public OnGuildDoTaskRes OnGuildDoTaskRes { get { return onGuildDoTaskRes; } set { onGuildDoTaskRes = value; } }
+        public OnGuildSetIconRes OnGuildSetIconRes { get { return onGuildSetIconRes; } set { onGuildSetIconRes = value; } }
+        public OnGuildSetAnnouncementRes OnGuildSetAnnouncementRes { get { return onGuildSetAnnouncementRes; } set { onGuildSetAnnouncementRes = value; } }
+        public OnGuildSetLastViewInsideAnnouncementTimeRes OnGuildSetLastViewInsideAnnouncementTimeRes { get { return onGuildSetLastViewInsideAnnouncementTimeRes; } set { onGuildSetLastViewInsideAnnouncementTimeRes = value; } }
+        public OnGuildQueryTotalMoneyRes OnGuildQueryTotalMoneyRes { get { return onGuildQueryTotalMoneyRes; } set { onGuildQueryTotalMoneyRes = value; } }
+        public OnGuildQueryRoleCountRes OnGuildQueryRoleCountRes { get { return onGuildQueryRoleCountRes; } set { onGuildQueryRoleCountRes = value; } }
+        public OnGuildDistributeGuildMoneyRes OnGuildDistributeGuildMoneyRes { get { return onGuildDistributeGuildMoneyRes; } set { onGuildDistributeGuildMoneyRes = value; } }
+        public OnGuildQueryGuildRecordRes OnGuildQueryGuildRecordRes { get { return onGuildQueryGuildRecordRes; } set { onGuildQueryGuildRecordRes = value; } }
+        public OnGuildSetDefenderRes OnGuildSetDefenderRes { get { return onGuildSetDefenderRes; } set { onGuildSetDefenderRes = value; } }
+        public OnGuildSetInvinceTimeRes OnGuildSetInvinceTimeRes { get { return onGuildSetInvinceTimeRes; } set { onGuildSetInvinceTimeRes = value; } }
+        public OnGuildQueryAttackDefendPositionInfoRes OnGuildQueryAttackDefendPositionInfoRes { get { return onGuildQueryAttackDefendPositionInfoRes; } set { onGuildQueryAttackDefendPositionInfoRes = value; } }
+        public OnGuildRaiseKickMaster OnGuildRaiseKickMaster { get { return onGuildRaiseKickMaster; } set { onGuildRaiseKickMaster = value; } }
+        public OnGuildChooseKickMaster OnGuildChooseKickMaster { get { return onGuildChooseKickMaster; } set { onGuildChooseKickMaster = value; } }
+        public OnGuildGuildPlayerInfoNotifyRes OnGuildGuildPlayerInfoNotifyRes { get { return onGuildGuildPlayerInfoNotifyRes; } set { onGuildGuildPlayerInfoNotifyRes = value; } }
+        public OnGuildFlexibleInfoNotifyRes OnGuildFlexibleInfoNotifyRes { get { return onGuildFlexibleInfoNotifyRes; } set { onGuildFlexibleInfoNotifyRes = value; } }
 
 
 

@@ -203,7 +203,7 @@ public class GameRequestTests
             bool connected = false;
             Helper.Initialize(true, false);
             Helper.OnISConnected = (result, callback) => connected = true;
-            Assert.True(Helper.ConnectIS("127.0.0.1", Server.Port, WeldaNix.Network.NetType.NETTYPE_TCP, 1, 1));
+            Assert.True(Helper.ConnectIS("127.0.0.1", Server.Port, NetType.NETTYPE_TCP, 1, 1));
             int id;
             CI_AuthTokenReq req = Server.Receive<CI_AuthTokenReq>(out id, Helper);
             Server.Send(new IC_AuthTokenRes { callback = req.callback }, id + 1);
