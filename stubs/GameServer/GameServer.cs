@@ -36,19 +36,20 @@ public sealed class GameServer : IDisposable
         new Thread(Accept) { IsBackground = true }.Start();
     }
 
-    static void Main(string[] args)
+    static int Main(string[] args)
     {
         int port;
         if (args.Length != 1 || !int.TryParse(args[0], out port))
         {
             Console.Error.WriteLine("usage: GameServer <port>");
-            Environment.Exit(2);
+            return 2;
         }
         using (GameServer server = new GameServer(port))
         {
             Console.WriteLine("stand-in server listening on 127.0.0.1:{0}", server.Port);
             Thread.Sleep(Timeout.Infinite);
         }
+        return 0;
     }
 
     /// <summary>
