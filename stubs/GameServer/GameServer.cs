@@ -1,3 +1,8 @@
+// Stand-in for the game's auth server and game server, for the example and the tests; it is not the game's server and
+// holds no game rules. On 127.0.0.1 and the port on its command line, it answers each request frame with id N with an
+// empty reply of the type that ClientHelper registers for N + 1, carrying the request's callback and result 0, framed by
+// ClientHelper's own serializer. Purchases (Apple purchase, pay for real money) are answered unpaid, with a failure
+// result. Usage: GameServer <port>
 using System;
 using System.IO;
 using System.Net;
@@ -9,11 +14,6 @@ using ProtoBuf;
 using WeldaNix.ClientHelper;
 using WeldaNix.Network;
 
-// Stand-in for the game's auth server and game server, for the example and the tests; it is not the game's server and
-// holds no game rules. On 127.0.0.1 and the port on its command line, it answers each request frame with id N with an
-// empty reply of the type that ClientHelper registers for N + 1, carrying the request's callback and result 0, framed by
-// ClientHelper's own serializer. Purchases (Apple purchase, pay for real money) are answered unpaid, with a failure
-// result. Usage: GameServer <port>
 public sealed class GameServer : IDisposable
 {
     const int UNPAID = 1;
