@@ -127,6 +127,38 @@ public class ClientHelperCoreTests
     }
 
     [Fact]
+    public void EveryAccountRequestReachesItsCallbackThroughTheStandInServer()
+    {
+        using (GameServer server = new GameServer(0))
+        {
+            ClientHelper helper = NewHelper();
+            WeldaNix.ClientClass.DeviceInfo device = new WeldaNix.ClientClass.DeviceInfo();
+            List<int[]> replies = new List<int[]>();
+            helper.onCreateAccount = (result, callback) => replies.Add(new[] { result, callback });
+            helper.OnQueryManifest = (result, callback, a, b, c, d, e, f, g, h, i, j) => replies.Add(new[] { result, callback });
+            helper.OnLogin = (result, accountID, areas, token, lastAreaID, callback, first, show, channel) => replies.Add(new[] { result, callback });
+            helper.OnResetPassword = (result, callback) => replies.Add(new[] { result, callback });
+            helper.OnBindAccount = (result, callback) => replies.Add(new[] { result, callback });
+            helper.OnAuthActivityCode = (result, callback) => replies.Add(new[] { result, callback });
+            helper.OnQueryAreaList = (result, callback, areas, lastAreaId) => replies.Add(new[] { result, callback });
+
+            Assert.True(helper.createAccount("127.0.0.1", server.Port, "a@b.c", "pw", "", device, "", 1, 0));
+            Assert.True(helper.queryManifest("127.0.0.1", server.Port, 1, 1, 1, device, 2));
+            Assert.True(helper.quickLogin("127.0.0.1", server.Port, 1, 1, device, "", "a@b.c", 3));
+            Assert.True(helper.resetPassword("127.0.0.1", server.Port, "a@b.c", "old", "new", 4));
+            Assert.True(helper.bindAccount("127.0.0.1", server.Port, "a@b.c", "pw", "", device, "", 5));
+            Assert.True(helper.authActivityCode("127.0.0.1", server.Port, "a@b.c", "pw", "", device, "", "code", 6));
+            Assert.True(helper.queryAreaList("127.0.0.1", server.Port, 1, device, 7));
+            Assert.True(LoopbackServer.Pump(helper, () => replies.Count == 7));
+            replies.Sort((x, y) => x[1].CompareTo(y[1]));
+            List<int> flat = new List<int>();
+            foreach (int[] reply in replies)
+                flat.AddRange(reply);
+            Assert.Equal(new[] { 0, 1, 0, 2, 0, 3, 0, 4, 0, 5, 0, 6, 0, 7 }, flat);
+        }
+    }
+
+    [Fact]
     public void FailedConnectionToTheAuthServerReportsAfterTheRetries()
     {
         ClientHelper helper = NewHelper();
