@@ -24,6 +24,7 @@ namespace WeldaNix.ClientHelper
                 com.weldanix.corgi.protocol.Cost item = new com.weldanix.corgi.protocol.Cost();
                 item.id = cost.id;
                 item.count = cost.count;
+                item.guid = cost.guid;
                 item.bind = cost.bind;
                 msg.costs.Add(item);
             }

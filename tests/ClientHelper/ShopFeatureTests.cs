@@ -37,15 +37,30 @@ public class ShopFeatureTests
     }
 
     [Fact]
-    public void BuyConsignmentSendsTheCostsAndItsReplyReachesItsCallback()
+    public void ConsignmentSendsTheCostsWithTheirGuidAndItsReplyReachesItsCallback()
+    {
+        using (GameConnection c = new GameConnection())
+        {
+            int remaining = -1;
+            c.Helper.OnConsignment = (result, callback, guid, remainConsignmentCount) => remaining = remainConsignmentCount;
+            CF_ConsignmentReq req = c.Ask<CF_ConsignmentReq>(c.Helper.Consignment(1, "item", new List<C.Cost> { new C.Cost { id = 5, count = 2, guid = "g" } }), 393264,
+                r => new FC_ConsignmentRes { callback = r.callback, guid = r.guid, remainConsignmentCount = 4 }, () => remaining != -1);
+            Assert.Equal(new[] { "item", "g" }, new[] { req.guid, req.costs[0].guid });
+            Assert.Equal(4, remaining);
+        }
+    }
+
+    [Fact]
+    public void BuyConsignmentSendsTheCostsWithTheirGuidAndItsReplyReachesItsCallback()
     {
         using (GameConnection c = new GameConnection())
         {
             List<C.Avatar> bought = null;
             c.Helper.OnBuyConsignment = (result, callback, costs, avatars) => bought = avatars;
-            CF_BuyConsignmentReq req = c.Ask<CF_BuyConsignmentReq>(c.Helper.BuyConsignment(1, 77, new List<C.Cost> { new C.Cost { id = 5, count = 2 } }), 393268,
+            CF_BuyConsignmentReq req = c.Ask<CF_BuyConsignmentReq>(c.Helper.BuyConsignment(1, 77, new List<C.Cost> { new C.Cost { id = 5, count = 2, guid = "g" } }), 393268,
                 r => new FC_BuyConsignmentRes { callback = r.callback, avatars = { new Avatar { guid = "a" } } }, () => bought != null);
             Assert.Equal(new long[] { 77, 5, 2 }, new long[] { req.consignmentIdx, req.costs[0].id, req.costs[0].count });
+            Assert.Equal("g", req.costs[0].guid);
             Assert.Equal("a", bought[0].guid);
         }
     }
