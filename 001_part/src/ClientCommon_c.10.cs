@@ -231,6 +231,7 @@ public sealed partial class ClientCommon_c : TypeModel
                 case 6:
                 {
                     List<PveLevel> levels = obj.pveLevels ?? new List<PveLevel>();
+                    obj.pveLevels = levels;
                     int fieldNumber = reader.FieldNumber;
                     // Each entry is its own length-prefixed sub-item. TryReadFieldHeader keeps the
                     // loop going while the next header has the same field number, so a run of
@@ -262,6 +263,7 @@ public sealed partial class ClientCommon_c : TypeModel
                 case 11:
                 {
                     List<PveLevelExpression> expressions = obj.pveLevelExpressions ?? new List<PveLevelExpression>();
+                    obj.pveLevelExpressions = expressions;
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -302,6 +304,7 @@ public sealed partial class ClientCommon_c : TypeModel
                 case 14:
                 {
                     List<PveNpcActiveSkillLevel> skillLevels = obj.pveNpcActiveSkillLevels ?? new List<PveNpcActiveSkillLevel>();
+                    obj.pveNpcActiveSkillLevels = skillLevels;
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -436,6 +439,7 @@ public sealed partial class ClientCommon_c : TypeModel
                 case 7:
                 {
                     List<GameTutorialAction> actions = obj.tutorialActions ?? new List<GameTutorialAction>();
+                    obj.tutorialActions = actions;
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
