@@ -595,7 +595,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 					obj = created;
 				}
 				List<int> affectAttributeTypes = obj.affectAttributeTypes;
-				if(affectAttributeTypes == null) affectAttributeTypes = new global::System.Collections.Generic.List<int>();
+				if(affectAttributeTypes == null) obj.affectAttributeTypes = affectAttributeTypes = new global::System.Collections.Generic.List<int>();
 				// Field 1 is accepted both unpacked, with one header per element as Write emits
 				// it, and packed, as one length-delimited block. Data from either encoder
 				// therefore reads the same.
@@ -619,7 +619,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				// Elements are appended to an existing list, as with costs, and each one is read
 				// into a fresh instance.
 				List<global::ClientServerCommon.BreakthroughSetting.Breakthrough> breakthroughs = obj.breakthroughs;
-				if(breakthroughs == null) breakthroughs = new global::System.Collections.Generic.List<global::ClientServerCommon.BreakthroughSetting.Breakthrough>();
+				if(breakthroughs == null) obj.breakthroughs = breakthroughs = new global::System.Collections.Generic.List<global::ClientServerCommon.BreakthroughSetting.Breakthrough>();
 				int fieldNumber = reader.FieldNumber;
 				do {
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -647,7 +647,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				// Elements are appended to an existing list in the same way, and each one is read
 				// into a fresh instance.
 				List<global::ClientServerCommon.BreakthroughSetting.StoneAffectAttribute> stoneAffectAttributes = obj.stoneAffectAttributes;
-				if(stoneAffectAttributes == null) stoneAffectAttributes = new global::System.Collections.Generic.List<global::ClientServerCommon.BreakthroughSetting.StoneAffectAttribute>();
+				if(stoneAffectAttributes == null) obj.stoneAffectAttributes = stoneAffectAttributes = new global::System.Collections.Generic.List<global::ClientServerCommon.BreakthroughSetting.StoneAffectAttribute>();
 				int fieldNumber = reader.FieldNumber;
 				do {
 					SubItemToken token = ProtoReader.StartSubItem(reader);
