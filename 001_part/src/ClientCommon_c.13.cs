@@ -623,6 +623,7 @@ public sealed partial class ClientCommon_c : TypeModel
 					if (rewardGroups == null)
 					{
 						rewardGroups = new List<ClientServerCommon.RewardGroup>();
+						obj.rewardGroups = rewardGroups;
 					}
 					// The run of consecutive field-3 entries is drained here, one new RewardGroup
 					// each, in stream order.
