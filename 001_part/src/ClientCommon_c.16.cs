@@ -356,7 +356,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                         }
                     System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Equipment.EquipmentAsset> assets = equipment.equipmentAssets;
                     if (assets == null)
-                        assets = new System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Equipment.EquipmentAsset>();
+                        equipment.equipmentAssets = assets = new System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Equipment.EquipmentAsset>();
 
                     // The field number is kept so that consecutive entries of this repeated field
                     // are read in one pass. TryReadFieldHeader consumes the next header only when
@@ -386,7 +386,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                         }
                     System.Collections.Generic.List<ClientServerCommon.GrowthAttribute> attributes = equipment.growthAttributes;
                     if (attributes == null)
-                        attributes = new System.Collections.Generic.List<ClientServerCommon.GrowthAttribute>();
+                        equipment.growthAttributes = attributes = new System.Collections.Generic.List<ClientServerCommon.GrowthAttribute>();
 
                     int attributeField = reader.FieldNumber;
                     do
@@ -466,7 +466,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                         }
                     System.Collections.Generic.List<ClientServerCommon.Reward> rewards = equipment.sellRewards;
                     if (rewards == null)
-                        rewards = new System.Collections.Generic.List<ClientServerCommon.Reward>();
+                        equipment.sellRewards = rewards = new System.Collections.Generic.List<ClientServerCommon.Reward>();
 
                     int rewardField = reader.FieldNumber;
                     do
@@ -571,7 +571,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                         }
                     System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.StoneSlot> slots = equipment.stoneSlots;
                     if (slots == null)
-                        slots = new System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.StoneSlot>();
+                        equipment.stoneSlots = slots = new System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.StoneSlot>();
 
                     int slotField = reader.FieldNumber;
                     do
