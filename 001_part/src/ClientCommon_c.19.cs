@@ -563,6 +563,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
 					if (list == null)
 					{
 						list = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAssetConfig.Part>();
+						instance.parts = list;
 					}
 					// Consecutive field 3 entries are read in this one pass. TryReadFieldHeader
 					// consumes the next header only when it carries the same field number. Entries
