@@ -213,7 +213,7 @@
                                 instance = gameConfig14;
                             }
                             System.Collections.Generic.List<ClientServerCommon.GameConfig.TrainingFactor> list = instance.trainingFactors;
-                            if (list == null) list = new System.Collections.Generic.List<ClientServerCommon.GameConfig.TrainingFactor>();
+                            if (list == null) { list = new System.Collections.Generic.List<ClientServerCommon.GameConfig.TrainingFactor>(); instance.trainingFactors = list; }
                             // The field number is captured so the loop below can keep taking
                             // further entries of this same repeated field.
                             int fieldNumber = source.FieldNumber;
@@ -489,7 +489,7 @@
                                 instance = gameConfig30;
                             }
                             System.Collections.Generic.List<ClientServerCommon.GameConfig.CombatSkipSetting> list3 = instance.combatSkipSettings;
-                            if (list3 == null) list3 = new System.Collections.Generic.List<ClientServerCommon.GameConfig.CombatSkipSetting>();
+                            if (list3 == null) { list3 = new System.Collections.Generic.List<ClientServerCommon.GameConfig.CombatSkipSetting>(); instance.combatSkipSettings = list3; }
                             int fieldNumber2 = source.FieldNumber;
                             // Same pattern as field 14. Consecutive field 31 headers are taken
                             // here, and each becomes one new CombatSkipSetting added in wire
@@ -551,7 +551,7 @@
                                 instance = gameConfig33;
                             }
                             System.Collections.Generic.List<ClientServerCommon.GameConfig.OfficialSetting> list5 = instance.officialForumURLs;
-                            if (list5 == null) list5 = new System.Collections.Generic.List<ClientServerCommon.GameConfig.OfficialSetting>();
+                            if (list5 == null) { list5 = new System.Collections.Generic.List<ClientServerCommon.GameConfig.OfficialSetting>(); instance.officialForumURLs = list5; }
                             // Fields 34, 35 and 47 all carry OfficialSetting entries. Only the
                             // field number decides whether an entry goes to officialForumURLs,
                             // officialInfos or enterOfficialWebSites, so the numbers cannot be
@@ -580,7 +580,7 @@
                                 instance = gameConfig34;
                             }
                             System.Collections.Generic.List<ClientServerCommon.GameConfig.OfficialSetting> list7 = instance.officialInfos;
-                            if (list7 == null) list7 = new System.Collections.Generic.List<ClientServerCommon.GameConfig.OfficialSetting>();
+                            if (list7 == null) { list7 = new System.Collections.Generic.List<ClientServerCommon.GameConfig.OfficialSetting>(); instance.officialInfos = list7; }
                             int fieldNumber4 = source.FieldNumber;
                             do
                             {
@@ -760,7 +760,7 @@
                                 instance = gameConfig46;
                             }
                             System.Collections.Generic.List<ClientServerCommon.GameConfig.OfficialSetting> list9 = instance.enterOfficialWebSites;
-                            if (list9 == null) list9 = new System.Collections.Generic.List<ClientServerCommon.GameConfig.OfficialSetting>();
+                            if (list9 == null) { list9 = new System.Collections.Generic.List<ClientServerCommon.GameConfig.OfficialSetting>(); instance.enterOfficialWebSites = list9; }
                             int fieldNumber5 = source.FieldNumber;
                             do
                             {
