@@ -191,7 +191,7 @@ case 1:
 {
 if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.GameConfig.RecoveryConfig(), reader); }
 System.Collections.Generic.List<ClientServerCommon.GameConfig.RecoveryItem> list = obj.recoveryItems;
-if (list == null) { list = new System.Collections.Generic.List<ClientServerCommon.GameConfig.RecoveryItem>(); }
+if (list == null) { list = new System.Collections.Generic.List<ClientServerCommon.GameConfig.RecoveryItem>(); obj.recoveryItems = list; }
 // Keeps the current field number so the loop below only takes further entries with that same
 // number.
 int fieldNumber = reader.FieldNumber;
@@ -339,7 +339,7 @@ continue; }
 {
 if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.GameConfig.OfficialSetting(), reader); }
 System.Collections.Generic.List<ClientServerCommon.GameConfig.ChannelSetting> list = obj.channelSetting;
-if (list == null) { list = new System.Collections.Generic.List<ClientServerCommon.GameConfig.ChannelSetting>(); }
+if (list == null) { list = new System.Collections.Generic.List<ClientServerCommon.GameConfig.ChannelSetting>(); obj.channelSetting = list; }
 // Keeps the current field number so only consecutive field-3 entries are taken by the loop below.
 int fieldNumber = reader.FieldNumber;
 // Each channel entry is read into a new instance and appended. A different field number ends the
