@@ -86,4 +86,14 @@ public class ConfigModelTests
         Assert.Throws<InvalidOperationException>(() => Bytes(model, new NotAConfig()));
         Assert.Throws<InvalidOperationException>(() => model.Deserialize(new MemoryStream(new byte[] { 0x08, 0x01 }), null, typeof(NotAConfig)));
     }
+
+    [Fact]
+    public void ReadsListEntriesIntoAnObjectWhoseListIsNull()
+    {
+        var model = new ClientCommon_c1();
+        var config = new StartServerRewardConfig { startServerRewards = { new StartServerRewardConfig.StartServerReward { id = 1, day = 2 } } };
+        var target = new StartServerRewardConfig { startServerRewards = null };
+        model.Deserialize(new MemoryStream(Bytes(model, config)), target, typeof(StartServerRewardConfig));
+        Assert.Equal(2, target.startServerRewards.Single().day);
+    }
 }

@@ -518,7 +518,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel {
           }
           global::System.Collections.Generic.List<global::ClientServerCommon.StartServerRewardConfig.StartServerReward> startServerRewards;
           if ((startServerRewards = obj.startServerRewards) == null)
-            startServerRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.StartServerRewardConfig.StartServerReward>();
+            obj.startServerRewards = startServerRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.StartServerRewardConfig.StartServerReward>();
           // Keeps field number 3 so back-to-back reward entries are read in one pass.
           int rewardFieldNumber = reader.FieldNumber;
           do
@@ -620,7 +620,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel {
           }
           global::System.Collections.Generic.List<global::ClientServerCommon.Reward> rewards;
           if ((rewards = obj.rewards) == null)
-            rewards = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+            obj.rewards = rewards = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
           // Keeps field number 3 so that consecutive Reward entries are read in one pass. An entry
           // that arrives later comes back into this case.
           int rewardFieldNumber = reader.FieldNumber;
