@@ -67,7 +67,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     {
                         List<Reward> list = value.killerRewards;
                         if (list == null)
-                            list = new List<Reward>();
+                            value.killerRewards = list = new List<Reward>();
                         // The current field number is captured so TryReadFieldHeader can match the
                         // following headers against it.
                         fieldNumber = reader.FieldNumber;
@@ -88,7 +88,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     {
                         List<WorldBossConfig.RankReward> list = value.rankRewards;
                         if (list == null)
-                            list = new List<WorldBossConfig.RankReward>();
+                            value.rankRewards = list = new List<WorldBossConfig.RankReward>();
                         fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -103,7 +103,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     {
                         List<Cost> list = value.respawnCosts;
                         if (list == null)
-                            list = new List<Cost>();
+                            value.respawnCosts = list = new List<Cost>();
                         fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -168,7 +168,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     {
                         List<WorldBossConfig.BossNPCConfig> list = value.bossNpcs;
                         if (list == null)
-                            list = new List<WorldBossConfig.BossNPCConfig>();
+                            value.bossNpcs = list = new List<WorldBossConfig.BossNPCConfig>();
                         fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -209,7 +209,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     {
                         List<WorldBossConfig.BossHPConfig> list = value.bossHPConfigs;
                         if (list == null)
-                            list = new List<WorldBossConfig.BossHPConfig>();
+                            value.bossHPConfigs = list = new List<WorldBossConfig.BossHPConfig>();
                         fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -305,7 +305,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     {
                         List<Reward> list = value.rewards;
                         if (list == null)
-                            list = new List<Reward>();
+                            value.rewards = list = new List<Reward>();
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
