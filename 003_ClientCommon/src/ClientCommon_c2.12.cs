@@ -226,7 +226,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
                     // Entries are appended to the list already on the instance, so entries present
                     // before the read are kept, not replaced.
                     global::System.Collections.Generic.List<ClientServerCommon.WorldBossConfig.LeftHPMsg> list = instance.leftHPMsgs;
-                    if (list == null) list = new global::System.Collections.Generic.List<ClientServerCommon.WorldBossConfig.LeftHPMsg>();
+                    if (list == null) instance.leftHPMsgs = list = new global::System.Collections.Generic.List<ClientServerCommon.WorldBossConfig.LeftHPMsg>();
                     // The do-while takes every adjacent entry with this field number in one pass.
                     // A later run of the same field, separated by other fields, comes back through
                     // this case and appends again.
@@ -438,7 +438,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel
                     // As with leftHPMsgs, rewards read here are appended after any rewards already
                     // on the instance.
                     global::System.Collections.Generic.List<ClientServerCommon.Reward> list = instance.rewards;
-                    if (list == null) list = new global::System.Collections.Generic.List<ClientServerCommon.Reward>();
+                    if (list == null) instance.rewards = list = new global::System.Collections.Generic.List<ClientServerCommon.Reward>();
                     field = source.FieldNumber;
                     do
                     {
