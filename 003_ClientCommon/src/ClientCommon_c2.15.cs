@@ -247,7 +247,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         case 13:
           if (config == null) global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(config = new global::ClientServerCommon.MultiCombatConfig()), reader);
           var notFreeRefreshCosts = config.notFreeRefreshCosts;
-          if (notFreeRefreshCosts == null) notFreeRefreshCosts = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.RefreshCost>();
+          if (notFreeRefreshCosts == null) config.notFreeRefreshCosts = notFreeRefreshCosts = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.RefreshCost>();
           var notFreeRefreshCostsField = reader.FieldNumber;
           // The outer loop has already consumed this element's header, so the body always runs at
           // least once. TryReadFieldHeader consumes the next header only when it carries the same
@@ -266,7 +266,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         case 14:
           if (config == null) global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(config = new global::ClientServerCommon.MultiCombatConfig()), reader);
           var accumulateRefreshCosts = config.accumulateRefreshCosts;
-          if (accumulateRefreshCosts == null) accumulateRefreshCosts = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.RefreshCost>();
+          if (accumulateRefreshCosts == null) config.accumulateRefreshCosts = accumulateRefreshCosts = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.RefreshCost>();
           var accumulateRefreshCostsField = reader.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -278,7 +278,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         case 15:
           if (config == null) global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(config = new global::ClientServerCommon.MultiCombatConfig()), reader);
           var dailyScoreRewards = config.dailyScoreRewards;
-          if (dailyScoreRewards == null) dailyScoreRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.ScoreReward>();
+          if (dailyScoreRewards == null) config.dailyScoreRewards = dailyScoreRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.ScoreReward>();
           var dailyScoreRewardsField = reader.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -290,7 +290,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         case 16:
           if (config == null) global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(config = new global::ClientServerCommon.MultiCombatConfig()), reader);
           var dailyRankRewards = config.dailyRankRewards;
-          if (dailyRankRewards == null) dailyRankRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.RankReward>();
+          if (dailyRankRewards == null) config.dailyRankRewards = dailyRankRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.RankReward>();
           var dailyRankRewardsField = reader.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -302,7 +302,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         case 17:
           if (config == null) global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(config = new global::ClientServerCommon.MultiCombatConfig()), reader);
           var totalRankRewards = config.totalRankRewards;
-          if (totalRankRewards == null) totalRankRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.RankReward>();
+          if (totalRankRewards == null) config.totalRankRewards = totalRankRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.RankReward>();
           var totalRankRewardsField = reader.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -325,7 +325,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         case 19:
           if (config == null) global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(config = new global::ClientServerCommon.MultiCombatConfig()), reader);
           var groupOrzs = config.groupOrzs;
-          if (groupOrzs == null) groupOrzs = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.MultiCombatOrz>();
+          if (groupOrzs == null) config.groupOrzs = groupOrzs = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.MultiCombatOrz>();
           var groupOrzsField = reader.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -337,7 +337,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         case 20:
           if (config == null) global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(config = new global::ClientServerCommon.MultiCombatConfig()), reader);
           var areaOrzs = config.areaOrzs;
-          if (areaOrzs == null) areaOrzs = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.MultiCombatOrz>();
+          if (areaOrzs == null) config.areaOrzs = areaOrzs = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.MultiCombatOrz>();
           var areaOrzsField = reader.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -349,7 +349,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         case 21:
           if (config == null) global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(config = new global::ClientServerCommon.MultiCombatConfig()), reader);
           var rules = config.rules;
-          if (rules == null) rules = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.MultiCombatRule>();
+          if (rules == null) config.rules = rules = new global::System.Collections.Generic.List<global::ClientServerCommon.MultiCombatConfig.MultiCombatRule>();
           var rulesField = reader.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
