@@ -36,7 +36,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           var rewards = instance.rewards;
-          if (rewards == null) rewards = new List<global::ClientServerCommon.Reward>();
+          if (rewards == null) instance.rewards = rewards = new List<global::ClientServerCommon.Reward>();
           int fieldd = source.FieldNumber;
           // Each element is its own length-prefixed entry under the same field number. The loop
           // keeps reading while the next header matches. When it differs, TryReadFieldHeader
@@ -121,7 +121,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           var rewards = instance.rewards;
-          if (rewards == null) rewards = new List<global::ClientServerCommon.Reward>();
+          if (rewards == null) instance.rewards = rewards = new List<global::ClientServerCommon.Reward>();
           int fieldd = source.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -260,7 +260,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           var scoreBuffs = instance.scoreBuffs;
-          if (scoreBuffs == null) scoreBuffs = new List<global::ClientServerCommon.MultiCombatConfig.ScoreBuff>();
+          if (scoreBuffs == null) instance.scoreBuffs = scoreBuffs = new List<global::ClientServerCommon.MultiCombatConfig.ScoreBuff>();
           int fieldd = source.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -358,7 +358,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
           // Costs and rewards are separate repeated fields 3 and 4. Each run of consecutive
           // same-numbered entries is consumed by one pass of its loop. A later run with the same
           // number enters the case again.
-          if (costs == null) costs = new List<global::ClientServerCommon.Cost>();
+          if (costs == null) instance.costs = costs = new List<global::ClientServerCommon.Cost>();
           int fieldd = source.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -373,7 +373,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           var rewards = instance.rewards;
-          if (rewards == null) rewards = new List<global::ClientServerCommon.Reward>();
+          if (rewards == null) instance.rewards = rewards = new List<global::ClientServerCommon.Reward>();
           // A second name is needed because all case blocks of one switch share a single C# scope,
           // and fieldd is already declared there.
           int fieldd2 = source.FieldNumber;
@@ -446,7 +446,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           var details = instance.details;
-          if (details == null) details = new List<string>();
+          if (details == null) instance.details = details = new List<string>();
           int fieldd = source.FieldNumber;
           do {
             // Strings are read inline with no sub-item token, since each carries its own length.
