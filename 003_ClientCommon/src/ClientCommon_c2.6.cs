@@ -392,6 +392,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                 if (list == null)
                 {
                     list = new List<ClientServerCommon.TutorialConfig.Tutorial>();
+                    obj.tutorials = list;
                 }
                 // The header for the first element has already been consumed by the outer loop,
                 // hence the do/while. TryReadFieldHeader keeps consuming elements while the next
@@ -508,6 +509,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                         if (list == null)
                         {
                             list = new List<ClientServerCommon.TutorialConfig.Action>();
+                            obj.actions = list;
                         }
                         // Same grouping as for conditions: consecutive field 3 headers are read in
                         // this inner loop.
@@ -534,6 +536,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
                     if (list == null)
                     {
                         list = new List<ClientServerCommon.TutorialConfig.Condition>();
+                        obj.conditions = list;
                     }
                     int fieldNumber = reader.FieldNumber;
                     do
