@@ -23,7 +23,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel {
           {
             global::System.Collections.Generic.List<global::ClientServerCommon.RewardTypeCount> __pbn__rewardTypeCounts = _this.rewardTypeCounts;
             if(__pbn__rewardTypeCounts == null)
-              __pbn__rewardTypeCounts = new global::System.Collections.Generic.List<global::ClientServerCommon.RewardTypeCount>();
+              _this.rewardTypeCounts = __pbn__rewardTypeCounts = new global::System.Collections.Generic.List<global::ClientServerCommon.RewardTypeCount>();
             // FieldNumber is the tag just read. The loop below keeps taking items while the next
             // header has the same number, so a run of consecutive entries needs only one switch
             // dispatch. An entry with this number that comes after other fields enters this case
@@ -49,7 +49,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel {
           {
             global::System.Collections.Generic.List<global::ClientServerCommon.Reward> __pbn__rewards = _this.rewards;
             if(__pbn__rewards == null)
-              __pbn__rewards = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+              _this.rewards = __pbn__rewards = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
             int readFieldHeader2 = protoReader.FieldNumber;
             do {
   {
@@ -292,7 +292,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel {
           {
             global::System.Collections.Generic.List<string> __pbn__descs = _this.descs;
             if(__pbn__descs == null)
-              __pbn__descs = new global::System.Collections.Generic.List<string>();
+              _this.descs = __pbn__descs = new global::System.Collections.Generic.List<string>();
             int readFieldHeader2 = protoReader.FieldNumber;
             do {
   // Strings are added in wire order as they are read, including empty ones.
@@ -305,7 +305,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel {
           {
             global::System.Collections.Generic.List<global::ClientServerCommon.GuildCampionConfig.Zone> __pbn__zones = _this.zones;
             if(__pbn__zones == null)
-              __pbn__zones = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildCampionConfig.Zone>();
+              _this.zones = __pbn__zones = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildCampionConfig.Zone>();
             int readFieldHeader2 = protoReader.FieldNumber;
             do {
   {
@@ -464,7 +464,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel {
           {
             global::System.Collections.Generic.List<global::ClientServerCommon.GuildCampionConfig.RankReward> __pbn__rankRewards = _this.rankRewards;
             if(__pbn__rankRewards == null)
-              __pbn__rankRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildCampionConfig.RankReward>();
+              _this.rankRewards = __pbn__rankRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildCampionConfig.RankReward>();
             int readFieldHeader2 = protoReader.FieldNumber;
             do {
   {
@@ -483,7 +483,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel {
           {
             global::System.Collections.Generic.List<global::ClientServerCommon.GuildCampionConfig.Dungeon> __pbn__dungeons = _this.dungeons;
             if(__pbn__dungeons == null)
-              __pbn__dungeons = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildCampionConfig.Dungeon>();
+              _this.dungeons = __pbn__dungeons = new global::System.Collections.Generic.List<global::ClientServerCommon.GuildCampionConfig.Dungeon>();
             int readFieldHeader2 = protoReader.FieldNumber;
             do {
   {

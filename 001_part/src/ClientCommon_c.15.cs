@@ -237,7 +237,7 @@ public sealed partial class ClientCommon_c : TypeModel
 													System.Collections.Generic.List<ClientServerCommon.Reward> list = dungeon.displayRewards;
 													if (list == null)
 													{
-														list = new System.Collections.Generic.List<ClientServerCommon.Reward>();
+														dungeon.displayRewards = list = new System.Collections.Generic.List<ClientServerCommon.Reward>();
 													}
 													// The field number is kept so that the do/while
 													// reads a run of consecutive field-10 entries in one
@@ -445,7 +445,7 @@ public sealed partial class ClientCommon_c : TypeModel
 					System.Collections.Generic.List<ClientServerCommon.Reward> list = rankReward.rewards;
 					if (list == null)
 					{
-						list = new System.Collections.Generic.List<ClientServerCommon.Reward>();
+						rankReward.rewards = list = new System.Collections.Generic.List<ClientServerCommon.Reward>();
 					}
 					// Consumes consecutive field-2 entries in one pass; see the note in the
 					// Dungeon reader.
@@ -667,7 +667,7 @@ public sealed partial class ClientCommon_c : TypeModel
 						System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Equipment> list = equipmentConfig.equipments;
 						if (list == null)
 						{
-							list = new System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Equipment>();
+							equipmentConfig.equipments = list = new System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Equipment>();
 						}
 						// Consumes consecutive field-3 entries in one pass; see the note in the
 						// Dungeon reader.
@@ -694,7 +694,7 @@ public sealed partial class ClientCommon_c : TypeModel
 					System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Suite> list3 = equipmentConfig.suites;
 					if (list3 == null)
 					{
-						list3 = new System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Suite>();
+						equipmentConfig.suites = list3 = new System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Suite>();
 					}
 					int fieldNumber = protoReader.FieldNumber;
 					do
@@ -719,7 +719,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				System.Collections.Generic.List<ClientServerCommon.BreakthroughSetting> list5 = equipmentConfig.breakthroughSettings;
 				if (list5 == null)
 				{
-					list5 = new System.Collections.Generic.List<ClientServerCommon.BreakthroughSetting>();
+					equipmentConfig.breakthroughSettings = list5 = new System.Collections.Generic.List<ClientServerCommon.BreakthroughSetting>();
 				}
 				// Same run-reading rule for field 1.
 				int fieldNumber = protoReader.FieldNumber;
@@ -820,7 +820,7 @@ public sealed partial class ClientCommon_c : TypeModel
 						System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Suite.Assemble> list = suite.assembles;
 						if (list == null)
 						{
-							list = new System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Suite.Assemble>();
+							suite.assembles = list = new System.Collections.Generic.List<ClientServerCommon.EquipmentConfig.Suite.Assemble>();
 						}
 						int fieldNumber = protoReader.FieldNumber;
 						do
@@ -845,7 +845,7 @@ public sealed partial class ClientCommon_c : TypeModel
 					System.Collections.Generic.List<int> list3 = suite.equipmentIds;
 					if (list3 == null)
 					{
-						list3 = new System.Collections.Generic.List<int>();
+						suite.equipmentIds = list3 = new System.Collections.Generic.List<int>();
 					}
 					// Accepts both encodings of field 2. WireType.String means a packed block: one
 					// length prefix followed by back-to-back varints. Otherwise each id has its

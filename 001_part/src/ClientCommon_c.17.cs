@@ -247,7 +247,7 @@ public sealed partial class ClientCommon_c : TypeModel
                 List<global::ClientServerCommon.Cost> combatCosts = obj.combatCosts;
                 if (combatCosts == null)
                 {
-                    combatCosts = new List<global::ClientServerCommon.Cost>();
+                    obj.combatCosts = combatCosts = new List<global::ClientServerCommon.Cost>();
                 }
                 // The field number is saved so that TryReadFieldHeader below consumes only
                 // directly following headers with that same number. A field-5 entry that shows up
@@ -291,7 +291,7 @@ public sealed partial class ClientCommon_c : TypeModel
                 List<global::ClientServerCommon.ArenaConfig.RankSetting> rankSettings = obj.rankSettings;
                 if (rankSettings == null)
                 {
-                    rankSettings = new List<global::ClientServerCommon.ArenaConfig.RankSetting>();
+                    obj.rankSettings = rankSettings = new List<global::ClientServerCommon.ArenaConfig.RankSetting>();
                 }
                 item = reader.FieldNumber;
                 do
@@ -460,7 +460,7 @@ public sealed partial class ClientCommon_c : TypeModel
                 List<global::ClientServerCommon.Reward> rewards = obj.rewards;
                 if (rewards == null)
                 {
-                    rewards = new List<global::ClientServerCommon.Reward>();
+                    obj.rewards = rewards = new List<global::ClientServerCommon.Reward>();
                 }
                 // Repeated field-3 headers that directly follow are consumed here without another
                 // pass through the switch.
@@ -600,7 +600,7 @@ public sealed partial class ClientCommon_c : TypeModel
                 List<global::ClientServerCommon.UcVipConfig.Desc> descs = obj.descs;
                 if (descs == null)
                 {
-                    descs = new List<global::ClientServerCommon.UcVipConfig.Desc>();
+                    obj.descs = descs = new List<global::ClientServerCommon.UcVipConfig.Desc>();
                 }
                 // Only directly following headers with the same number are consumed here. A later
                 // field-1 entry comes back through the switch.
@@ -628,7 +628,7 @@ public sealed partial class ClientCommon_c : TypeModel
                 List<global::ClientServerCommon.Reward> dailyRewards = obj.dailyRewards;
                 if (dailyRewards == null)
                 {
-                    dailyRewards = new List<global::ClientServerCommon.Reward>();
+                    obj.dailyRewards = dailyRewards = new List<global::ClientServerCommon.Reward>();
                 }
                 int item = reader.FieldNumber;
                 do
@@ -655,7 +655,7 @@ public sealed partial class ClientCommon_c : TypeModel
                 List<global::ClientServerCommon.Reward> createRewards = obj.createRewards;
                 if (createRewards == null)
                 {
-                    createRewards = new List<global::ClientServerCommon.Reward>();
+                    obj.createRewards = createRewards = new List<global::ClientServerCommon.Reward>();
                 }
                 int item = reader.FieldNumber;
                 do
@@ -681,7 +681,7 @@ public sealed partial class ClientCommon_c : TypeModel
                 List<global::ClientServerCommon.Reward> firstRewards = obj.firstRewards;
                 if (firstRewards == null)
                 {
-                    firstRewards = new List<global::ClientServerCommon.Reward>();
+                    obj.firstRewards = firstRewards = new List<global::ClientServerCommon.Reward>();
                 }
                 int item = reader.FieldNumber;
                 do
@@ -864,7 +864,7 @@ public sealed partial class ClientCommon_c : TypeModel
                 List<global::ClientServerCommon.StringsConfig.Block> blocks = obj.blocks;
                 if (blocks == null)
                 {
-                    blocks = new List<global::ClientServerCommon.StringsConfig.Block>();
+                    obj.blocks = blocks = new List<global::ClientServerCommon.StringsConfig.Block>();
                 }
                 int item = reader.FieldNumber;
                 do

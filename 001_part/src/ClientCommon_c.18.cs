@@ -130,7 +130,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel {
         {
           global::System.Collections.Generic.List<global::ClientServerCommon.StringsConfig.KeyValue> list = instance.keyValues;
           if (list == null) {
-            list = new global::System.Collections.Generic.List<global::ClientServerCommon.StringsConfig.KeyValue>();
+            instance.keyValues = list = new global::System.Collections.Generic.List<global::ClientServerCommon.StringsConfig.KeyValue>();
           }
           // The field number is captured so that TryReadFieldHeader consumes the next header only
           // when it repeats this same field. A run of adjacent elements is read in one pass, and
@@ -251,7 +251,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel {
         {
           global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAssetConfig.Part> list = instance.commonParts;
           if (list == null) {
-            list = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAssetConfig.Part>();
+            instance.commonParts = list = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAssetConfig.Part>();
           }
           int fieldNumber = reader.FieldNumber;
           do {
@@ -269,7 +269,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel {
         {
           global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAssetConfig.Avatar> list0 = instance.avatars;
           if (list0 == null) {
-            list0 = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAssetConfig.Avatar>();
+            instance.avatars = list0 = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAssetConfig.Avatar>();
           }
           int fieldNumber0 = reader.FieldNumber;
           do {
@@ -461,7 +461,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel {
         {
           global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAssetConfig.Component> list = instance.components;
           if (list == null) {
-            list = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAssetConfig.Component>();
+            instance.components = list = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAssetConfig.Component>();
           }
           int fieldNumber = reader.FieldNumber;
           do {

@@ -14,7 +14,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    System.Collections.Generic.List<ClientServerCommon.ItemConfig.Item> list = instance.items ?? new System.Collections.Generic.List<ClientServerCommon.ItemConfig.Item>();
+                    System.Collections.Generic.List<ClientServerCommon.ItemConfig.Item> list = instance.items ?? (instance.items = new System.Collections.Generic.List<ClientServerCommon.ItemConfig.Item>());
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -71,7 +71,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     break;
                 case 17:
                 {
-                    System.Collections.Generic.List<int> list = instance.specialConsumTypes ?? new System.Collections.Generic.List<int>();
+                    System.Collections.Generic.List<int> list = instance.specialConsumTypes ?? (instance.specialConsumTypes = new System.Collections.Generic.List<int>());
                     if (reader.WireType == ProtoBuf.WireType.String)
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -212,7 +212,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    System.Collections.Generic.List<ClientServerCommon.GoodConfig.Good> list = instance.goods ?? new System.Collections.Generic.List<ClientServerCommon.GoodConfig.Good>();
+                    System.Collections.Generic.List<ClientServerCommon.GoodConfig.Good> list = instance.goods ?? (instance.goods = new System.Collections.Generic.List<ClientServerCommon.GoodConfig.Good>());
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -224,7 +224,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                 }
                 case 2:
                 {
-                    System.Collections.Generic.List<ClientServerCommon.GoodConfig.AssetGood> list = instance.assetGoods ?? new System.Collections.Generic.List<ClientServerCommon.GoodConfig.AssetGood>();
+                    System.Collections.Generic.List<ClientServerCommon.GoodConfig.AssetGood> list = instance.assetGoods ?? (instance.assetGoods = new System.Collections.Generic.List<ClientServerCommon.GoodConfig.AssetGood>());
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -308,7 +308,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                 {
-                    System.Collections.Generic.List<ClientServerCommon.Cost> list = instance.costs ?? new System.Collections.Generic.List<ClientServerCommon.Cost>();
+                    System.Collections.Generic.List<ClientServerCommon.Cost> list = instance.costs ?? (instance.costs = new System.Collections.Generic.List<ClientServerCommon.Cost>());
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -320,7 +320,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                 }
                 case 3:
                 {
-                    System.Collections.Generic.List<ClientServerCommon.Reward> list = instance.rewards ?? new System.Collections.Generic.List<ClientServerCommon.Reward>();
+                    System.Collections.Generic.List<ClientServerCommon.Reward> list = instance.rewards ?? (instance.rewards = new System.Collections.Generic.List<ClientServerCommon.Reward>());
                     int fieldNumber = reader.FieldNumber;
                     do
                     {

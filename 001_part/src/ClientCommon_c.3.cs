@@ -222,7 +222,7 @@ public sealed partial class ClientCommon_c : TypeModel
           list = value.baseAttributes;
           if (list == null)
           {
-            list = new List<Attribute>();
+            value.baseAttributes = list = new List<Attribute>();
           }
           // Consecutive entries with the same field number are read in one pass.
           // TryReadFieldHeader consumes the next header only when it matches and otherwise leaves
@@ -255,7 +255,7 @@ public sealed partial class ClientCommon_c : TypeModel
           list = value.teamAttributes;
           if (list == null)
           {
-            list = new List<Attribute>();
+            value.teamAttributes = list = new List<Attribute>();
           }
           fieldNumber = reader.FieldNumber;
           do
@@ -281,7 +281,7 @@ public sealed partial class ClientCommon_c : TypeModel
           list = value.maxAttributes;
           if (list == null)
           {
-            list = new List<Attribute>();
+            value.maxAttributes = list = new List<Attribute>();
           }
           fieldNumber = reader.FieldNumber;
           do

@@ -39,7 +39,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     // appended after them.
                     avatarResourceIdsLocal = instance.avatarResourceIds;
                     if (avatarResourceIdsLocal == null)
-                        avatarResourceIdsLocal = new List<int>();
+                        instance.avatarResourceIds = avatarResourceIdsLocal = new List<int>();
                     // A length-delimited header means the packed form: one header followed by a
                     // block of varints. For example, [3, 270] arrives as 12 03 03 8E 02 when it is
                     // field 2.
@@ -397,7 +397,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     // Exchanges already present are kept, and new ones are added after them.
                     args_exchangesLocal = instance.exchanges;
                     if (args_exchangesLocal == null)
-                        args_exchangesLocal = new List<ClientServerCommon.GameConfig.Exchange>();
+                        instance.exchanges = args_exchangesLocal = new List<ClientServerCommon.GameConfig.Exchange>();
                     // Embedded messages are never packed, so only the one-header-per-element form
                     // is handled here.
                     val = source.FieldNumber;
@@ -510,7 +510,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     // Costs already in the list are kept, and new ones follow them.
                     clearCoolDownCostsLocal = instance.clearCoolDownCosts;
                     if (clearCoolDownCostsLocal == null)
-                        clearCoolDownCostsLocal = new List<ClientServerCommon.Cost>();
+                        instance.clearCoolDownCosts = clearCoolDownCostsLocal = new List<ClientServerCommon.Cost>();
                     val = source.FieldNumber;
                     do
                     {
@@ -658,7 +658,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     }
                     ignoreUILocal = instance.ignoreUI;
                     if (ignoreUILocal == null)
-                        ignoreUILocal = new List<int>();
+                        instance.ignoreUI = ignoreUILocal = new List<int>();
                     // Packed form: the header carries the length-delimited wire type, and the
                     // varints share one length prefix.
                     if (source.WireType == global::ProtoBuf.WireType.String)

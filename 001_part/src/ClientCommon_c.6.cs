@@ -25,7 +25,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				List<ClientServerCommon.SceneConfig.Scene> scenes = value.scenes;
 				if (scenes == null)
 				{
-					scenes = new List<ClientServerCommon.SceneConfig.Scene>();
+					value.scenes = scenes = new List<ClientServerCommon.SceneConfig.Scene>();
 				}
 				// Repeated scenes are written with one header per element, so a run of entries
 				// with the same field number is read in one pass. TryReadFieldHeader consumes the
@@ -503,7 +503,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				List<ClientServerCommon.SingleActivityConfig.Purchase> purchases = value.purchases;
 				if (purchases == null)
 				{
-					purchases = new List<ClientServerCommon.SingleActivityConfig.Purchase>();
+					value.purchases = purchases = new List<ClientServerCommon.SingleActivityConfig.Purchase>();
 				}
 				int fieldNumber2 = source.FieldNumber;
 				do
@@ -611,7 +611,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				List<ClientServerCommon.Reward> rewards = value.rewards;
 				if (rewards == null)
 				{
-					rewards = new List<ClientServerCommon.Reward>();
+					value.rewards = rewards = new List<ClientServerCommon.Reward>();
 				}
 				int fieldNumber2 = source.FieldNumber;
 				do
@@ -707,7 +707,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				List<ClientServerCommon.ContinueConfig.Phase> phases = value.phases;
 				if (phases == null)
 				{
-					phases = new List<ClientServerCommon.ContinueConfig.Phase>();
+					value.phases = phases = new List<ClientServerCommon.ContinueConfig.Phase>();
 				}
 				int fieldNumber2 = source.FieldNumber;
 				do
@@ -818,7 +818,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				List<ClientServerCommon.Reward> rewards = value.rewards;
 				if (rewards == null)
 				{
-					rewards = new List<ClientServerCommon.Reward>();
+					value.rewards = rewards = new List<ClientServerCommon.Reward>();
 				}
 				int fieldNumber2 = source.FieldNumber;
 				do
@@ -855,7 +855,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 				List<ClientServerCommon.Cost> supCosts = value.supCosts;
 				if (supCosts == null)
 				{
-					supCosts = new List<ClientServerCommon.Cost>();
+					value.supCosts = supCosts = new List<ClientServerCommon.Cost>();
 				}
 				// supCosts has its own field number and its own loop. If rewards and supCosts
 				// entries alternate in the stream, each run is read separately and still lands in

@@ -73,7 +73,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.ContinueConfig.PrayLamp(), source);
                     System.Collections.Generic.List<ClientServerCommon.Reward> arr;
                     arr = obj.rewards;
-                    if (arr == null) arr = new System.Collections.Generic.List<ClientServerCommon.Reward>();
+                    if (arr == null) obj.rewards = arr = new System.Collections.Generic.List<ClientServerCommon.Reward>();
                     // Consecutive entries that share this field number are read in one loop.
                     // TryReadFieldHeader consumes the next header only when it matches num.
                     do {
@@ -92,7 +92,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.ContinueConfig.PrayLamp(), source);
                     System.Collections.Generic.List<ClientServerCommon.Cost> costs;
                     costs = obj.prayCosts;
-                    if (costs == null) costs = new System.Collections.Generic.List<ClientServerCommon.Cost>();
+                    if (costs == null) obj.prayCosts = costs = new System.Collections.Generic.List<ClientServerCommon.Cost>();
                     do {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         costs.Add(Read((ClientServerCommon.Cost) null, source));
@@ -158,7 +158,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.ContinueConfig.LampGroup(), source);
                     System.Collections.Generic.List<ClientServerCommon.ContinueConfig.AssetReward> arr;
                     arr = obj.assetRewards;
-                    if (arr == null) arr = new System.Collections.Generic.List<ClientServerCommon.ContinueConfig.AssetReward>();
+                    if (arr == null) obj.assetRewards = arr = new System.Collections.Generic.List<ClientServerCommon.ContinueConfig.AssetReward>();
                     do {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         arr.Add(Read((ClientServerCommon.ContinueConfig.AssetReward) null, source));
@@ -266,7 +266,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.ContinueConfig.Phase(), source);
                     System.Collections.Generic.List<ClientServerCommon.ContinueConfig.AccumulateLamp> arr;
                     arr = obj.accumulateLamps;
-                    if (arr == null) arr = new System.Collections.Generic.List<ClientServerCommon.ContinueConfig.AccumulateLamp>();
+                    if (arr == null) obj.accumulateLamps = arr = new System.Collections.Generic.List<ClientServerCommon.ContinueConfig.AccumulateLamp>();
                     do {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         arr.Add(Read((ClientServerCommon.ContinueConfig.AccumulateLamp) null, source));
@@ -279,7 +279,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.ContinueConfig.Phase(), source);
                     System.Collections.Generic.List<ClientServerCommon.ContinueConfig.PrayLamp> prayLamps;
                     prayLamps = obj.prayLamps;
-                    if (prayLamps == null) prayLamps = new System.Collections.Generic.List<ClientServerCommon.ContinueConfig.PrayLamp>();
+                    if (prayLamps == null) obj.prayLamps = prayLamps = new System.Collections.Generic.List<ClientServerCommon.ContinueConfig.PrayLamp>();
                     do {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         prayLamps.Add(Read((ClientServerCommon.ContinueConfig.PrayLamp) null, source));
@@ -292,7 +292,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.ContinueConfig.Phase(), source);
                     System.Collections.Generic.List<ClientServerCommon.ContinueConfig.LampGroup> lampGroups;
                     lampGroups = obj.lampGroups;
-                    if (lampGroups == null) lampGroups = new System.Collections.Generic.List<ClientServerCommon.ContinueConfig.LampGroup>();
+                    if (lampGroups == null) obj.lampGroups = lampGroups = new System.Collections.Generic.List<ClientServerCommon.ContinueConfig.LampGroup>();
                     do {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         lampGroups.Add(Read((ClientServerCommon.ContinueConfig.LampGroup) null, source));
@@ -458,7 +458,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.PveConfig.GameTutorial(), source);
                     System.Collections.Generic.List<ClientServerCommon.PveConfig.GridTutorial> arr;
                     arr = obj.grids;
-                    if (arr == null) arr = new System.Collections.Generic.List<ClientServerCommon.PveConfig.GridTutorial>();
+                    if (arr == null) obj.grids = arr = new System.Collections.Generic.List<ClientServerCommon.PveConfig.GridTutorial>();
                     do {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         arr.Add(Read((ClientServerCommon.PveConfig.GridTutorial) null, source));

@@ -85,7 +85,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.PveConfig.NPCGroup(), reader);
                 }
                 global::System.Collections.Generic.List<int> list = obj.npcResourceIds;
-                if (list == null) list = new global::System.Collections.Generic.List<int>();
+                if (list == null) obj.npcResourceIds = list = new global::System.Collections.Generic.List<int>();
                 // Both encodings are accepted. Unpacked varints arrive with tag 16, and a packed
                 // length-delimited block arrives with tag (2 << 3) | 2 = 18. The writer above only
                 // produces the unpacked form.
@@ -241,7 +241,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.PveConfig.PveGroup(), reader);
                 }
                 global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.NPCGroup> list = obj.npcGroups;
-                if (list == null) list = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.NPCGroup>();
+                if (list == null) obj.npcGroups = list = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.NPCGroup>();
                 // The current field number is kept so the loop below keeps reading while the next
                 // header repeats it.
                 num = reader.FieldNumber;
@@ -265,7 +265,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.PveConfig.PveGroup(), reader);
                 }
                 global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.GenNumDifficulty> list0 = obj.genNumDifficultys;
-                if (list0 == null) list0 = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.GenNumDifficulty>();
+                if (list0 == null) obj.genNumDifficultys = list0 = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.GenNumDifficulty>();
                 num = reader.FieldNumber;
                 do
                 {
@@ -351,7 +351,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.PveConfig.PveLevel(), reader);
                 }
                 global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.PveGroup> list = obj.pveGroups;
-                if (list == null) list = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.PveGroup>();
+                if (list == null) obj.pveGroups = list = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.PveGroup>();
                 num = reader.FieldNumber;
                 do
                 {
@@ -512,7 +512,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.PveConfig.GameReward(), reader);
                 }
                 global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.PrevAddAttributeReward> list = obj.prevAddAttributeRewards;
-                if (list == null) list = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.PrevAddAttributeReward>();
+                if (list == null) obj.prevAddAttributeRewards = list = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.PrevAddAttributeReward>();
                 num = reader.FieldNumber;
                 do
                 {
@@ -542,7 +542,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.PveConfig.GameReward(), reader);
                 }
                 global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.LevelReward> list0 = obj.rewardPass_levelRecords;
-                if (list0 == null) list0 = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.LevelReward>();
+                if (list0 == null) obj.rewardPass_levelRecords = list0 = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.LevelReward>();
                 num = reader.FieldNumber;
                 do
                 {
@@ -615,7 +615,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.PveConfig.GameReward(), reader);
                 }
                 global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.RankReward> list1 = obj.rankRewards;
-                if (list1 == null) list1 = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.RankReward>();
+                if (list1 == null) obj.rankRewards = list1 = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.RankReward>();
                 num = reader.FieldNumber;
                 do
                 {
@@ -645,7 +645,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.PveConfig.GameReward(), reader);
                 }
                 global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.OneKeySweep> list2 = obj.oneKeySweeps;
-                if (list2 == null) list2 = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.OneKeySweep>();
+                if (list2 == null) obj.oneKeySweeps = list2 = new global::System.Collections.Generic.List<global::ClientServerCommon.PveConfig.OneKeySweep>();
                 num = reader.FieldNumber;
                 do
                 {

@@ -52,7 +52,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				List<int> list = object0.pveBuffIds;
 				if (list == null)
 				{
-					list = new List<int>();
+					object0.pveBuffIds = list = new List<int>();
 				}
 				// Accepts both repeated encodings. Here each element carries its own header, and
 				// TryReadFieldHeader keeps consuming while the next header has the same field
@@ -180,7 +180,7 @@ public sealed partial class ClientCommon_c : TypeModel
 				List<int> list = object0.pveBuffIds;
 				if (list == null)
 				{
-					list = new List<int>();
+					object0.pveBuffIds = list = new List<int>();
 				}
 				if (reader.WireType != WireType.String)
 				{

@@ -208,7 +208,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     System.Collections.Generic.List<ClientServerCommon.QuestConfig.Quest> value = instance.quests;
                     if (value == null)
                     {
-                        value = new System.Collections.Generic.List<ClientServerCommon.QuestConfig.Quest>();
+                        instance.quests = value = new System.Collections.Generic.List<ClientServerCommon.QuestConfig.Quest>();
                     }
                     {
                         // Keeps the field number so the do-while can consume back-to-back entries
@@ -454,7 +454,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     System.Collections.Generic.List<ClientServerCommon.Reward> value = instance.rewards;
                     if (value == null)
                     {
-                        value = new System.Collections.Generic.List<ClientServerCommon.Reward>();
+                        instance.rewards = value = new System.Collections.Generic.List<ClientServerCommon.Reward>();
                     }
                     {
                         int newFieldNumber__ = reader.FieldNumber;

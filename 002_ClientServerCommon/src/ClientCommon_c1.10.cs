@@ -112,7 +112,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                 case 21:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.Tavern(), source);
                     var obj = instance.fixReward;
-                    if (obj is null) obj = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+                    if (obj is null) instance.fixReward = obj = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
                     int field21 = source.FieldNumber;
                     // Consecutive entries with the same field number are read in one pass.
                     // TryReadFieldHeader consumes the next header only when it matches field21;
@@ -221,7 +221,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     var obj = instance.levelItems;
                     // The list is built by appending, so entries from every field-4 occurrence are
                     // collected in stream order.
-                    if (obj is null) obj = new global::System.Collections.Generic.List<global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem>();
+                    if (obj is null) instance.levelItems = obj = new global::System.Collections.Generic.List<global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem>();
                     int field4 = source.FieldNumber;
                     do
                     {
@@ -310,7 +310,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                 case 5:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem(), source);
                     var obj = instance.resourceIds;
-                    if (obj is null) obj = new global::System.Collections.Generic.List<int>();
+                    if (obj is null) instance.resourceIds = obj = new global::System.Collections.Generic.List<int>();
                     // Repeated ints are accepted in both encodings. The unpacked form has one
                     // varint per header, which is what the writer emits. The packed form is a
                     // single length-prefixed block. For ids 3 and 5, unpacked is 28 03 28 05 and

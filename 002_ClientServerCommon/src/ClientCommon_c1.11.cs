@@ -499,7 +499,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
 				{
 					if(obj == null) { obj = new global::ClientServerCommon.DialogueConfig(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					global::System.Collections.Generic.List<global::ClientServerCommon.DialogueConfig.DialogueSet> list = obj.dialogueSets;
-					if (list == null) list = new global::System.Collections.Generic.List<global::ClientServerCommon.DialogueConfig.DialogueSet>();
+					if (list == null) obj.dialogueSets = list = new global::System.Collections.Generic.List<global::ClientServerCommon.DialogueConfig.DialogueSet>();
 					int tmpFld = reader.FieldNumber;
 					do {
 						// Each set is decoded as a separate nested message starting from null, so
@@ -603,7 +603,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
 				{
 					if(obj == null) { obj = new global::ClientServerCommon.DialogueConfig.DialogueSet(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					global::System.Collections.Generic.List<global::ClientServerCommon.DialogueConfig.Dialogues> list = obj.dialogues;
-					if (list == null) list = new global::System.Collections.Generic.List<global::ClientServerCommon.DialogueConfig.Dialogues>();
+					if (list == null) obj.dialogues = list = new global::System.Collections.Generic.List<global::ClientServerCommon.DialogueConfig.Dialogues>();
 					int tmpFld = reader.FieldNumber;
 					do {
 						global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::ClientServerCommon.DialogueConfig.Dialogues item = Read((global::ClientServerCommon.DialogueConfig.Dialogues)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader); list.Add(item);

@@ -431,7 +431,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoReader.NoteObject(local, reader);
                         obj = local;
                     }
-                    var local1 = obj.floors ?? new List<ClientServerCommon.TowerConfig.Floor>();
+                    var local1 = obj.floors ?? (obj.floors = new List<ClientServerCommon.TowerConfig.Floor>());
                     // The field number is captured before the loop because TryReadFieldHeader
                     // compares against it. Consecutive entries with the same number are consumed
                     // in one pass.
@@ -459,7 +459,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoReader.NoteObject(local, reader);
                         obj = local;
                     }
-                    var local4 = obj.challenges ?? new List<ClientServerCommon.TowerConfig.Challenge>();
+                    var local4 = obj.challenges ?? (obj.challenges = new List<ClientServerCommon.TowerConfig.Challenge>());
                     int fieldNumber2 = reader.FieldNumber;
                     do
                     {
@@ -498,7 +498,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoReader.NoteObject(local, reader);
                         obj = local;
                     }
-                    var local5 = obj.rankRewards ?? new List<ClientServerCommon.TowerConfig.RankReward>();
+                    var local5 = obj.rankRewards ?? (obj.rankRewards = new List<ClientServerCommon.TowerConfig.RankReward>());
                     int fieldNumber3 = reader.FieldNumber;
                     do
                     {
@@ -517,7 +517,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoReader.NoteObject(local, reader);
                         obj = local;
                     }
-                    var local6 = obj.rankShowRules ?? new List<ClientServerCommon.TowerConfig.RankShowRule>();
+                    var local6 = obj.rankShowRules ?? (obj.rankShowRules = new List<ClientServerCommon.TowerConfig.RankShowRule>());
                     int fieldNumber4 = reader.FieldNumber;
                     do
                     {
@@ -536,7 +536,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoReader.NoteObject(local, reader);
                         obj = local;
                     }
-                    var local7 = obj.descriptions ?? new List<string>();
+                    var local7 = obj.descriptions ?? (obj.descriptions = new List<string>());
                     int fieldNumber5 = reader.FieldNumber;
                     do
                     {
@@ -686,7 +686,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoReader.NoteObject(local, reader);
                         obj = local;
                     }
-                    var local1 = obj.passReward ?? new List<ClientServerCommon.Reward>();
+                    var local1 = obj.passReward ?? (obj.passReward = new List<ClientServerCommon.Reward>());
                     int fieldNumber1 = reader.FieldNumber;
                     do
                     {
@@ -705,7 +705,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoReader.NoteObject(local, reader);
                         obj = local;
                     }
-                    var local4 = obj.firstPassReward ?? new List<ClientServerCommon.Reward>();
+                    var local4 = obj.firstPassReward ?? (obj.firstPassReward = new List<ClientServerCommon.Reward>());
                     int fieldNumber2 = reader.FieldNumber;
                     do
                     {
@@ -724,7 +724,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoReader.NoteObject(local, reader);
                         obj = local;
                     }
-                    var local5 = obj.npcInfos ?? new List<ClientServerCommon.TowerConfig.NpcInfo>();
+                    var local5 = obj.npcInfos ?? (obj.npcInfos = new List<ClientServerCommon.TowerConfig.NpcInfo>());
                     int fieldNumber3 = reader.FieldNumber;
                     do
                     {

@@ -300,7 +300,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                     System.Collections.Generic.List<ClientServerCommon.Reward> _2 = obj.rewards;
                     if ((_2 == null))
                     {
-                        _2 = new System.Collections.Generic.List<ClientServerCommon.Reward>();
+                        obj.rewards = _2 = new System.Collections.Generic.List<ClientServerCommon.Reward>();
                     }
                     ProtoBuf.ProtoReader _3 = source;
                     // The current field number is captured so the loop continues only while the
@@ -603,7 +603,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                     System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> _2 = obj.freshmanAdvises;
                     if ((_2 == null))
                     {
-                        _2 = new System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType>();
+                        obj.freshmanAdvises = _2 = new System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType>();
                     }
                     ProtoBuf.ProtoReader _3 = source;
                     // Only a run of consecutive field-2 headers is consumed here. Any other header
@@ -633,7 +633,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> _9 = obj.mainTypes;
                 if ((_9 == null))
                 {
-                    _9 = new System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType>();
+                    obj.mainTypes = _9 = new System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType>();
                 }
                 ProtoBuf.ProtoReader _10 = source;
                 // Only a run of consecutive field-1 headers is consumed here.
@@ -906,7 +906,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                             System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType> _4 = obj.subTypes;
                             if ((_4 == null))
                             {
-                                _4 = new System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType>();
+                                obj.subTypes = _4 = new System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType>();
                             }
                             ProtoBuf.ProtoReader _5 = source;
                             // The loop continues only while the next header is field 4 again.

@@ -73,7 +73,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig(), ctx);
                     }
                     var tmp0 = obj.vipList;
-                    if (tmp0 == null) tmp0 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.Vip>();
+                    if (tmp0 == null) obj.vipList = tmp0 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.Vip>();
                     // Adjacent field-1 entries are read in one loop. TryReadFieldHeader consumes
                     // the next header only when it has the same number, and otherwise leaves it
                     // for the outer ReadFieldHeader. Non-adjacent entries come back into this case
@@ -304,7 +304,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
                     }
                     var tmp0 = obj.privileges;
-                    if (tmp0 == null) tmp0 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.Privilege>();
+                    if (tmp0 == null) obj.privileges = tmp0 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.Privilege>();
                     int field0 = ctx.FieldNumber;
                     do
                     {
@@ -319,7 +319,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
                     }
                     var tmp1 = obj.vipLimitCount;
-                    if (tmp1 == null) tmp1 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipLimitCount>();
+                    if (tmp1 == null) obj.vipLimitCount = tmp1 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipLimitCount>();
                     int field1 = ctx.FieldNumber;
                     do
                     {
@@ -334,7 +334,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
                     }
                     var tmp2 = obj.vipLotteryCount;
-                    if (tmp2 == null) tmp2 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipLotteryCount>();
+                    if (tmp2 == null) obj.vipLotteryCount = tmp2 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipLotteryCount>();
                     int field2 = ctx.FieldNumber;
                     do
                     {
@@ -349,7 +349,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
                     }
                     var tmp3 = obj.openFuncitons;
-                    if (tmp3 == null) tmp3 = new System.Collections.Generic.List<int>();
+                    if (tmp3 == null) obj.openFuncitons = tmp3 = new System.Collections.Generic.List<int>();
                     // Field 8 is accepted in two forms: one tag per value (wire type Variant), or
                     // a single length-delimited block of varints (packed).
                     if (ctx.WireType != ProtoBuf.WireType.String)
@@ -380,7 +380,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
                     }
                     var tmp4 = obj.vipBuyGoodLimits;
-                    if (tmp4 == null) tmp4 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipBuyGoodLimit>();
+                    if (tmp4 == null) obj.vipBuyGoodLimits = tmp4 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipBuyGoodLimit>();
                     int field4 = ctx.FieldNumber;
                     do
                     {
@@ -395,7 +395,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
                     }
                     var tmp5 = obj.vipTreasureLotteryCount;
-                    if (tmp5 == null) tmp5 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipTreasureLotteryCount>();
+                    if (tmp5 == null) obj.vipTreasureLotteryCount = tmp5 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipTreasureLotteryCount>();
                     int field5 = ctx.FieldNumber;
                     do
                     {

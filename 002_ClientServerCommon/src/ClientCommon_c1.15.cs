@@ -62,7 +62,7 @@ public sealed partial class ClientCommon_c1 : TypeModel {
                     }
                     List<AnimationConfig.Avatar> list = instance.avatars;
                     if(list == null) {
-                        list = new List<AnimationConfig.Avatar>();
+                        instance.avatars = list = new List<AnimationConfig.Avatar>();
                     }
                     {
                         int num = reader.FieldNumber;
@@ -166,7 +166,7 @@ public sealed partial class ClientCommon_c1 : TypeModel {
                     }
                     List<AnimationConfig.Animation> list = a.animations;
                     if(list == null) {
-                        list = new List<AnimationConfig.Animation>();
+                        a.animations = list = new List<AnimationConfig.Animation>();
                     }
                     {
                         int fieldNumber = b.FieldNumber;
@@ -349,7 +349,7 @@ public sealed partial class ClientCommon_c1 : TypeModel {
                     }
                     List<AnimationConfig.Event> list = a.events;
                     if(list == null) {
-                        list = new List<AnimationConfig.Event>();
+                        a.events = list = new List<AnimationConfig.Event>();
                     }
                     {
                         int fieldNumber = b.FieldNumber;

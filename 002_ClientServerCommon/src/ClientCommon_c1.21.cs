@@ -19,7 +19,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
             {
                 case 1:
                 {
-                    List<Cost> list = obj.costs ?? new List<Cost>();
+                    List<Cost> list = obj.costs ?? (obj.costs = new List<Cost>());
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -182,7 +182,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     break;
                 case 2:
                 {
-                    List<ActivityConfig.UpgradeReward> list = obj.upgradeRewards ?? new List<ActivityConfig.UpgradeReward>();
+                    List<ActivityConfig.UpgradeReward> list = obj.upgradeRewards ?? (obj.upgradeRewards = new List<ActivityConfig.UpgradeReward>());
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -271,7 +271,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
                 case 3:
                 {
-                    List<CycleRewardSet> list = obj.cycleDoneRewardSetIds ?? new List<CycleRewardSet>();
+                    List<CycleRewardSet> list = obj.cycleDoneRewardSetIds ?? (obj.cycleDoneRewardSetIds = new List<CycleRewardSet>());
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -283,7 +283,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
                 case 4:
                 {
-                    List<Cost> list = obj.costs ?? new List<Cost>();
+                    List<Cost> list = obj.costs ?? (obj.costs = new List<Cost>());
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -460,7 +460,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     break;
                 case 2:
                 {
-                    List<Reward> list = obj.rewards ?? new List<Reward>();
+                    List<Reward> list = obj.rewards ?? (obj.rewards = new List<Reward>());
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -475,7 +475,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     break;
                 case 4:
                 {
-                    List<int> list = obj.questIds ?? new List<int>();
+                    List<int> list = obj.questIds ?? (obj.questIds = new List<int>());
                     if (reader.WireType == WireType.String)
                     {
                         SubItemToken token = ProtoReader.StartSubItem(reader);

@@ -24,7 +24,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     if(instance == null) instance = new global::ClientServerCommon.ClientManifest();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     var obj = instance.fileInfos;
 
-                    if(obj == null) obj = new System.Collections.Generic.List<global::ClientServerCommon.ClientManifest.FileInfo>();
+                    if(obj == null) instance.fileInfos = obj = new System.Collections.Generic.List<global::ClientServerCommon.ClientManifest.FileInfo>();
 
                         // Repeated fields are written unpacked, one header per item. The number is
                         // saved so the loop below keeps taking items while the next header repeats
@@ -239,7 +239,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     var obj = instance.zones;
 
-                    if(obj == null) obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.Zone>();
+                    if(obj == null) instance.zones = obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.Zone>();
 
                         int fieldNumber1 = source.FieldNumber;
                         do
@@ -256,7 +256,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     var obj = instance.activityZones;
 
-                    if(obj == null) obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.ActivityZone>();
+                    if(obj == null) instance.activityZones = obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.ActivityZone>();
 
                         int fieldNumber1 = source.FieldNumber;
                         do
@@ -273,7 +273,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     var obj = instance.rewardDescs;
 
-                    if(obj == null) obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.RewardDesc>();
+                    if(obj == null) instance.rewardDescs = obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.RewardDesc>();
 
                         int fieldNumber1 = source.FieldNumber;
                         do
@@ -416,7 +416,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig.Zone();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     var obj = instance.dungeonDifficulties;
 
-                    if(obj == null) obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty>();
+                    if(obj == null) instance.dungeonDifficulties = obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty>();
 
                         int fieldNumber1 = source.FieldNumber;
                         do
@@ -592,7 +592,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig.ActivityZone();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     var obj = instance.dungeons;
 
-                    if(obj == null) obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.Dungeon>();
+                    if(obj == null) instance.dungeons = obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.Dungeon>();
 
                         int fieldNumber1 = source.FieldNumber;
                         do

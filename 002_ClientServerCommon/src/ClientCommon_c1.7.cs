@@ -88,7 +88,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             // implementation fails this cast.
             var list=(System.Collections.Generic.List<ClientServerCommon.CampaignConfig.Dungeon>)obj.dungeons;
                     if(list==null){
-                        list=new System.Collections.Generic.List<ClientServerCommon.CampaignConfig.Dungeon>();
+                        obj.dungeons=list=new System.Collections.Generic.List<ClientServerCommon.CampaignConfig.Dungeon>();
                     }
                         // TryReadFieldHeader consumes the next header only when it carries the
                         // same field number. A run of consecutive entries is therefore read here
@@ -322,7 +322,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             // The list holds Cost entries; an existing list is extended, never replaced.
             var list=(System.Collections.Generic.List<ClientServerCommon.Cost>)obj.enterCosts;
                     if(list==null){
-                        list=new System.Collections.Generic.List<ClientServerCommon.Cost>();
+                        obj.enterCosts=list=new System.Collections.Generic.List<ClientServerCommon.Cost>();
                     }
                         var field=reader.FieldNumber;
                         do{
@@ -349,7 +349,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
 global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             var list=(System.Collections.Generic.List<ClientServerCommon.Cost>)obj.resetCosts;
                     if(list==null){
-                        list=new System.Collections.Generic.List<ClientServerCommon.Cost>();
+                        obj.resetCosts=list=new System.Collections.Generic.List<ClientServerCommon.Cost>();
                     }
                         var field=reader.FieldNumber;
                         do{
@@ -394,7 +394,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
 global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             var list=(System.Collections.Generic.List<ClientServerCommon.Reward>)obj.fixedRewards;
                     if(list==null){
-                        list=new System.Collections.Generic.List<ClientServerCommon.Reward>();
+                        obj.fixedRewards=list=new System.Collections.Generic.List<ClientServerCommon.Reward>();
                     }
                         var field=reader.FieldNumber;
                         do{
@@ -412,7 +412,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
 global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             var list=(System.Collections.Generic.List<ClientServerCommon.Reward>)obj.displayRewards;
                     if(list==null){
-                        list=new System.Collections.Generic.List<ClientServerCommon.Reward>();
+                        obj.displayRewards=list=new System.Collections.Generic.List<ClientServerCommon.Reward>();
                     }
                         var field=reader.FieldNumber;
                         do{
@@ -430,7 +430,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
 global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             var list=(System.Collections.Generic.List<ClientServerCommon.CampaignConfig.StageDialogue>)obj.stageDialogues;
                     if(list==null){
-                        list=new System.Collections.Generic.List<ClientServerCommon.CampaignConfig.StageDialogue>();
+                        obj.stageDialogues=list=new System.Collections.Generic.List<ClientServerCommon.CampaignConfig.StageDialogue>();
                     }
                         var field=reader.FieldNumber;
                         do{
@@ -584,7 +584,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
 global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             var list=(System.Collections.Generic.List<ClientServerCommon.CampaignConfig.RewardDesc>)obj.subDescs;
                     if(list==null){
-                        list=new System.Collections.Generic.List<ClientServerCommon.CampaignConfig.RewardDesc>();
+                        obj.subDescs=list=new System.Collections.Generic.List<ClientServerCommon.CampaignConfig.RewardDesc>();
                     }
                         var field=reader.FieldNumber;
                         do{
@@ -602,7 +602,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
 global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             var list=(System.Collections.Generic.List<string>)obj.titles;
                     if(list==null){
-                        list=new System.Collections.Generic.List<string>();
+                        obj.titles=list=new System.Collections.Generic.List<string>();
                     }
                         var field=reader.FieldNumber;
                         // A titles entry is a plain string, so no StartSubItem or EndSubItem is

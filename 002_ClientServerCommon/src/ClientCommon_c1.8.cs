@@ -25,7 +25,7 @@ public sealed partial class ClientCommon_c1 : TypeModel {
         }
         List<global::ClientServerCommon.MonthCardConfig.MonthCard> effectiveList = instance.monthCards;
         if (effectiveList == null) {
-          effectiveList = new List<global::ClientServerCommon.MonthCardConfig.MonthCard>();
+          instance.monthCards = effectiveList = new List<global::ClientServerCommon.MonthCardConfig.MonthCard>();
         }
         int fieldNum = source.FieldNumber;
         // A repeated field arrives as consecutive entries with the same number. TryReadFieldHeader
@@ -351,7 +351,7 @@ public sealed partial class ClientCommon_c1 : TypeModel {
         }
         List<global::ClientServerCommon.SpiritConfig.Spirit> effectiveList = instance.spirits;
         if (effectiveList == null) {
-          effectiveList = new List<global::ClientServerCommon.SpiritConfig.Spirit>();
+          instance.spirits = effectiveList = new List<global::ClientServerCommon.SpiritConfig.Spirit>();
         }
         int fieldNum = source.FieldNumber;
         do {
@@ -370,7 +370,7 @@ public sealed partial class ClientCommon_c1 : TypeModel {
         }
         List<global::ClientServerCommon.SpiritConfig.SpiritSlot> effectiveList = instance.spiritSlots;
         if (effectiveList == null) {
-          effectiveList = new List<global::ClientServerCommon.SpiritConfig.SpiritSlot>();
+          instance.spiritSlots = effectiveList = new List<global::ClientServerCommon.SpiritConfig.SpiritSlot>();
         }
         int fieldNum = source.FieldNumber;
         do {
@@ -425,7 +425,7 @@ public sealed partial class ClientCommon_c1 : TypeModel {
         }
         List<int> effectiveList = instance.upgradeRequiredExps;
         if (effectiveList == null) {
-          effectiveList = new List<int>();
+          instance.upgradeRequiredExps = effectiveList = new List<int>();
         }
         // Both encodings are accepted: unpacked entries, as this writer emits them, or a single
         // length-delimited packed block.

@@ -86,7 +86,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
               instance = oldInstance;
             }
             var newInstance = instance.sellRewards;
-            if(newInstance == null) newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+            if(newInstance == null) instance.sellRewards = newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
             // The field number is captured so the loop below only keeps reading while the next
             // header repeats this same field.
             int tmp1 = source.FieldNumber;
@@ -119,7 +119,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
               instance = oldInstance;
             }
             var newInstance = instance.descLevels;
-            if(newInstance == null) newInstance = new global::System.Collections.Generic.List<string>();
+            if(newInstance == null) instance.descLevels = newInstance = new global::System.Collections.Generic.List<string>();
             int tmp2 = source.FieldNumber;
             do {
               // Each string is one occurrence of field 8. The strings are added in the order they
@@ -146,7 +146,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
               instance = oldInstance;
             }
             var newInstance = instance.growthAttributePercents;
-            if(newInstance == null) newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.GrowthAttribute>();
+            if(newInstance == null) instance.growthAttributePercents = newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.GrowthAttribute>();
             int tmp3 = source.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -184,7 +184,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
               instance = oldInstance;
             }
             var newInstance = instance.growthAttributeValues;
-            if(newInstance == null) newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.GrowthAttribute>();
+            if(newInstance == null) instance.growthAttributeValues = newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.GrowthAttribute>();
             int tmp4 = source.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -484,7 +484,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
               instance = oldInstance;
             }
             var newInstance = instance.events;
-            if(newInstance == null) newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Event>();
+            if(newInstance == null) instance.events = newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Event>();
             int tmp23 = source.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -707,7 +707,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
               instance = oldInstance;
             }
             var newInstance = instance.effects;
-            if(newInstance == null) newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect>();
+            if(newInstance == null) instance.effects = newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect>();
             // The same run-reading pattern as the other lists applies here. Consecutive field 10
             // headers are consumed in one pass, and effects arrive in stream order.
             int tmp36 = source.FieldNumber;

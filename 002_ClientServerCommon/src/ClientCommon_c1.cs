@@ -648,7 +648,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
 						List<AvatarAssetConfig.Part> list = a.parts;
 						if (list == null)
 						{
-							list = new List<AvatarAssetConfig.Part>();
+							a.parts = list = new List<AvatarAssetConfig.Part>();
 						}
 						// The first element's header is already consumed. TryReadFieldHeader then
 						// takes every directly following field-3 header, so a run of N parts is
@@ -774,7 +774,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
 					List<AssetDescConfig.AssetDesc> list = a.assetDescs;
 					if (list == null)
 					{
-						list = new List<AssetDescConfig.AssetDesc>();
+						a.assetDescs = list = new List<AssetDescConfig.AssetDesc>();
 					}
 					// The first header is already read. TryReadFieldHeader keeps consuming
 					// consecutive field-4 headers as further AssetDesc elements.

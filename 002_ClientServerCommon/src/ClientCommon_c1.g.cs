@@ -24,7 +24,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     List<ClientServerCommon.PropertyModifierSet> modifierSets = ivalue.modifierSets;
                     if (modifierSets == null)
                     {
-                        modifierSets = new List<ClientServerCommon.PropertyModifierSet>();
+                        ivalue.modifierSets = modifierSets = new List<ClientServerCommon.PropertyModifierSet>();
                     }
                     field = source.FieldNumber;
                     do
@@ -49,7 +49,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     List<ClientServerCommon.AvatarAction> actions = ivalue.actions;
                     if (actions == null)
                     {
-                        actions = new List<ClientServerCommon.AvatarAction>();
+                        ivalue.actions = actions = new List<ClientServerCommon.AvatarAction>();
                     }
                     field = source.FieldNumber;
                     do
@@ -74,7 +74,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     List<ClientServerCommon.AvatarAction.Effect> effects = ivalue.effects;
                     if (effects == null)
                     {
-                        effects = new List<ClientServerCommon.AvatarAction.Effect>();
+                        ivalue.effects = effects = new List<ClientServerCommon.AvatarAction.Effect>();
                     }
                     field = source.FieldNumber;
                     do
@@ -216,7 +216,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     List<ClientServerCommon.Buff> buffs = ivalue.buffs;
                     if (buffs == null)
                     {
-                        buffs = new List<ClientServerCommon.Buff>();
+                        ivalue.buffs = buffs = new List<ClientServerCommon.Buff>();
                     }
                     int field = source.FieldNumber;
                     do
@@ -241,7 +241,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     List<ClientServerCommon.CombatTurn> combatTurns = ivalue.combatTurns;
                     if (combatTurns == null)
                     {
-                        combatTurns = new List<ClientServerCommon.CombatTurn>();
+                        ivalue.combatTurns = combatTurns = new List<ClientServerCommon.CombatTurn>();
                     }
                     int field2 = source.FieldNumber;
                     do
@@ -267,7 +267,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 List<ClientServerCommon.AvatarAction> avatarActions = ivalue.avatarActions;
                 if (avatarActions == null)
                 {
-                    avatarActions = new List<ClientServerCommon.AvatarAction>();
+                    ivalue.avatarActions = avatarActions = new List<ClientServerCommon.AvatarAction>();
                 }
                 int field3 = source.FieldNumber;
                 do
@@ -391,7 +391,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         List<ClientServerCommon.TavernConfig.IntegrationWelfareLevel> integrationWelfareLevels = ivalue.integrationWelfareLevels;
                         if (integrationWelfareLevels == null)
                         {
-                            integrationWelfareLevels = new List<ClientServerCommon.TavernConfig.IntegrationWelfareLevel>();
+                            ivalue.integrationWelfareLevels = integrationWelfareLevels = new List<ClientServerCommon.TavernConfig.IntegrationWelfareLevel>();
                         }
                         int field = source.FieldNumber;
                         do
@@ -417,7 +417,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     List<string> integretionWelfareRuleDescs = ivalue.integretionWelfareRuleDescs;
                     if (integretionWelfareRuleDescs == null)
                     {
-                        integretionWelfareRuleDescs = new List<string>();
+                        ivalue.integretionWelfareRuleDescs = integretionWelfareRuleDescs = new List<string>();
                     }
                     int field2 = source.FieldNumber;
                     do
@@ -439,7 +439,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 List<ClientServerCommon.TavernConfig.Tavern> taverns = ivalue.taverns;
                 if (taverns == null)
                 {
-                    taverns = new List<ClientServerCommon.TavernConfig.Tavern>();
+                    ivalue.taverns = taverns = new List<ClientServerCommon.TavernConfig.Tavern>();
                 }
                 int field3 = source.FieldNumber;
                 do

@@ -135,7 +135,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
           break;
         case 2:
         {
-          List<MysteryShopConfig.MysteryGood> goods = goodSet.mysteryGoods ?? new List<MysteryShopConfig.MysteryGood>();
+          List<MysteryShopConfig.MysteryGood> goods = goodSet.mysteryGoods ?? (goodSet.mysteryGoods = new List<MysteryShopConfig.MysteryGood>());
           int fieldNumber = reader.FieldNumber;
           // The first element's header has already been consumed by the outer loop. The do-while
           // reads that element first, then keeps going while the next header carries the same
@@ -252,7 +252,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
           break;
         case 2:
         {
-          List<string> times = shopConfig.times ?? new List<string>();
+          List<string> times = shopConfig.times ?? (shopConfig.times = new List<string>());
           int fieldNumber = reader.FieldNumber;
           do
           {
@@ -262,7 +262,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         }
         case 3:
         {
-          List<Cost> firstCosts = shopConfig.firstCosts ?? new List<Cost>();
+          List<Cost> firstCosts = shopConfig.firstCosts ?? (shopConfig.firstCosts = new List<Cost>());
           int fieldNumber = reader.FieldNumber;
           do
           {
@@ -275,7 +275,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         }
         case 4:
         {
-          List<Cost> secondCosts = shopConfig.secondCosts ?? new List<Cost>();
+          List<Cost> secondCosts = shopConfig.secondCosts ?? (shopConfig.secondCosts = new List<Cost>());
           int fieldNumber = reader.FieldNumber;
           do
           {
@@ -288,7 +288,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
         }
         case 5:
         {
-          List<MysteryShopConfig.MysteryGoodSet> goodSets = shopConfig.goodSets ?? new List<MysteryShopConfig.MysteryGoodSet>();
+          List<MysteryShopConfig.MysteryGoodSet> goodSets = shopConfig.goodSets ?? (shopConfig.goodSets = new List<MysteryShopConfig.MysteryGoodSet>());
           int fieldNumber = reader.FieldNumber;
           do
           {

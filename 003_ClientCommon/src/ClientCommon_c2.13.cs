@@ -57,7 +57,7 @@ public sealed partial class ClientCommon_c2 : TypeModel {
 						}
 						List<global::ClientServerCommon.AvatarConfig.AssembleSetting.Requirement> list = instance.requirements;
 						if (list == null) {
-							list = new List<global::ClientServerCommon.AvatarConfig.AssembleSetting.Requirement>();
+							instance.requirements = list = new List<global::ClientServerCommon.AvatarConfig.AssembleSetting.Requirement>();
 						}
 						// Each element carries its own header. TryReadFieldHeader consumes the
 						// next header only if it has the same field number, so a consecutive run
@@ -401,7 +401,7 @@ public sealed partial class ClientCommon_c2 : TypeModel {
 				case 7: {
 					List<global::ClientServerCommon.GrowthAttribute> list = instance.growthAttributes;
 					if (list == null) {
-						list = new List<global::ClientServerCommon.GrowthAttribute>();
+						instance.growthAttributes = list = new List<global::ClientServerCommon.GrowthAttribute>();
 					}
 					// The field number is captured so the loop stops at the first header belonging
 					// to a different field.
@@ -450,7 +450,7 @@ public sealed partial class ClientCommon_c2 : TypeModel {
 				case 13: {
 					List<global::ClientServerCommon.Reward> list2 = instance.sellRewards;
 					if (list2 == null) {
-						list2 = new List<global::ClientServerCommon.Reward>();
+						instance.sellRewards = list2 = new List<global::ClientServerCommon.Reward>();
 					}
 					int fieldNumber = protoReader.FieldNumber;
 					do {
@@ -505,7 +505,7 @@ public sealed partial class ClientCommon_c2 : TypeModel {
 				case 21: {
 					List<global::ClientServerCommon.AvatarConfig.AssembleSetting> list3 = instance.assembleSettings;
 					if (list3 == null) {
-						list3 = new List<global::ClientServerCommon.AvatarConfig.AssembleSetting>();
+						instance.assembleSettings = list3 = new List<global::ClientServerCommon.AvatarConfig.AssembleSetting>();
 					}
 					int fieldNumber = protoReader.FieldNumber;
 					do {

@@ -158,7 +158,7 @@ public sealed partial class ClientCommon_c2 : TypeModel {
         if(obj == null) ProtoReader.NoteObject(obj = new ClientServerCommon.AvatarConfig.CheerPostionSet(), reader);
         List<ClientServerCommon.AvatarConfig.CheerPosition> positions231 = obj.positions;
         if (positions231 == null) {
-          positions231 = new List<ClientServerCommon.AvatarConfig.CheerPosition>();
+          obj.positions = positions231 = new List<ClientServerCommon.AvatarConfig.CheerPosition>();
         }
         // Captures the field number (5) before items are read, so the loop below only continues on
         // that same number.
@@ -313,7 +313,7 @@ public sealed partial class ClientCommon_c2 : TypeModel {
         if(obj == null) ProtoReader.NoteObject(obj = new ClientServerCommon.AvatarConfig.CheerPosition(), reader);
         List<ClientServerCommon.PropertyModifier> modifiers259 = obj.modifiers;
         if (modifiers259 == null) {
-          modifiers259 = new List<ClientServerCommon.PropertyModifier>();
+          obj.modifiers = modifiers259 = new List<ClientServerCommon.PropertyModifier>();
         }
         int num217 = reader.FieldNumber;
         // Reads the adjacent run of field-5 modifiers. Each is read from null, so entries are
@@ -465,7 +465,7 @@ public sealed partial class ClientCommon_c2 : TypeModel {
         if(obj == null) ProtoReader.NoteObject(obj = new ClientServerCommon.AvatarConfig.AvatarStrengthenRule(), reader);
         List<ClientServerCommon.AvatarConfig.StrengthenRuleDesc> strengthenRuleDesc284 = obj.strengthenRuleDesc;
         if (strengthenRuleDesc284 == null) {
-          strengthenRuleDesc284 = new List<ClientServerCommon.AvatarConfig.StrengthenRuleDesc>();
+          obj.strengthenRuleDesc = strengthenRuleDesc284 = new List<ClientServerCommon.AvatarConfig.StrengthenRuleDesc>();
         }
         int num220 = reader.FieldNumber;
         // Reads the adjacent run of field-1 entries. Each StrengthenRuleDesc is read from null, so

@@ -50,7 +50,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 				var mineSet = instance.mineSet;
 				if (mineSet == null)
 				{
-					mineSet = new System.Collections.Generic.List<ClientServerCommon.MineConfig.MineSet>();
+					instance.mineSet = mineSet = new System.Collections.Generic.List<ClientServerCommon.MineConfig.MineSet>();
 				}
 				{
 					// The field number is captured once, so TryReadFieldHeader only consumes the
@@ -169,7 +169,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 				var mineBuffDescs = instance.mineBuffDescs;
 				if (mineBuffDescs == null)
 				{
-					mineBuffDescs = new System.Collections.Generic.List<ClientServerCommon.MineConfig.MineBuffDesc>();
+					instance.mineBuffDescs = mineBuffDescs = new System.Collections.Generic.List<ClientServerCommon.MineConfig.MineBuffDesc>();
 				}
 				{
 					int num = source.FieldNumber;
@@ -287,7 +287,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 				var mines = instance.mines;
 				if (mines == null)
 				{
-					mines = new System.Collections.Generic.List<ClientServerCommon.MineConfig.Mine>();
+					instance.mines = mines = new System.Collections.Generic.List<ClientServerCommon.MineConfig.Mine>();
 				}
 				{
 					int num = source.FieldNumber;
@@ -417,7 +417,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 				var rewardBuffs = instance.rewardBuffs;
 				if (rewardBuffs == null)
 				{
-					rewardBuffs = new System.Collections.Generic.List<ClientServerCommon.MineConfig.RewardBuff>();
+					instance.rewardBuffs = rewardBuffs = new System.Collections.Generic.List<ClientServerCommon.MineConfig.RewardBuff>();
 				}
 				{
 					int num = source.FieldNumber;

@@ -729,7 +729,7 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            __list5 = obj.affectAttributeTypes ?? new List<int>();
+                            __list5 = obj.affectAttributeTypes ?? (obj.affectAttributeTypes = new List<int>());
                             // Both encodings of a repeated int are accepted here: one header per
                             // value, or a single length-delimited block of packed varints. The
                             // writer above only ever produces the first form, but packed data from
@@ -772,7 +772,7 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            global::System.Collections.Generic.List<ClientServerCommon.BreakthroughSetting.Breakthrough> __list6 = obj.breakthroughs ?? new List<global::ClientServerCommon.BreakthroughSetting.Breakthrough>();
+                            global::System.Collections.Generic.List<ClientServerCommon.BreakthroughSetting.Breakthrough> __list6 = obj.breakthroughs ?? (obj.breakthroughs = new List<global::ClientServerCommon.BreakthroughSetting.Breakthrough>());
                             int tmpFld0 = reader.FieldNumber;
                             
                             do
@@ -808,7 +808,7 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            global::System.Collections.Generic.List<ClientServerCommon.BreakthroughSetting.StoneAffectAttribute> __list7 = obj.stoneAffectAttributes ?? new List<global::ClientServerCommon.BreakthroughSetting.StoneAffectAttribute>();
+                            global::System.Collections.Generic.List<ClientServerCommon.BreakthroughSetting.StoneAffectAttribute> __list7 = obj.stoneAffectAttributes ?? (obj.stoneAffectAttributes = new List<global::ClientServerCommon.BreakthroughSetting.StoneAffectAttribute>());
                             int tmpFld1 = reader.FieldNumber;
                             
                             do

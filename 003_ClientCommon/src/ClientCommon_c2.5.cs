@@ -213,7 +213,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         case 3:
           if(obj == null) { obj = new global::ClientServerCommon.AppleGoodConfig(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
           {
-            var __pbn__specialGoodConfig = (obj).specialGoodConfig ?? new global::System.Collections.Generic.List<global::ClientServerCommon.AppleGoodConfig.GoodConfig>();
+            var __pbn__specialGoodConfig = (obj).specialGoodConfig ?? (obj.specialGoodConfig = new global::System.Collections.Generic.List<global::ClientServerCommon.AppleGoodConfig.GoodConfig>());
             var __pbn__tmp = reader.FieldNumber;
             // Entries arrive in the order written, so list order survives the round trip.
             do {var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -286,7 +286,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         case 1:
           if(obj == null) { obj = new global::ClientServerCommon.AppleGoodConfig.GoodConfig(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
           {
-            var __pbn__appleGoods = (obj).appleGoods ?? new global::System.Collections.Generic.List<global::ClientServerCommon.AppleGoodConfig.AppleGood>();
+            var __pbn__appleGoods = (obj).appleGoods ?? (obj.appleGoods = new global::System.Collections.Generic.List<global::ClientServerCommon.AppleGoodConfig.AppleGood>());
             var __pbn__tmp = reader.FieldNumber;
             // Each AppleGood is read with a null target, so every list entry is a new object.
             do {var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -299,7 +299,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
         case 2:
           if(obj == null) { obj = new global::ClientServerCommon.AppleGoodConfig.GoodConfig(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
           {
-            var __pbn__firstRewards = (obj).firstRewards ?? new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+            var __pbn__firstRewards = (obj).firstRewards ?? (obj.firstRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>());
             var __pbn__tmp = reader.FieldNumber;
             do {var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               var item = Read((global::ClientServerCommon.Reward) null, reader);

@@ -370,7 +370,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     List<ClientServerCommon.TutorialConfig.Step> steps = tutorial.steps;
                     if (steps == null)
                     {
-                        steps = new List<ClientServerCommon.TutorialConfig.Step>();
+                        tutorial.steps = steps = new List<ClientServerCommon.TutorialConfig.Step>();
                     }
                     // The field number is kept so that TryReadFieldHeader consumes only directly
                     // following field-2 headers. Any other field ends the inner loop and is
@@ -589,7 +589,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     List<ClientServerCommon.TutorialConfig.CampaignUnLockAction> campaignUnLockActions = campaignGuid.campaignUnLockActions;
                     if (campaignUnLockActions == null)
                     {
-                        campaignUnLockActions = new List<ClientServerCommon.TutorialConfig.CampaignUnLockAction>();
+                        campaignGuid.campaignUnLockActions = campaignUnLockActions = new List<ClientServerCommon.TutorialConfig.CampaignUnLockAction>();
                     }
                     // Consecutive field-4 entries are read in this inner loop. A field-4 entry
                     // that appears later, after other fields, re-enters this case.

@@ -35,7 +35,7 @@ using System.Collections.Generic;
                             // its own length-delimited sub-message, so nothing is merged between
                             // entries.
                             List<TutorialConfig.Action> __to_val=val.avatarGuids;
-                            if(__to_val==null) __to_val = new List<TutorialConfig.Action>();
+                            if(__to_val==null) val.avatarGuids = __to_val = new List<TutorialConfig.Action>();
                             int num=source.FieldNumber;
                             do
                             {
@@ -50,7 +50,7 @@ using System.Collections.Generic;
                         {
                             if (val == null) { val = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(val, source); }
                             List<TutorialConfig.Action> __to_val=val.equipGuids;
-                            if(__to_val==null) __to_val = new List<TutorialConfig.Action>();
+                            if(__to_val==null) val.equipGuids = __to_val = new List<TutorialConfig.Action>();
                             int num=source.FieldNumber;
                             do
                             {
@@ -65,7 +65,7 @@ using System.Collections.Generic;
                         {
                             if (val == null) { val = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(val, source); }
                             List<TutorialConfig.Action> __to_val=val.skillGuids;
-                            if(__to_val==null) __to_val = new List<TutorialConfig.Action>();
+                            if(__to_val==null) val.skillGuids = __to_val = new List<TutorialConfig.Action>();
                             int num=source.FieldNumber;
                             do
                             {
@@ -86,7 +86,7 @@ using System.Collections.Generic;
                         {
                             if (val == null) { val = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(val, source); }
                             List<TutorialConfig.CombatFailGuid.GuidSort> __to_val=val.guidSorts;
-                            if(__to_val==null) __to_val = new List<TutorialConfig.CombatFailGuid.GuidSort>();
+                            if(__to_val==null) val.guidSorts = __to_val = new List<TutorialConfig.CombatFailGuid.GuidSort>();
                             int num=source.FieldNumber;
                             do
                             {
@@ -162,7 +162,7 @@ using System.Collections.Generic;
                         {
                             if (val == null) { val = new TutorialConfig.CombatFailGuid.GuidSort(); ProtoReader.NoteObject(val, source); }
                             List<Int32> __to_val=val.guidTypes;
-                            if(__to_val==null) __to_val = new List<Int32>();
+                            if(__to_val==null) val.guidTypes = __to_val = new List<Int32>();
                             // Field 2 may arrive packed (one length-prefixed block, wire type
                             // String) or as one header per value. Both forms are accepted, so data
                             // from either kind of writer reads back. For example, guidTypes [1,
@@ -343,7 +343,7 @@ using System.Collections.Generic;
                         {
                             if (val == null) { val = new SkillConfig(); ProtoReader.NoteObject(val, source); }
                             List<Int32> __to_val=val.upgradeRequiredExps;
-                            if(__to_val==null) __to_val = new List<Int32>();
+                            if(__to_val==null) val.upgradeRequiredExps = __to_val = new List<Int32>();
                             // This accepts packed or unpacked data the same way as guidTypes.
                             // Write always emits the unpacked form, with one header per entry.
                             if (source.WireType != WireType.String)
@@ -367,7 +367,7 @@ using System.Collections.Generic;
                         {
                             if (val == null) { val = new SkillConfig(); ProtoReader.NoteObject(val, source); }
                             List<SkillConfig.Skill> __to_val=val.skills;
-                            if(__to_val==null) __to_val = new List<SkillConfig.Skill>();
+                            if(__to_val==null) val.skills = __to_val = new List<SkillConfig.Skill>();
                             int num=source.FieldNumber;
                             do
                             {

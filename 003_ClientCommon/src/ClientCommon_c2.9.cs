@@ -130,7 +130,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						List<int> list = obj.skillScorllIds;
 						if (list == null)
 						{
-							list = new List<int>();
+							obj.skillScorllIds = list = new List<int>();
 						}
 						// Field 9 comes in two wire forms and both must be accepted. In unpacked
 						// form each value has its own header, with tag (9 << 3) | 0 = 72. In
@@ -172,7 +172,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						List<Reward> list2 = obj.sellRewards;
 						if (list2 == null)
 						{
-							list2 = new List<Reward>();
+							obj.sellRewards = list2 = new List<Reward>();
 						}
 						// Repeated message fields are length-delimited sub-items. Each element is
 						// read from its own StartSubItem and EndSubItem pair, starting from a
@@ -216,7 +216,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						List<string> list3 = obj.descLevels;
 						if (list3 == null)
 						{
-							list3 = new List<string>();
+							obj.descLevels = list3 = new List<string>();
 						}
 						int fieldNumber3 = source.FieldNumber;
 						do
@@ -523,7 +523,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						List<MeltConfig.RuleDesc> list = obj.ruleDescs;
 						if (list == null)
 						{
-							list = new List<MeltConfig.RuleDesc>();
+							obj.ruleDescs = list = new List<MeltConfig.RuleDesc>();
 						}
 						// Keeps reading elements while the next header repeats this field number.
 						// A different number returns to the switch.
@@ -592,7 +592,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						List<MeltConfig.EquipConfig_SellItemPrice> list2 = obj.equipConfig_SellItemPrice;
 						if (list2 == null)
 						{
-							list2 = new List<MeltConfig.EquipConfig_SellItemPrice>();
+							obj.equipConfig_SellItemPrice = list2 = new List<MeltConfig.EquipConfig_SellItemPrice>();
 						}
 						int fieldNumber2 = source.FieldNumber;
 						do
@@ -617,7 +617,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						List<MeltConfig.AvatarReviveCost> list3 = obj.avatarReviveCost;
 						if (list3 == null)
 						{
-							list3 = new List<MeltConfig.AvatarReviveCost>();
+							obj.avatarReviveCost = list3 = new List<MeltConfig.AvatarReviveCost>();
 						}
 						int fieldNumber3 = source.FieldNumber;
 						do
@@ -726,7 +726,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
 						List<MeltConfig.AvatarRuleDesc> list4 = obj.avatarRuleDesc;
 						if (list4 == null)
 						{
-							list4 = new List<MeltConfig.AvatarRuleDesc>();
+							obj.avatarRuleDesc = list4 = new List<MeltConfig.AvatarRuleDesc>();
 						}
 						int fieldNumber4 = source.FieldNumber;
 						do

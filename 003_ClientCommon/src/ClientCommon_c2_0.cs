@@ -399,7 +399,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 3:
                     if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
                     System.Collections.Generic.List<ClientServerCommon.StoneConfig.StoneLevelFactor> list15 = result.stoneLevelFactors;
-                    if (list15 == null) list15 = new System.Collections.Generic.List<ClientServerCommon.StoneConfig.StoneLevelFactor>();
+                    if (list15 == null) result.stoneLevelFactors = list15 = new System.Collections.Generic.List<ClientServerCommon.StoneConfig.StoneLevelFactor>();
                     // The loop keeps taking elements while the next header has the same field
                     // number. TryReadFieldHeader leaves any other header unread for the outer
                     // switch. Elements of this field that are not adjacent come back through this
@@ -418,7 +418,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 4:
                     if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
                     System.Collections.Generic.List<ClientServerCommon.StoneConfig.StoneTypeFactor> list16 = result.stoneTypeFactors;
-                    if (list16 == null) list16 = new System.Collections.Generic.List<ClientServerCommon.StoneConfig.StoneTypeFactor>();
+                    if (list16 == null) result.stoneTypeFactors = list16 = new System.Collections.Generic.List<ClientServerCommon.StoneConfig.StoneTypeFactor>();
                     int num16 = reader.FieldNumber;
                     do
                     {
@@ -431,7 +431,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 5:
                     if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
                     System.Collections.Generic.List<string> list17 = result.stoneSystemDescs;
-                    if (list17 == null) list17 = new System.Collections.Generic.List<string>();
+                    if (list17 == null) result.stoneSystemDescs = list17 = new System.Collections.Generic.List<string>();
                     int num17 = reader.FieldNumber;
                     do
                     {
@@ -441,7 +441,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 6:
                     if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
                     System.Collections.Generic.List<ClientServerCommon.StoneConfig.Stone> list18 = result.stones;
-                    if (list18 == null) list18 = new System.Collections.Generic.List<ClientServerCommon.StoneConfig.Stone>();
+                    if (list18 == null) result.stones = list18 = new System.Collections.Generic.List<ClientServerCommon.StoneConfig.Stone>();
                     int num18 = reader.FieldNumber;
                     do
                     {
@@ -588,7 +588,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                 case 1:
                     if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MysteryShopConfig(), reader);
                     System.Collections.Generic.List<ClientServerCommon.MysteryShopConfig.ShopConfig> list53 = result.shopConfigs;
-                    if (list53 == null) list53 = new System.Collections.Generic.List<ClientServerCommon.MysteryShopConfig.ShopConfig>();
+                    if (list53 == null) result.shopConfigs = list53 = new System.Collections.Generic.List<ClientServerCommon.MysteryShopConfig.ShopConfig>();
                     int num53 = reader.FieldNumber;
                     do
                     {

@@ -26,7 +26,7 @@ using ClientServerCommon;
                         // The existing list is reused, so items are appended rather than replacing
                         // it. A list is only created when at least one item arrives, so a new
                         // config with no rewards keeps useCodeRewards null, not empty.
-                        var _lst4 = (useCodeRewards = obj.useCodeRewards) == null ? (useCodeRewards = new List<global::ClientServerCommon.Reward>()) : useCodeRewards;
+                        var _lst4 = (useCodeRewards = obj.useCodeRewards) == null ? (obj.useCodeRewards = useCodeRewards = new List<global::ClientServerCommon.Reward>()) : useCodeRewards;
                         // The field number is kept so that the do/while below can take a run of
                         // consecutive items with the same tag in one pass.
                         int _fld5 = source.FieldNumber;
@@ -43,7 +43,7 @@ using ClientServerCommon;
 					case 2:
 						if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.InviteCodeConfig.InviteReward> inviteRewards;
-                        var _lst9 = (inviteRewards = obj.inviteRewards) == null ? (inviteRewards = new List<global::ClientServerCommon.InviteCodeConfig.InviteReward>()) : inviteRewards;
+                        var _lst9 = (inviteRewards = obj.inviteRewards) == null ? (obj.inviteRewards = inviteRewards = new List<global::ClientServerCommon.InviteCodeConfig.InviteReward>()) : inviteRewards;
                         int _fld10 = source.FieldNumber;
                         do {
                             SubItemToken _tok11 = ProtoReader.StartSubItem(source);
@@ -150,7 +150,7 @@ using ClientServerCommon;
 					case 4:
 						if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig.InviteReward(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.Reward> rewards;
-                        var _lst28 = (rewards = obj.rewards) == null ? (rewards = new List<global::ClientServerCommon.Reward>()) : rewards;
+                        var _lst28 = (rewards = obj.rewards) == null ? (obj.rewards = rewards = new List<global::ClientServerCommon.Reward>()) : rewards;
                         int _fld29 = source.FieldNumber;
                         do {
                             SubItemToken _tok30 = ProtoReader.StartSubItem(source);
@@ -266,7 +266,7 @@ using ClientServerCommon;
 					case 1:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.SixDoorsConfig.Door> doors;
-                        var _lst51 = (doors = obj.doors) == null ? (doors = new List<global::ClientServerCommon.SixDoorsConfig.Door>()) : doors;
+                        var _lst51 = (doors = obj.doors) == null ? (obj.doors = doors = new List<global::ClientServerCommon.SixDoorsConfig.Door>()) : doors;
                         int _fld52 = source.FieldNumber;
                         do {
                             SubItemToken _tok53 = ProtoReader.StartSubItem(source);
@@ -293,7 +293,7 @@ using ClientServerCommon;
 					case 4:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.SixDoorsConfig.RuleDesc> ruleDescs;
-                        var _lst64 = (ruleDescs = obj.ruleDescs) == null ? (ruleDescs = new List<global::ClientServerCommon.SixDoorsConfig.RuleDesc>()) : ruleDescs;
+                        var _lst64 = (ruleDescs = obj.ruleDescs) == null ? (obj.ruleDescs = ruleDescs = new List<global::ClientServerCommon.SixDoorsConfig.RuleDesc>()) : ruleDescs;
                         int _fld65 = source.FieldNumber;
                         do {
                             SubItemToken _tok66 = ProtoReader.StartSubItem(source);
@@ -383,7 +383,7 @@ using ClientServerCommon;
 					case 2:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.Door(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.Reward> reward;
-                        var _lst88 = (reward = obj.reward) == null ? (reward = new List<global::ClientServerCommon.Reward>()) : reward;
+                        var _lst88 = (reward = obj.reward) == null ? (obj.reward = reward = new List<global::ClientServerCommon.Reward>()) : reward;
                         int _fld89 = source.FieldNumber;
                         do {
                             SubItemToken _tok90 = ProtoReader.StartSubItem(source);
@@ -455,7 +455,7 @@ using ClientServerCommon;
 					case 2:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankRewardSet(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.SixDoorsConfig.RankReward> rankRewards;
-                        var _lst115 = (rankRewards = obj.rankRewards) == null ? (rankRewards = new List<global::ClientServerCommon.SixDoorsConfig.RankReward>()) : rankRewards;
+                        var _lst115 = (rankRewards = obj.rankRewards) == null ? (obj.rankRewards = rankRewards = new List<global::ClientServerCommon.SixDoorsConfig.RankReward>()) : rankRewards;
                         int _fld116 = source.FieldNumber;
                         do {
                             SubItemToken _tok117 = ProtoReader.StartSubItem(source);
@@ -528,7 +528,7 @@ using ClientServerCommon;
 					case 3:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankReward(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.Reward> reward;
-                        var _lst139 = (reward = obj.reward) == null ? (reward = new List<global::ClientServerCommon.Reward>()) : reward;
+                        var _lst139 = (reward = obj.reward) == null ? (obj.reward = reward = new List<global::ClientServerCommon.Reward>()) : reward;
                         int _fld140 = source.FieldNumber;
                         do {
                             SubItemToken _tok141 = ProtoReader.StartSubItem(source);

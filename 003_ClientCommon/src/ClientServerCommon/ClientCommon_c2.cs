@@ -184,7 +184,7 @@ using ClientServerCommon;
                         {
                             // read and create new value of 'breakthroughSettings'
                             global::System.Collections.Generic.List<global::ClientServerCommon.BreakthroughSetting> value = (global::System.Collections.Generic.List<global::ClientServerCommon.BreakthroughSetting>)obj.breakthroughSettings;
-                            if (value == null) value = new global::System.Collections.Generic.List<global::ClientServerCommon.BreakthroughSetting>();
+                            if (value == null) obj.breakthroughSettings = value = new global::System.Collections.Generic.List<global::ClientServerCommon.BreakthroughSetting>();
                             // The current field number is captured so that TryReadFieldHeader
                             // consumes the next header only if it has the same number. A
                             // consecutive run of elements is read in one pass. Any other header is
@@ -210,7 +210,7 @@ using ClientServerCommon;
                         {
                             // read and create new value of 'trainingSettings'
                             global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.TrainingSetting> value = (global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.TrainingSetting>)obj.trainingSettings;
-                            if (value == null) value = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.TrainingSetting>();
+                            if (value == null) obj.trainingSettings = value = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.TrainingSetting>();
                             int num3 = reader.FieldNumber;
                             {
                                 do {
@@ -227,7 +227,7 @@ using ClientServerCommon;
                         {
                             // read and create new value of 'avatars'
                             global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.Avatar> value = (global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.Avatar>)obj.avatars;
-                            if (value == null) value = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.Avatar>();
+                            if (value == null) obj.avatars = value = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.Avatar>();
                             int num4 = reader.FieldNumber;
                             {
                                 do {
@@ -278,7 +278,7 @@ using ClientServerCommon;
                         {
                             // read and create new value of 'positionOpenRequireLevels'
                             global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.PositionOpenRequireLevel> value = (global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.PositionOpenRequireLevel>)obj.positionOpenRequireLevels;
-                            if (value == null) value = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.PositionOpenRequireLevel>();
+                            if (value == null) obj.positionOpenRequireLevels = value = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.PositionOpenRequireLevel>();
                             int num5 = reader.FieldNumber;
                             {
                                 do {
@@ -295,7 +295,7 @@ using ClientServerCommon;
                         {
                             // read and create new value of 'cheerPostionSets'
                             global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.CheerPostionSet> value = (global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.CheerPostionSet>)obj.cheerPostionSets;
-                            if (value == null) value = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.CheerPostionSet>();
+                            if (value == null) obj.cheerPostionSets = value = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarConfig.CheerPostionSet>();
                             int num6 = reader.FieldNumber;
                             {
                                 do {
@@ -466,7 +466,7 @@ using ClientServerCommon;
                         {
                             // read and create new value of 'costs'
                             global::System.Collections.Generic.List<global::ClientServerCommon.Cost> value = (global::System.Collections.Generic.List<global::ClientServerCommon.Cost>)obj.costs;
-                            if (value == null) value = new global::System.Collections.Generic.List<global::ClientServerCommon.Cost>();
+                            if (value == null) obj.costs = value = new global::System.Collections.Generic.List<global::ClientServerCommon.Cost>();
                             // Consecutive field 6 headers are consumed in this loop. A field 6
                             // separated by another field re-enters this case.
                             int num2 = reader.FieldNumber;
