@@ -48,7 +48,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 			if (field == 1) {
 				// The instance is created only when the first field arrives. It is registered with
 				// the reader through NoteObject before any of its fields are set.
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Attribute created = new global::ClientServerCommon.Attribute();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -58,7 +58,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 2) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Attribute created = new global::ClientServerCommon.Attribute();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -69,7 +69,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 			}
 			// Any other field number is kept in the object's extension data rather than dropped,
 			// which is what lets Write emit it again.
-			if(((object)(obj) == null)) {
+			if(obj == null) {
 				global::ClientServerCommon.Attribute created = new global::ClientServerCommon.Attribute();
 				ProtoReader.NoteObject(created, reader);
 				obj = created;
@@ -77,7 +77,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 			reader.AppendExtensionData((IExtensible)(object)obj);
 		}
 		// An empty message still returns a new default instance, never null.
-		if(((object)(obj) == null)) {
+		if(obj == null) {
 			global::ClientServerCommon.Attribute created = new global::ClientServerCommon.Attribute();
 			ProtoReader.NoteObject(created, reader);
 			obj = created;
@@ -113,7 +113,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			if (field == 1) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.GrowthAttribute created = new global::ClientServerCommon.GrowthAttribute();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -123,7 +123,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 2) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.GrowthAttribute created = new global::ClientServerCommon.GrowthAttribute();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -133,7 +133,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 3) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.GrowthAttribute created = new global::ClientServerCommon.GrowthAttribute();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -142,14 +142,14 @@ public sealed partial class ClientCommon_c : TypeModel {
 				obj.deltaValue = deltaValue;
 				continue;
 			}
-			if(((object)(obj) == null)) {
+			if(obj == null) {
 				global::ClientServerCommon.GrowthAttribute created = new global::ClientServerCommon.GrowthAttribute();
 				ProtoReader.NoteObject(created, reader);
 				obj = created;
 			}
 			reader.AppendExtensionData((IExtensible)(object)obj);
 		}
-		if(((object)(obj) == null)) {
+		if(obj == null) {
 			global::ClientServerCommon.GrowthAttribute created = new global::ClientServerCommon.GrowthAttribute();
 			ProtoReader.NoteObject(created, reader);
 			obj = created;
@@ -185,7 +185,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			if (field == 1) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Condition created = new global::ClientServerCommon.Condition();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -195,7 +195,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 2) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Condition created = new global::ClientServerCommon.Condition();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -205,7 +205,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 3) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Condition created = new global::ClientServerCommon.Condition();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -214,14 +214,14 @@ public sealed partial class ClientCommon_c : TypeModel {
 				obj.compareValue = compareValue;
 				continue;
 			}
-			if(((object)(obj) == null)) {
+			if(obj == null) {
 				global::ClientServerCommon.Condition created = new global::ClientServerCommon.Condition();
 				ProtoReader.NoteObject(created, reader);
 				obj = created;
 			}
 			reader.AppendExtensionData((IExtensible)(object)obj);
 		}
-		if(((object)(obj) == null)) {
+		if(obj == null) {
 			global::ClientServerCommon.Condition created = new global::ClientServerCommon.Condition();
 			ProtoReader.NoteObject(created, reader);
 			obj = created;
@@ -266,7 +266,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			if (field == 1) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.CostSet created = new global::ClientServerCommon.CostSet();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -276,7 +276,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 2) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.CostSet created = new global::ClientServerCommon.CostSet();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -299,14 +299,14 @@ public sealed partial class ClientCommon_c : TypeModel {
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
-			if(((object)(obj) == null)) {
+			if(obj == null) {
 				global::ClientServerCommon.CostSet created = new global::ClientServerCommon.CostSet();
 				ProtoReader.NoteObject(created, reader);
 				obj = created;
 			}
 			reader.AppendExtensionData((IExtensible)(object)obj);
 		}
-		if(((object)(obj) == null)) {
+		if(obj == null) {
 			global::ClientServerCommon.CostSet created = new global::ClientServerCommon.CostSet();
 			ProtoReader.NoteObject(created, reader);
 			obj = created;
@@ -352,7 +352,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			if (field == 1) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Cost created = new global::ClientServerCommon.Cost();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -362,7 +362,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 2) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Cost created = new global::ClientServerCommon.Cost();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -372,7 +372,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 3) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Cost created = new global::ClientServerCommon.Cost();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -382,7 +382,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 4) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Cost created = new global::ClientServerCommon.Cost();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -392,7 +392,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 5) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Cost created = new global::ClientServerCommon.Cost();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -401,14 +401,14 @@ public sealed partial class ClientCommon_c : TypeModel {
 				obj.increase = increase;
 				continue;
 			}
-			if(((object)(obj) == null)) {
+			if(obj == null) {
 				global::ClientServerCommon.Cost created = new global::ClientServerCommon.Cost();
 				ProtoReader.NoteObject(created, reader);
 				obj = created;
 			}
 			reader.AppendExtensionData((IExtensible)(object)obj);
 		}
-		if(((object)(obj) == null)) {
+		if(obj == null) {
 			global::ClientServerCommon.Cost created = new global::ClientServerCommon.Cost();
 			ProtoReader.NoteObject(created, reader);
 			obj = created;
@@ -458,7 +458,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			if (field == 1) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Reward created = new global::ClientServerCommon.Reward();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -468,7 +468,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 2) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Reward created = new global::ClientServerCommon.Reward();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -478,7 +478,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 3) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Reward created = new global::ClientServerCommon.Reward();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -488,7 +488,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 4) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Reward created = new global::ClientServerCommon.Reward();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -498,7 +498,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 5) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Reward created = new global::ClientServerCommon.Reward();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -508,7 +508,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 6) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.Reward created = new global::ClientServerCommon.Reward();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -517,14 +517,14 @@ public sealed partial class ClientCommon_c : TypeModel {
 				obj.bind = bind;
 				continue;
 			}
-			if(((object)(obj) == null)) {
+			if(obj == null) {
 				global::ClientServerCommon.Reward created = new global::ClientServerCommon.Reward();
 				ProtoReader.NoteObject(created, reader);
 				obj = created;
 			}
 			reader.AppendExtensionData((IExtensible)(object)obj);
 		}
-		if(((object)(obj) == null)) {
+		if(obj == null) {
 			global::ClientServerCommon.Reward created = new global::ClientServerCommon.Reward();
 			ProtoReader.NoteObject(created, reader);
 			obj = created;
@@ -589,7 +589,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			if (field == 1) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.BreakthroughSetting created = new global::ClientServerCommon.BreakthroughSetting();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -611,7 +611,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 2) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.BreakthroughSetting created = new global::ClientServerCommon.BreakthroughSetting();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -629,7 +629,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 3) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.BreakthroughSetting created = new global::ClientServerCommon.BreakthroughSetting();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -639,7 +639,7 @@ public sealed partial class ClientCommon_c : TypeModel {
 				continue;
 			}
 			if (field == 4) {
-				if(((object)(obj) == null)) {
+				if(obj == null) {
 					global::ClientServerCommon.BreakthroughSetting created = new global::ClientServerCommon.BreakthroughSetting();
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
@@ -656,14 +656,14 @@ public sealed partial class ClientCommon_c : TypeModel {
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
-			if(((object)(obj) == null)) {
+			if(obj == null) {
 				global::ClientServerCommon.BreakthroughSetting created = new global::ClientServerCommon.BreakthroughSetting();
 				ProtoReader.NoteObject(created, reader);
 				obj = created;
 			}
 			reader.AppendExtensionData((IExtensible)(object)obj);
 		}
-		if(((object)(obj) == null)) {
+		if(obj == null) {
 			global::ClientServerCommon.BreakthroughSetting created = new global::ClientServerCommon.BreakthroughSetting();
 			ProtoReader.NoteObject(created, reader);
 			obj = created;

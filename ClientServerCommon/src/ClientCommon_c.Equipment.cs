@@ -17,7 +17,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object) assemble == null)
+                    if (assemble == null)
                         {
                             ClientServerCommon.EquipmentConfig.Suite.Assemble created = new ClientServerCommon.EquipmentConfig.Suite.Assemble();
                             // The new instance is registered with the reader as soon as it exists,
@@ -29,7 +29,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     assemble.requiredCount = requiredCount;
                     continue;
                 case 2:
-                    if ((object) assemble == null)
+                    if (assemble == null)
                         {
                             ClientServerCommon.EquipmentConfig.Suite.Assemble created = new ClientServerCommon.EquipmentConfig.Suite.Assemble();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -43,11 +43,11 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     ClientServerCommon.PropertyModifierSet modifierSet = readSet;
                     // Only a non-null result replaces the stored set.
-                    if ((object) modifierSet != null)
+                    if (modifierSet != null)
                         assemble.modifierSet = modifierSet;
                     continue;
                 default:
-                    if ((object) assemble == null)
+                    if (assemble == null)
                             {
                                 ClientServerCommon.EquipmentConfig.Suite.Assemble created = new ClientServerCommon.EquipmentConfig.Suite.Assemble();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -62,7 +62,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             }
     // A message with no fields at all, such as a zero-length sub-item, still yields a new instance
     // here rather than null.
-    if ((object) assemble == null)
+    if (assemble == null)
         {
             ClientServerCommon.EquipmentConfig.Suite.Assemble created = new ClientServerCommon.EquipmentConfig.Suite.Assemble();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -219,7 +219,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
         string lootDesc = equipment.lootDesc;
         // Both null and "" are skipped, so after a round trip a reader cannot distinguish an empty
         // description from a missing one.
-        if ((object) lootDesc != null && (lootDesc != string.Empty))
+        if (lootDesc != null && (lootDesc != string.Empty))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(lootDesc, writer);
@@ -296,7 +296,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -308,7 +308,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.id = id;
                     continue;
                 case 2:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -318,7 +318,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.type = type;
                     continue;
                 case 3:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -328,7 +328,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.qualityLevel = qualityLevel;
                     continue;
                 case 4:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -338,7 +338,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.evaluation = evaluation;
                     continue;
                 case 5:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -348,7 +348,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.weaponType = weaponType;
                     continue;
                 case 6:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -378,7 +378,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     while (reader.TryReadFieldHeader(assetField));
                     continue;
                 case 7:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -400,7 +400,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     while (reader.TryReadFieldHeader(attributeField));
                     continue;
                 case 8:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -410,7 +410,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.maxBreakthroughCount = maxBreakthroughCount;
                     continue;
                 case 9:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -420,7 +420,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.baseExperienceForUpgrading = baseExperience;
                     continue;
                 case 10:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -430,7 +430,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.expFactorForUpgrading = expFactor;
                     continue;
                 case 11:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -440,7 +440,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.upgradeRequirementExpFactor = requirementExpFactor;
                     continue;
                 case 12:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -454,11 +454,11 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(costToken, reader);
                     ClientServerCommon.Cost additionalCost = readCost;
                     // Only a non-null result replaces the stored cost.
-                    if ((object) additionalCost != null)
+                    if (additionalCost != null)
                         equipment.upgradeRequirementAddtionalCost = additionalCost;
                     continue;
                 case 13:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -481,7 +481,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     while (reader.TryReadFieldHeader(rewardField));
                     continue;
                 case 14:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -491,7 +491,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.evaluationIncreaseFactor = evaluationIncreaseFactor;
                     continue;
                 case 15:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -504,7 +504,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                         equipment.lootDesc = lootDesc;
                     continue;
                 case 16:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -514,7 +514,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.upgradeRequirementMoneyFactor = moneyFactor;
                     continue;
                 case 17:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -527,11 +527,11 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     ClientServerCommon.EquipmentConfig.EquipScorll readScroll = ClientCommon_c.Read(currentScroll, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(scrollToken, reader);
                     ClientServerCommon.EquipmentConfig.EquipScorll equipScroll = readScroll;
-                    if ((object) equipScroll != null)
+                    if (equipScroll != null)
                         equipment.equipScorll = equipScroll;
                     continue;
                 case 18:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -543,7 +543,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.needEquipScrollToRobShow = needEquipScroll;
                     continue;
                 case 19:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -553,7 +553,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.showInHandBook = showInHandBook;
                     continue;
                 case 20:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -563,7 +563,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     equipment.sortIdx = sortIdx;
                     continue;
                 case 21:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -586,7 +586,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     while (reader.TryReadFieldHeader(slotField));
                     continue;
                 default:
-                    if ((object) equipment == null)
+                    if (equipment == null)
                             {
                                 ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -596,7 +596,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     continue;
             }
     // An Equipment message with no fields still yields a new instance here rather than null.
-    if ((object) equipment == null)
+    if (equipment == null)
         {
             ClientServerCommon.EquipmentConfig.Equipment created = new ClientServerCommon.EquipmentConfig.Equipment();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -621,7 +621,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
         }
 
         string mountBone = asset.mountBone;
-        if ((object) mountBone != null && (mountBone != string.Empty))
+        if (mountBone != null && (mountBone != string.Empty))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(mountBone, writer);
@@ -641,7 +641,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object) asset == null)
+                    if (asset == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment.EquipmentAsset created = new ClientServerCommon.EquipmentConfig.Equipment.EquipmentAsset();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -651,7 +651,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     asset.avatarAssetId = avatarAssetId;
                     continue;
                 case 2:
-                    if ((object) asset == null)
+                    if (asset == null)
                         {
                             ClientServerCommon.EquipmentConfig.Equipment.EquipmentAsset created = new ClientServerCommon.EquipmentConfig.Equipment.EquipmentAsset();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -663,7 +663,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                         asset.mountBone = mountBone;
                     continue;
                 default:
-                    if ((object) asset == null)
+                    if (asset == null)
                             {
                                 ClientServerCommon.EquipmentConfig.Equipment.EquipmentAsset created = new ClientServerCommon.EquipmentConfig.Equipment.EquipmentAsset();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -672,7 +672,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     reader.AppendExtensionData(asset);
                     continue;
             }
-    if ((object) asset == null)
+    if (asset == null)
         {
             ClientServerCommon.EquipmentConfig.Equipment.EquipmentAsset created = new ClientServerCommon.EquipmentConfig.Equipment.EquipmentAsset();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -739,7 +739,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object) slot == null)
+                    if (slot == null)
                         {
                             ClientServerCommon.EquipmentConfig.StoneSlot created = new ClientServerCommon.EquipmentConfig.StoneSlot();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -749,7 +749,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     slot.type = type;
                     continue;
                 case 2:
-                    if ((object) slot == null)
+                    if (slot == null)
                         {
                             ClientServerCommon.EquipmentConfig.StoneSlot created = new ClientServerCommon.EquipmentConfig.StoneSlot();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -759,7 +759,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     slot.defalutMaxValue = defaultMaxValue;
                     continue;
                 case 3:
-                    if ((object) slot == null)
+                    if (slot == null)
                         {
                             ClientServerCommon.EquipmentConfig.StoneSlot created = new ClientServerCommon.EquipmentConfig.StoneSlot();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -769,7 +769,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     slot.delta = delta;
                     continue;
                 case 4:
-                    if ((object) slot == null)
+                    if (slot == null)
                         {
                             ClientServerCommon.EquipmentConfig.StoneSlot created = new ClientServerCommon.EquipmentConfig.StoneSlot();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -779,7 +779,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     slot.levelDelta = levelDelta;
                     continue;
                 case 5:
-                    if ((object) slot == null)
+                    if (slot == null)
                         {
                             ClientServerCommon.EquipmentConfig.StoneSlot created = new ClientServerCommon.EquipmentConfig.StoneSlot();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -789,7 +789,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     slot.maxValue = maxValue;
                     continue;
                 default:
-                    if ((object) slot == null)
+                    if (slot == null)
                             {
                                 ClientServerCommon.EquipmentConfig.StoneSlot created = new ClientServerCommon.EquipmentConfig.StoneSlot();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -799,7 +799,7 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
                     continue;
             }
     // An empty slot message still produces an instance with default values.
-    if ((object) slot == null)
+    if (slot == null)
         {
             ClientServerCommon.EquipmentConfig.StoneSlot created = new ClientServerCommon.EquipmentConfig.StoneSlot();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);

@@ -64,17 +64,17 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     {
                         // The instance is created on first use and registered with the reader
                         // before its fields are filled, so the reader's object tracking sees it.
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AnswerQuestionActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AnswerQuestionActivity(), b);
                         num = b.ReadInt32();
                         a.activityId = num;
                         break;
                     }
                 case 2:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AnswerQuestionActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AnswerQuestionActivity(), b);
                         {
                             global::System.Collections.Generic.List<ClientServerCommon.ActivityConfig.Question> list = a.questionConfigs;
-                            if ((object)list == null) list = new global::System.Collections.Generic.List<ClientServerCommon.ActivityConfig.Question>();
+                            if (list == null) list = new global::System.Collections.Generic.List<ClientServerCommon.ActivityConfig.Question>();
                             {
                                 int reader_FieldNumber = b.FieldNumber;
                                 // The field number is saved before the loop. TryReadFieldHeader
@@ -98,7 +98,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     }
                 default:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AnswerQuestionActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AnswerQuestionActivity(), b);
                         // Unknown field numbers are stored on the instance rather than dropped, so
                         // the matching Write can send them on again.
                         b.AppendExtensionData(a);
@@ -106,7 +106,7 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     }
             }
         // An empty message still yields a fresh instance, so this method never returns null.
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AnswerQuestionActivity(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AnswerQuestionActivity(), b);
         return a;
     }
     /// <summary>
@@ -145,26 +145,26 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.SixDoorsActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.SixDoorsActivity(), b);
                         num = b.ReadInt32();
                         a.activityId = num;
                         break;
                     }
                 case 2:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.SixDoorsActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.SixDoorsActivity(), b);
                         num = b.ReadInt32();
                         a.dayId = num;
                         break;
                     }
                 default:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.SixDoorsActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.SixDoorsActivity(), b);
                         b.AppendExtensionData(a);
                         break;
                     }
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.SixDoorsActivity(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.SixDoorsActivity(), b);
         return a;
     }
     /// <summary>
@@ -221,24 +221,24 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.Accumulation(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.Accumulation(), b);
                         num = b.ReadInt32();
                         a.id = num;
                         break;
                     }
                 case 2:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.Accumulation(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.Accumulation(), b);
                         num = b.ReadInt32();
                         a.money = num;
                         break;
                     }
                 case 3:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.Accumulation(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.Accumulation(), b);
                         {
                             global::System.Collections.Generic.List<ClientServerCommon.Reward> list = a.rewards;
-                            if ((object)list == null) list = new global::System.Collections.Generic.List<ClientServerCommon.Reward>();
+                            if (list == null) list = new global::System.Collections.Generic.List<ClientServerCommon.Reward>();
                             {
                                 int reader_FieldNumber = b.FieldNumber;
                                 do
@@ -255,12 +255,12 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     }
                 default:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.Accumulation(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.Accumulation(), b);
                         b.AppendExtensionData(a);
                         break;
                     }
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.Accumulation(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.Accumulation(), b);
         return a;
     }
     /// <summary>
@@ -307,17 +307,17 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AccumulateActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AccumulateActivity(), b);
                         num = b.ReadInt32();
                         a.activityId = num;
                         break;
                     }
                 case 2:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AccumulateActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AccumulateActivity(), b);
                         {
                             global::System.Collections.Generic.List<ClientServerCommon.ActivityConfig.Accumulation> list = a.accumulations;
-                            if ((object)list == null) list = new global::System.Collections.Generic.List<ClientServerCommon.ActivityConfig.Accumulation>();
+                            if (list == null) list = new global::System.Collections.Generic.List<ClientServerCommon.ActivityConfig.Accumulation>();
                             {
                                 int reader_FieldNumber = b.FieldNumber;
                                 do
@@ -334,12 +334,12 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     }
                 default:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AccumulateActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AccumulateActivity(), b);
                         b.AppendExtensionData(a);
                         break;
                     }
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AccumulateActivity(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.AccumulateActivity(), b);
         return a;
     }
     /// <summary>
@@ -370,19 +370,19 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ExchangeActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ExchangeActivity(), b);
                         num = b.ReadInt32();
                         a.activityId = num;
                         break;
                     }
                 default:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ExchangeActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ExchangeActivity(), b);
                         b.AppendExtensionData(a);
                         break;
                     }
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ExchangeActivity(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ExchangeActivity(), b);
         return a;
     }
     /// <summary>
@@ -408,19 +408,19 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ActivityExchangeActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ActivityExchangeActivity(), b);
                         num = b.ReadInt32();
                         a.activityId = num;
                         break;
                     }
                 default:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ActivityExchangeActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ActivityExchangeActivity(), b);
                         b.AppendExtensionData(a);
                         break;
                     }
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ActivityExchangeActivity(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ActivityExchangeActivity(), b);
         return a;
     }
     /// <summary>
@@ -447,19 +447,19 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.FirstGetActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.FirstGetActivity(), b);
                         num = b.ReadInt32();
                         a.activityId = num;
                         break;
                     }
                 default:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.FirstGetActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.FirstGetActivity(), b);
                         b.AppendExtensionData(a);
                         break;
                     }
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.FirstGetActivity(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.FirstGetActivity(), b);
         return a;
     }
     /// <summary>
@@ -485,19 +485,19 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.WorldBossActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.WorldBossActivity(), b);
                         num = b.ReadInt32();
                         a.activityId = num;
                         break;
                     }
                 default:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.WorldBossActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.WorldBossActivity(), b);
                         b.AppendExtensionData(a);
                         break;
                     }
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.WorldBossActivity(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.WorldBossActivity(), b);
         return a;
     }
     /// <summary>
@@ -562,47 +562,47 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
                         num = b.ReadInt32();
                         a.activityId = num;
                         break;
                     }
                 case 2:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
                         num = b.ReadInt32();
                         a.firstCount = num;
                         break;
                     }
                 case 3:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
                         num = b.ReadInt32();
                         a.firstRewardSetId = num;
                         break;
                     }
                 case 4:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
                         num = b.ReadInt32();
                         a.secondCount = num;
                         break;
                     }
                 case 5:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
                         num = b.ReadInt32();
                         a.secondRewardSetId = num;
                         break;
                     }
                 default:
                     {
-                        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
                         b.AppendExtensionData(a);
                         break;
                     }
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new ClientServerCommon.ActivityConfig.ContinueActivity(), b);
         return a;
     }
     /// <summary>

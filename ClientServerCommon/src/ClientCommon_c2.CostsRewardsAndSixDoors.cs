@@ -157,7 +157,7 @@ using ProtoBuf.Meta;
                             tmpStr = reader.ReadString();
                             // The guard keeps an existing value if the reader hands back no
                             // string.
-                            if((object)tmpStr != null) obj.desc = tmpStr;
+                            if(tmpStr != null) obj.desc = tmpStr;
                             
                             continue;
                         }
@@ -170,7 +170,7 @@ using ProtoBuf.Meta;
                                 obj = newObj;
                             }
                             tmpStr = reader.ReadString();
-                            if((object)tmpStr != null) obj.title = tmpStr;
+                            if(tmpStr != null) obj.title = tmpStr;
                             
                             continue;
                         }

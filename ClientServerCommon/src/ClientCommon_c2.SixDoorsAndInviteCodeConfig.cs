@@ -201,7 +201,7 @@ using ClientServerCommon;
 			}
         	// Skipped when null. On read, its absence leaves rankRewardSet as it was.
         	global::ClientServerCommon.SixDoorsConfig.RankRewardSet _obj39 = obj.rankRewardSet;
-        	if ((object)_obj39 != null)
+        	if (_obj39 != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 SubItemToken _tok40 = ProtoWriter.StartSubItem(_obj39, dest);
@@ -287,7 +287,7 @@ using ClientServerCommon;
 						// rankRewards lists are joined.
 						global::ClientServerCommon.SixDoorsConfig.RankRewardSet _obj61 = Read(obj.rankRewardSet, source);
 						ProtoReader.EndSubItem(_tok60, source);
-						if ((object)_obj61 != null)
+						if (_obj61 != null)
 							obj.rankRewardSet = _obj61;
 						continue;
 					case 4:

@@ -320,19 +320,19 @@ public sealed partial class ClientCommon_c2 : TypeModel
             {
                 case 1:
                     // A field number may appear more than once, and the last value read wins.
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarReviveCost(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarReviveCost(), reader);
                     result.star = reader.ReadInt32();
                     break;
                 case 2:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarReviveCost(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarReviveCost(), reader);
                     result.breakCount = reader.ReadInt32();
                     break;
                 case 3:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarReviveCost(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarReviveCost(), reader);
                     result.price = reader.ReadInt32();
                     break;
                 default:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarReviveCost(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarReviveCost(), reader);
                     // Unrecognised field numbers are kept on the object instead of being dropped,
                     // so Write can emit them again.
                     reader.AppendExtensionData(result);
@@ -340,7 +340,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
             }
         }
         // An empty message still yields a new instance, never null.
-        if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarReviveCost(), reader);
+        if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarReviveCost(), reader);
         return result;
     }
     /// <summary>
@@ -354,7 +354,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
             switch (reader.FieldNumber)
             {
                 case 1:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarRuleDesc(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarRuleDesc(), reader);
                     string _x = reader.ReadString();
                     // A null read leaves the existing avatarDesc in place.
                     if (_x != null)
@@ -362,12 +362,12 @@ public sealed partial class ClientCommon_c2 : TypeModel
                         result.avatarDesc = _x;
                     } break;
                 default:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarRuleDesc(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarRuleDesc(), reader);
                     reader.AppendExtensionData(result);
                     break;
             }
         }
-        if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarRuleDesc(), reader);
+        if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MeltConfig.AvatarRuleDesc(), reader);
         return result;
     }
     /// <summary>
@@ -381,7 +381,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
             switch (reader.FieldNumber)
             {
                 case 1:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
                     string _x3 = reader.ReadString();
                     if (_x3 != null)
                     {
@@ -389,7 +389,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     }
                     break;
                 case 2:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
                     string _x4 = reader.ReadString();
                     if (_x4 != null)
                     {
@@ -397,7 +397,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     }
                     break;
                 case 3:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
                     System.Collections.Generic.List<ClientServerCommon.StoneConfig.StoneLevelFactor> list15 = result.stoneLevelFactors;
                     if (list15 == null) result.stoneLevelFactors = list15 = new System.Collections.Generic.List<ClientServerCommon.StoneConfig.StoneLevelFactor>();
                     // The loop keeps taking elements while the next header has the same field
@@ -416,7 +416,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     } while (reader.TryReadFieldHeader(num15));
                     break;
                 case 4:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
                     System.Collections.Generic.List<ClientServerCommon.StoneConfig.StoneTypeFactor> list16 = result.stoneTypeFactors;
                     if (list16 == null) result.stoneTypeFactors = list16 = new System.Collections.Generic.List<ClientServerCommon.StoneConfig.StoneTypeFactor>();
                     int num16 = reader.FieldNumber;
@@ -429,7 +429,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     } while (reader.TryReadFieldHeader(num16));
                     break;
                 case 5:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
                     System.Collections.Generic.List<string> list17 = result.stoneSystemDescs;
                     if (list17 == null) result.stoneSystemDescs = list17 = new System.Collections.Generic.List<string>();
                     int num17 = reader.FieldNumber;
@@ -439,7 +439,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     } while (reader.TryReadFieldHeader(num17));
                     break;
                 case 6:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
                     System.Collections.Generic.List<ClientServerCommon.StoneConfig.Stone> list18 = result.stones;
                     if (list18 == null) result.stones = list18 = new System.Collections.Generic.List<ClientServerCommon.StoneConfig.Stone>();
                     int num18 = reader.FieldNumber;
@@ -452,12 +452,12 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     } while (reader.TryReadFieldHeader(num18));
                     break;
                 default:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
                     reader.AppendExtensionData(result);
                     break;
             }
         }
-        if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
+        if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig(), reader);
         return result;
     }
     /// <summary>
@@ -471,20 +471,20 @@ public sealed partial class ClientCommon_c2 : TypeModel
             switch (reader.FieldNumber)
             {
                 case 1:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneLevelFactor(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneLevelFactor(), reader);
                     result.level = reader.ReadInt32();
                     break;
                 case 2:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneLevelFactor(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneLevelFactor(), reader);
                     result.levelFactor = reader.ReadSingle();
                     break;
                 default:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneLevelFactor(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneLevelFactor(), reader);
                     reader.AppendExtensionData(result);
                     break;
             }
         }
-        if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneLevelFactor(), reader);
+        if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneLevelFactor(), reader);
         return result;
     }
     /// <summary>
@@ -498,15 +498,15 @@ public sealed partial class ClientCommon_c2 : TypeModel
             switch (reader.FieldNumber)
             {
                 case 1:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneTypeFactor(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneTypeFactor(), reader);
                     result.type = reader.ReadInt32();
                     break;
                 case 2:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneTypeFactor(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneTypeFactor(), reader);
                     result.typeFactor = reader.ReadSingle();
                     break;
                 case 3:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneTypeFactor(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneTypeFactor(), reader);
                     string _x30 = reader.ReadString();
                     if (_x30 != null)
                     {
@@ -514,16 +514,16 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     }
                     break;
                 case 4:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneTypeFactor(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneTypeFactor(), reader);
                     result.displayType = reader.ReadInt32();
                     break;
                 default:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneTypeFactor(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneTypeFactor(), reader);
                     reader.AppendExtensionData(result);
                     break;
             }
         }
-        if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneTypeFactor(), reader);
+        if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.StoneTypeFactor(), reader);
         return result;
     }
     /// <summary>
@@ -537,23 +537,23 @@ public sealed partial class ClientCommon_c2 : TypeModel
             switch (reader.FieldNumber)
             {
                 case 1:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
                     result.id = reader.ReadInt32();
                     break;
                 case 2:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
                     result.level = reader.ReadInt32();
                     break;
                 case 3:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
                     result.type = reader.ReadInt32();
                     break;
                 case 4:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
                     result.score = reader.ReadSingle();
                     break;
                 case 5:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
                     // The existing modifierSet is passed in so nested fields merge into it.
                     // result.modifierSet is replaced only when the nested read returns non-null.
                     ClientServerCommon.PropertyModifierSet value50 = result.modifierSet;
@@ -567,12 +567,12 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     }
                     break;
                 default:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
                     reader.AppendExtensionData(result);
                     break;
             }
         }
-        if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
+        if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.StoneConfig.Stone(), reader);
         return result;
     }
     /// <summary>
@@ -586,7 +586,7 @@ public sealed partial class ClientCommon_c2 : TypeModel
             switch (reader.FieldNumber)
             {
                 case 1:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MysteryShopConfig(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MysteryShopConfig(), reader);
                     System.Collections.Generic.List<ClientServerCommon.MysteryShopConfig.ShopConfig> list53 = result.shopConfigs;
                     if (list53 == null) result.shopConfigs = list53 = new System.Collections.Generic.List<ClientServerCommon.MysteryShopConfig.ShopConfig>();
                     int num53 = reader.FieldNumber;
@@ -599,12 +599,12 @@ public sealed partial class ClientCommon_c2 : TypeModel
                     } while (reader.TryReadFieldHeader(num53));
                     break;
                 default:
-                    if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MysteryShopConfig(), reader);
+                    if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MysteryShopConfig(), reader);
                     reader.AppendExtensionData(result);
                     break;
             }
         }
-        if ((object)result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MysteryShopConfig(), reader);
+        if (result == null) ProtoReader.NoteObject(result = new ClientServerCommon.MysteryShopConfig(), reader);
         return result;
     }
 }

@@ -213,7 +213,7 @@ using System.Collections.Generic;
             TutorialConfig.Action __from_obj1 = obj.action;
             // A null action writes nothing, and Read then leaves action as the new instance holds
             // it.
-            if ((object)__from_obj1 != null)
+            if (__from_obj1 != null)
             {
                 ProtoWriter.WriteFieldHeader(2,WireType.String, dest);
                 // StartSubItem and EndSubItem wrap the nested message in a length prefix, which is
