@@ -4,7 +4,7 @@ using WeldaNix.ClientHelper;
 using Xunit;
 using C = WeldaNix.ClientClass;
 
-// Activities, chat, email, friends, equipment and the other small features (issue 7), through ClientHelper against
+// Activities, chat, email, friends, equipment and the other small features, through ClientHelper against
 // LoopbackServer (see GameConnection); pushes arrive with no request.
 public class FeatureTests
 {
