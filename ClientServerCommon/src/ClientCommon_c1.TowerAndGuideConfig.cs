@@ -26,11 +26,11 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                                 // exist first because the unknown bytes are stored on it.
                                 if ((obj == null))
                                 {
-                                    ClientServerCommon.TowerConfig.NpcInfo _0 = new ClientServerCommon.TowerConfig.NpcInfo();
+                                    ClientServerCommon.TowerConfig.NpcInfo created = new ClientServerCommon.TowerConfig.NpcInfo();
                                     // NoteObject registers the new instance with the reader as
                                     // soon as it exists, before any field is filled in.
-                                    ProtoBuf.ProtoReader.NoteObject(_0, source);
-                                    obj = _0;
+                                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                                    obj = created;
                                 }
                                 source.AppendExtensionData(obj);
                             }
@@ -38,9 +38,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                             {
                                 if ((obj == null))
                                 {
-                                    ClientServerCommon.TowerConfig.NpcInfo _1 = new ClientServerCommon.TowerConfig.NpcInfo();
-                                    ProtoBuf.ProtoReader.NoteObject(_1, source);
-                                    obj = _1;
+                                    ClientServerCommon.TowerConfig.NpcInfo created = new ClientServerCommon.TowerConfig.NpcInfo();
+                                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                                    obj = created;
                                 }
                                 obj.battleColumn = source.ReadInt32();
                             }
@@ -49,9 +49,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         {
                             if ((obj == null))
                             {
-                                ClientServerCommon.TowerConfig.NpcInfo _2 = new ClientServerCommon.TowerConfig.NpcInfo();
-                                ProtoBuf.ProtoReader.NoteObject(_2, source);
-                                obj = _2;
+                                ClientServerCommon.TowerConfig.NpcInfo created = new ClientServerCommon.TowerConfig.NpcInfo();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                obj = created;
                             }
                             // battleRow is read as a plain int32 varint, so negative values are
                             // accepted.
@@ -62,9 +62,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                     {
                         if ((obj == null))
                         {
-                            ClientServerCommon.TowerConfig.NpcInfo _3 = new ClientServerCommon.TowerConfig.NpcInfo();
-                            ProtoBuf.ProtoReader.NoteObject(_3, source);
-                            obj = _3;
+                            ClientServerCommon.TowerConfig.NpcInfo created = new ClientServerCommon.TowerConfig.NpcInfo();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         // scale is the only floating-point field in NpcInfo.
                         obj.scale = source.ReadDouble();
@@ -74,9 +74,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 {
                     if ((obj == null))
                     {
-                        ClientServerCommon.TowerConfig.NpcInfo _4 = new ClientServerCommon.TowerConfig.NpcInfo();
-                        ProtoBuf.ProtoReader.NoteObject(_4, source);
-                        obj = _4;
+                        ClientServerCommon.TowerConfig.NpcInfo created = new ClientServerCommon.TowerConfig.NpcInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     obj.type = source.ReadInt32();
                 }
@@ -85,9 +85,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
             {
                 if ((obj == null))
                 {
-                    ClientServerCommon.TowerConfig.NpcInfo _5 = new ClientServerCommon.TowerConfig.NpcInfo();
-                    ProtoBuf.ProtoReader.NoteObject(_5, source);
-                    obj = _5;
+                    ClientServerCommon.TowerConfig.NpcInfo created = new ClientServerCommon.TowerConfig.NpcInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 obj.npcId = source.ReadInt32();
             }
@@ -96,9 +96,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         // returns a fresh instance, so Read never returns null.
         if ((obj == null))
         {
-            ClientServerCommon.TowerConfig.NpcInfo _6 = new ClientServerCommon.TowerConfig.NpcInfo();
-            ProtoBuf.ProtoReader.NoteObject(_6, source);
-            obj = _6;
+            ClientServerCommon.TowerConfig.NpcInfo created = new ClientServerCommon.TowerConfig.NpcInfo();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -115,34 +115,34 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.TowerConfig.Challenge), obj.GetType());
         }
-        int _0 = obj.layers;
+        int layers = obj.layers;
         // A zero is left out of the stream. On reading, the absent field leaves whatever value the
         // instance already holds, so a zero comes back only if that value is zero.
-        if ((_0 != 0))
+        if ((layers != 0))
         {
             // For example, the header for field 1 as a varint is the single byte 0x08. Then layers
             // = 300 follows as 0xAC 0x02, while a negative value takes ten bytes.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(_0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(layers, dest);
         }
-        int _1 = obj.scoreReward;
-        if ((_1 != 0))
+        int scoreReward = obj.scoreReward;
+        if ((scoreReward != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(_1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(scoreReward, dest);
         }
-        bool _2 = obj.isConsequent;
+        bool isConsequent = obj.isConsequent;
         // Only true is written, and false is carried by absence.
-        if (_2)
+        if (isConsequent)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(_2, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(isConsequent, dest);
         }
-        int _3 = obj.consequentLimit;
-        if ((_3 != 0))
+        int consequentLimit = obj.consequentLimit;
+        if ((consequentLimit != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(_3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(consequentLimit, dest);
         }
         // Unknown fields that Read stored on the object are written after the known ones, so a
         // field this client does not know survives a read-then-write pass.
@@ -167,9 +167,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         {
                             if ((obj == null))
                             {
-                                ClientServerCommon.TowerConfig.Challenge _0 = new ClientServerCommon.TowerConfig.Challenge();
-                                ProtoBuf.ProtoReader.NoteObject(_0, source);
-                                obj = _0;
+                                ClientServerCommon.TowerConfig.Challenge created = new ClientServerCommon.TowerConfig.Challenge();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                obj = created;
                             }
                             source.AppendExtensionData(obj);
                         }
@@ -177,9 +177,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         {
                             if ((obj == null))
                             {
-                                ClientServerCommon.TowerConfig.Challenge _1 = new ClientServerCommon.TowerConfig.Challenge();
-                                ProtoBuf.ProtoReader.NoteObject(_1, source);
-                                obj = _1;
+                                ClientServerCommon.TowerConfig.Challenge created = new ClientServerCommon.TowerConfig.Challenge();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                obj = created;
                             }
                             obj.consequentLimit = source.ReadInt32();
                         }
@@ -188,9 +188,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                     {
                         if ((obj == null))
                         {
-                            ClientServerCommon.TowerConfig.Challenge _2 = new ClientServerCommon.TowerConfig.Challenge();
-                            ProtoBuf.ProtoReader.NoteObject(_2, source);
-                            obj = _2;
+                            ClientServerCommon.TowerConfig.Challenge created = new ClientServerCommon.TowerConfig.Challenge();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         obj.isConsequent = source.ReadBoolean();
                     }
@@ -199,9 +199,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 {
                     if ((obj == null))
                     {
-                        ClientServerCommon.TowerConfig.Challenge _3 = new ClientServerCommon.TowerConfig.Challenge();
-                        ProtoBuf.ProtoReader.NoteObject(_3, source);
-                        obj = _3;
+                        ClientServerCommon.TowerConfig.Challenge created = new ClientServerCommon.TowerConfig.Challenge();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     obj.scoreReward = source.ReadInt32();
                 }
@@ -210,18 +210,18 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
             {
                 if ((obj == null))
                 {
-                    ClientServerCommon.TowerConfig.Challenge _4 = new ClientServerCommon.TowerConfig.Challenge();
-                    ProtoBuf.ProtoReader.NoteObject(_4, source);
-                    obj = _4;
+                    ClientServerCommon.TowerConfig.Challenge created = new ClientServerCommon.TowerConfig.Challenge();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 obj.layers = source.ReadInt32();
             }
         }
         if ((obj == null))
         {
-            ClientServerCommon.TowerConfig.Challenge _5 = new ClientServerCommon.TowerConfig.Challenge();
-            ProtoBuf.ProtoReader.NoteObject(_5, source);
-            obj = _5;
+            ClientServerCommon.TowerConfig.Challenge created = new ClientServerCommon.TowerConfig.Challenge();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -234,37 +234,37 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.TowerConfig.RankReward), obj.GetType());
         }
-        int _0 = obj.from;
-        if ((_0 != 0))
+        int from = obj.from;
+        if ((from != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(_0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(from, dest);
         }
         // Each reward is its own length-delimited record under field 2, so the header byte is
         // 0x12. A null list and an empty list both write nothing, and the reader cannot tell them
         // apart.
-        System.Collections.Generic.List<ClientServerCommon.Reward> _1 = obj.rewards;
-        if ((_1 != null))
+        System.Collections.Generic.List<ClientServerCommon.Reward> rewards = obj.rewards;
+        if ((rewards != null))
         {
             // The List enumerator throws InvalidOperationException if the list is changed during
             // the write. The finally disposes it even when a nested write throws.
-            System.Collections.Generic.List<ClientServerCommon.Reward>.Enumerator _2 = _1.GetEnumerator();
+            System.Collections.Generic.List<ClientServerCommon.Reward>.Enumerator enumerator = rewards.GetEnumerator();
             try
             {
-                while (_2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    ClientServerCommon.Reward _3 = _2.Current;
+                    ClientServerCommon.Reward item = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                     // StartSubItem reserves the length prefix and EndSubItem fills it in. Each
                     // Start must be closed by an End with its own token, innermost first.
-                    ProtoBuf.SubItemToken _4 = ProtoBuf.ProtoWriter.StartSubItem(_3, dest);
-                    ClientCommon_c1.Write(_3, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(_4, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    ClientCommon_c1.Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                _2.Dispose();
+                enumerator.Dispose();
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -283,9 +283,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 {
                     if ((obj == null))
                     {
-                        ClientServerCommon.TowerConfig.RankReward _0 = new ClientServerCommon.TowerConfig.RankReward();
-                        ProtoBuf.ProtoReader.NoteObject(_0, source);
-                        obj = _0;
+                        ClientServerCommon.TowerConfig.RankReward created = new ClientServerCommon.TowerConfig.RankReward();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                 }
@@ -293,51 +293,51 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 {
                     if ((obj == null))
                     {
-                        ClientServerCommon.TowerConfig.RankReward _1 = new ClientServerCommon.TowerConfig.RankReward();
-                        ProtoBuf.ProtoReader.NoteObject(_1, source);
-                        obj = _1;
+                        ClientServerCommon.TowerConfig.RankReward created = new ClientServerCommon.TowerConfig.RankReward();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    System.Collections.Generic.List<ClientServerCommon.Reward> _2 = obj.rewards;
-                    if ((_2 == null))
+                    System.Collections.Generic.List<ClientServerCommon.Reward> rewards = obj.rewards;
+                    if ((rewards == null))
                     {
-                        obj.rewards = _2 = new System.Collections.Generic.List<ClientServerCommon.Reward>();
+                        obj.rewards = rewards = new System.Collections.Generic.List<ClientServerCommon.Reward>();
                     }
-                    ProtoBuf.ProtoReader _3 = source;
+                    ProtoBuf.ProtoReader reader = source;
                     // The current field number is captured so the loop continues only while the
                     // next header repeats this same number. A later, non-adjacent field-2 run
                     // enters this branch again.
-                    int _4 = _3.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<ClientServerCommon.Reward> _5 = _2;
+                        System.Collections.Generic.List<ClientServerCommon.Reward> list = rewards;
                         // StartSubItem limits the nested read to this record's length prefix, and
                         // EndSubItem moves the reader past it.
-                        ProtoBuf.SubItemToken _6 = ProtoBuf.ProtoReader.StartSubItem(_3);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Null is passed so each element is read into a new instance instead of
                         // merging into a previous one.
-                        ClientServerCommon.Reward _7 = ClientCommon_c1.Read((ClientServerCommon.Reward)null, _3);
-                        ProtoBuf.ProtoReader.EndSubItem(_6, _3);
-                        _5.Add(_7);
+                        ClientServerCommon.Reward item = ClientCommon_c1.Read((ClientServerCommon.Reward)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        list.Add(item);
                     }
-                    while ((_3.TryReadFieldHeader(_4) != false));
+                    while ((reader.TryReadFieldHeader(fieldNumber) != false));
                 }
             }
             else
             {
                 if ((obj == null))
                 {
-                    ClientServerCommon.TowerConfig.RankReward _8 = new ClientServerCommon.TowerConfig.RankReward();
-                    ProtoBuf.ProtoReader.NoteObject(_8, source);
-                    obj = _8;
+                    ClientServerCommon.TowerConfig.RankReward created = new ClientServerCommon.TowerConfig.RankReward();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 obj.from = source.ReadInt32();
             }
         }
         if ((obj == null))
         {
-            ClientServerCommon.TowerConfig.RankReward _9 = new ClientServerCommon.TowerConfig.RankReward();
-            ProtoBuf.ProtoReader.NoteObject(_9, source);
-            obj = _9;
+            ClientServerCommon.TowerConfig.RankReward created = new ClientServerCommon.TowerConfig.RankReward();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -350,17 +350,17 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.TowerConfig.RankShowRule), obj.GetType());
         }
-        int _0 = obj.from;
-        if ((_0 != 0))
+        int from = obj.from;
+        if ((from != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(_0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(from, dest);
         }
-        int _1 = obj.step;
-        if ((_1 != 0))
+        int step = obj.step;
+        if ((step != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(_1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(step, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -378,9 +378,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 {
                     if ((obj == null))
                     {
-                        ClientServerCommon.TowerConfig.RankShowRule _0 = new ClientServerCommon.TowerConfig.RankShowRule();
-                        ProtoBuf.ProtoReader.NoteObject(_0, source);
-                        obj = _0;
+                        ClientServerCommon.TowerConfig.RankShowRule created = new ClientServerCommon.TowerConfig.RankShowRule();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                 }
@@ -388,9 +388,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 {
                     if ((obj == null))
                     {
-                        ClientServerCommon.TowerConfig.RankShowRule _1 = new ClientServerCommon.TowerConfig.RankShowRule();
-                        ProtoBuf.ProtoReader.NoteObject(_1, source);
-                        obj = _1;
+                        ClientServerCommon.TowerConfig.RankShowRule created = new ClientServerCommon.TowerConfig.RankShowRule();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     obj.step = source.ReadInt32();
                 }
@@ -399,18 +399,18 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
             {
                 if ((obj == null))
                 {
-                    ClientServerCommon.TowerConfig.RankShowRule _2 = new ClientServerCommon.TowerConfig.RankShowRule();
-                    ProtoBuf.ProtoReader.NoteObject(_2, source);
-                    obj = _2;
+                    ClientServerCommon.TowerConfig.RankShowRule created = new ClientServerCommon.TowerConfig.RankShowRule();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 obj.from = source.ReadInt32();
             }
         }
         if ((obj == null))
         {
-            ClientServerCommon.TowerConfig.RankShowRule _3 = new ClientServerCommon.TowerConfig.RankShowRule();
-            ProtoBuf.ProtoReader.NoteObject(_3, source);
-            obj = _3;
+            ClientServerCommon.TowerConfig.RankShowRule created = new ClientServerCommon.TowerConfig.RankShowRule();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -424,21 +424,21 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.AccumulatePurchaseActivityConfig), obj.GetType());
         }
-        ClientServerCommon.ActivityConfig.AccumulateActivity _0 = obj.purchaseActivity;
-        if ((_0 != null))
+        ClientServerCommon.ActivityConfig.AccumulateActivity purchaseActivity = obj.purchaseActivity;
+        if ((purchaseActivity != null))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken _1 = ProtoBuf.ProtoWriter.StartSubItem(_0, dest);
-            ClientCommon_c1.Write(_0, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(_1, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(purchaseActivity, dest);
+            ClientCommon_c1.Write(purchaseActivity, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ClientServerCommon.ActivityConfig.Activity _2 = obj.activity;
-        if ((_2 != null))
+        ClientServerCommon.ActivityConfig.Activity activity = obj.activity;
+        if ((activity != null))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken _3 = ProtoBuf.ProtoWriter.StartSubItem(_2, dest);
-            ClientCommon_c1.Write(_2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(_3, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(activity, dest);
+            ClientCommon_c1.Write(activity, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -457,9 +457,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 {
                     if ((obj == null))
                     {
-                        ClientServerCommon.AccumulatePurchaseActivityConfig _0 = new ClientServerCommon.AccumulatePurchaseActivityConfig();
-                        ProtoBuf.ProtoReader.NoteObject(_0, source);
-                        obj = _0;
+                        ClientServerCommon.AccumulatePurchaseActivityConfig created = new ClientServerCommon.AccumulatePurchaseActivityConfig();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                 }
@@ -467,23 +467,23 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 {
                     if ((obj == null))
                     {
-                        ClientServerCommon.AccumulatePurchaseActivityConfig _1 = new ClientServerCommon.AccumulatePurchaseActivityConfig();
-                        ProtoBuf.ProtoReader.NoteObject(_1, source);
-                        obj = _1;
+                        ClientServerCommon.AccumulatePurchaseActivityConfig created = new ClientServerCommon.AccumulatePurchaseActivityConfig();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    ClientServerCommon.ActivityConfig.Activity _2 = obj.activity;
+                    ClientServerCommon.ActivityConfig.Activity activity = obj.activity;
                     // The current activity is passed in, so a repeated field 2 merges into the
                     // same instance, following protobuf's rule that a repeated sub-message field
                     // merges.
-                    ProtoBuf.SubItemToken _3 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    ClientServerCommon.ActivityConfig.Activity _4 = ClientCommon_c1.Read(_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(_3, source);
-                    ClientServerCommon.ActivityConfig.Activity _5 = _4;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ClientServerCommon.ActivityConfig.Activity merged = ClientCommon_c1.Read(activity, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    ClientServerCommon.ActivityConfig.Activity value = merged;
                     // Assignment happens only when a value comes back, so an existing activity is
                     // never replaced with null.
-                    if ((_5 != null))
+                    if ((value != null))
                     {
-                        obj.activity = _5;
+                        obj.activity = value;
                     }
                 }
             }
@@ -491,29 +491,29 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
             {
                 if ((obj == null))
                 {
-                    ClientServerCommon.AccumulatePurchaseActivityConfig _6 = new ClientServerCommon.AccumulatePurchaseActivityConfig();
-                    ProtoBuf.ProtoReader.NoteObject(_6, source);
-                    obj = _6;
+                    ClientServerCommon.AccumulatePurchaseActivityConfig created = new ClientServerCommon.AccumulatePurchaseActivityConfig();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
-                ClientServerCommon.ActivityConfig.AccumulateActivity _7 = obj.purchaseActivity;
-                ProtoBuf.SubItemToken _8 = ProtoBuf.ProtoReader.StartSubItem(source);
+                ClientServerCommon.ActivityConfig.AccumulateActivity purchaseActivity = obj.purchaseActivity;
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                 // The existing purchaseActivity is merged into in the same way as activity under
                 // field 2.
-                ClientServerCommon.ActivityConfig.AccumulateActivity _9 = ClientCommon_c1.Read(_7, source);
-                ProtoBuf.ProtoReader.EndSubItem(_8, source);
-                ClientServerCommon.ActivityConfig.AccumulateActivity _10 = _9;
+                ClientServerCommon.ActivityConfig.AccumulateActivity merged = ClientCommon_c1.Read(purchaseActivity, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                ClientServerCommon.ActivityConfig.AccumulateActivity value = merged;
                 // This keeps the current purchaseActivity if the nested read yields null.
-                if ((_10 != null))
+                if ((value != null))
                 {
-                    obj.purchaseActivity = _10;
+                    obj.purchaseActivity = value;
                 }
             }
         }
         if ((obj == null))
         {
-            ClientServerCommon.AccumulatePurchaseActivityConfig _11 = new ClientServerCommon.AccumulatePurchaseActivityConfig();
-            ProtoBuf.ProtoReader.NoteObject(_11, source);
-            obj = _11;
+            ClientServerCommon.AccumulatePurchaseActivityConfig created = new ClientServerCommon.AccumulatePurchaseActivityConfig();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -530,44 +530,44 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         }
         // Elements are written in list order, and the reader appends in stream order, so order is
         // preserved.
-        System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> _0 = obj.mainTypes;
-        if ((_0 != null))
+        System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> mainTypes = obj.mainTypes;
+        if ((mainTypes != null))
         {
-            System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType>.Enumerator _1 = _0.GetEnumerator();
+            System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType>.Enumerator enumerator = mainTypes.GetEnumerator();
             try
             {
-                while (_1.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    ClientServerCommon.GuideConfig.MainType _2 = _1.Current;
+                    ClientServerCommon.GuideConfig.MainType item = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken _3 = ProtoBuf.ProtoWriter.StartSubItem(_2, dest);
-                    ClientCommon_c1.Write(_2, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(_3, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    ClientCommon_c1.Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                _1.Dispose();
+                enumerator.Dispose();
             }
         }
-        System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> _4 = obj.freshmanAdvises;
-        if ((_4 != null))
+        System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> freshmanAdvises = obj.freshmanAdvises;
+        if ((freshmanAdvises != null))
         {
-            System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType>.Enumerator _5 = _4.GetEnumerator();
+            System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType>.Enumerator enumerator = freshmanAdvises.GetEnumerator();
             try
             {
-                while (_5.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    ClientServerCommon.GuideConfig.MainType _6 = _5.Current;
+                    ClientServerCommon.GuideConfig.MainType item = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken _7 = ProtoBuf.ProtoWriter.StartSubItem(_6, dest);
-                    ClientCommon_c1.Write(_6, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(_7, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    ClientCommon_c1.Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                _5.Dispose();
+                enumerator.Dispose();
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -586,9 +586,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 {
                     if ((obj == null))
                     {
-                        ClientServerCommon.GuideConfig _0 = new ClientServerCommon.GuideConfig();
-                        ProtoBuf.ProtoReader.NoteObject(_0, source);
-                        obj = _0;
+                        ClientServerCommon.GuideConfig created = new ClientServerCommon.GuideConfig();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                 }
@@ -596,64 +596,64 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 {
                     if ((obj == null))
                     {
-                        ClientServerCommon.GuideConfig _1 = new ClientServerCommon.GuideConfig();
-                        ProtoBuf.ProtoReader.NoteObject(_1, source);
-                        obj = _1;
+                        ClientServerCommon.GuideConfig created = new ClientServerCommon.GuideConfig();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> _2 = obj.freshmanAdvises;
-                    if ((_2 == null))
+                    System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> freshmanAdvises = obj.freshmanAdvises;
+                    if ((freshmanAdvises == null))
                     {
-                        obj.freshmanAdvises = _2 = new System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType>();
+                        obj.freshmanAdvises = freshmanAdvises = new System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType>();
                     }
-                    ProtoBuf.ProtoReader _3 = source;
+                    ProtoBuf.ProtoReader reader = source;
                     // Only a run of consecutive field-2 headers is consumed here. Any other header
                     // returns to the outer loop.
-                    int _4 = _3.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> _5 = _2;
-                        ProtoBuf.SubItemToken _6 = ProtoBuf.ProtoReader.StartSubItem(_3);
+                        System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> list = freshmanAdvises;
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Each advice starts from a new MainType, so entries never share an
                         // instance.
-                        ClientServerCommon.GuideConfig.MainType _7 = ClientCommon_c1.Read((ClientServerCommon.GuideConfig.MainType)null, _3);
-                        ProtoBuf.ProtoReader.EndSubItem(_6, _3);
-                        _5.Add(_7);
+                        ClientServerCommon.GuideConfig.MainType item = ClientCommon_c1.Read((ClientServerCommon.GuideConfig.MainType)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        list.Add(item);
                     }
-                    while ((_3.TryReadFieldHeader(_4) != false));
+                    while ((reader.TryReadFieldHeader(fieldNumber) != false));
                 }
             }
             else
             {
                 if ((obj == null))
                 {
-                    ClientServerCommon.GuideConfig _8 = new ClientServerCommon.GuideConfig();
-                    ProtoBuf.ProtoReader.NoteObject(_8, source);
-                    obj = _8;
+                    ClientServerCommon.GuideConfig created = new ClientServerCommon.GuideConfig();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
-                System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> _9 = obj.mainTypes;
-                if ((_9 == null))
+                System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> mainTypes = obj.mainTypes;
+                if ((mainTypes == null))
                 {
-                    obj.mainTypes = _9 = new System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType>();
+                    obj.mainTypes = mainTypes = new System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType>();
                 }
-                ProtoBuf.ProtoReader _10 = source;
+                ProtoBuf.ProtoReader reader = source;
                 // Only a run of consecutive field-1 headers is consumed here.
-                int _11 = _10.FieldNumber;
+                int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> _12 = _9;
-                    ProtoBuf.SubItemToken _13 = ProtoBuf.ProtoReader.StartSubItem(_10);
-                    ClientServerCommon.GuideConfig.MainType _14 = ClientCommon_c1.Read((ClientServerCommon.GuideConfig.MainType)null, _10);
-                    ProtoBuf.ProtoReader.EndSubItem(_13, _10);
-                    _12.Add(_14);
+                    System.Collections.Generic.List<ClientServerCommon.GuideConfig.MainType> list = mainTypes;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    ClientServerCommon.GuideConfig.MainType item = ClientCommon_c1.Read((ClientServerCommon.GuideConfig.MainType)null, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    list.Add(item);
                 }
-                while ((_10.TryReadFieldHeader(_11) != false));
+                while ((reader.TryReadFieldHeader(fieldNumber) != false));
             }
         }
         if ((obj == null))
         {
-            ClientServerCommon.GuideConfig _15 = new ClientServerCommon.GuideConfig();
-            ProtoBuf.ProtoReader.NoteObject(_15, source);
-            obj = _15;
+            ClientServerCommon.GuideConfig created = new ClientServerCommon.GuideConfig();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -666,38 +666,38 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.GuideConfig.SubType), obj.GetType());
         }
-        int _0 = obj.id;
-        if ((_0 != 0))
+        int id = obj.id;
+        if ((id != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(_0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
-        string _1 = obj.name;
-        if ((_1 != null))
+        string name = obj.name;
+        if ((name != null))
         {
             // Both null and "" are skipped, so after a round trip either one becomes whatever
             // value a fresh instance holds.
-            if ((_1 != ""))
+            if ((name != ""))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(_1, dest);
+                ProtoBuf.ProtoWriter.WriteString(name, dest);
             }
         }
-        string _2 = obj.desc;
-        if ((_2 != null))
+        string desc = obj.desc;
+        if ((desc != null))
         {
             // The same rule applies here: a null or empty desc is not written.
-            if ((_2 != ""))
+            if ((desc != ""))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(_2, dest);
+                ProtoBuf.ProtoWriter.WriteString(desc, dest);
             }
         }
-        int _3 = obj.gotoUI;
-        if ((_3 != 0))
+        int gotoUI = obj.gotoUI;
+        if ((gotoUI != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(_3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(gotoUI, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -719,9 +719,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         {
                             if ((obj == null))
                             {
-                                ClientServerCommon.GuideConfig.SubType _0 = new ClientServerCommon.GuideConfig.SubType();
-                                ProtoBuf.ProtoReader.NoteObject(_0, source);
-                                obj = _0;
+                                ClientServerCommon.GuideConfig.SubType created = new ClientServerCommon.GuideConfig.SubType();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                obj = created;
                             }
                             source.AppendExtensionData(obj);
                         }
@@ -729,9 +729,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         {
                             if ((obj == null))
                             {
-                                ClientServerCommon.GuideConfig.SubType _1 = new ClientServerCommon.GuideConfig.SubType();
-                                ProtoBuf.ProtoReader.NoteObject(_1, source);
-                                obj = _1;
+                                ClientServerCommon.GuideConfig.SubType created = new ClientServerCommon.GuideConfig.SubType();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                obj = created;
                             }
                             obj.gotoUI = source.ReadInt32();
                         }
@@ -740,15 +740,15 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                     {
                         if ((obj == null))
                         {
-                            ClientServerCommon.GuideConfig.SubType _2 = new ClientServerCommon.GuideConfig.SubType();
-                            ProtoBuf.ProtoReader.NoteObject(_2, source);
-                            obj = _2;
+                            ClientServerCommon.GuideConfig.SubType created = new ClientServerCommon.GuideConfig.SubType();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        string _3 = source.ReadString();
+                        string value = source.ReadString();
                         // The null check keeps the existing desc rather than clearing it.
-                        if ((_3 != null))
+                        if ((value != null))
                         {
-                            obj.desc = _3;
+                            obj.desc = value;
                         }
                     }
                 }
@@ -756,14 +756,14 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 {
                     if ((obj == null))
                     {
-                        ClientServerCommon.GuideConfig.SubType _4 = new ClientServerCommon.GuideConfig.SubType();
-                        ProtoBuf.ProtoReader.NoteObject(_4, source);
-                        obj = _4;
+                        ClientServerCommon.GuideConfig.SubType created = new ClientServerCommon.GuideConfig.SubType();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    string _5 = source.ReadString();
-                    if ((_5 != null))
+                    string value = source.ReadString();
+                    if ((value != null))
                     {
-                        obj.name = _5;
+                        obj.name = value;
                     }
                 }
             }
@@ -771,18 +771,18 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
             {
                 if ((obj == null))
                 {
-                    ClientServerCommon.GuideConfig.SubType _6 = new ClientServerCommon.GuideConfig.SubType();
-                    ProtoBuf.ProtoReader.NoteObject(_6, source);
-                    obj = _6;
+                    ClientServerCommon.GuideConfig.SubType created = new ClientServerCommon.GuideConfig.SubType();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 obj.id = source.ReadInt32();
             }
         }
         if ((obj == null))
         {
-            ClientServerCommon.GuideConfig.SubType _7 = new ClientServerCommon.GuideConfig.SubType();
-            ProtoBuf.ProtoReader.NoteObject(_7, source);
-            obj = _7;
+            ClientServerCommon.GuideConfig.SubType created = new ClientServerCommon.GuideConfig.SubType();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -796,59 +796,59 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.GuideConfig.MainType), obj.GetType());
         }
-        int _0 = obj.id;
-        if ((_0 != 0))
+        int id = obj.id;
+        if ((id != 0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(_0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
-        string _1 = obj.name;
-        if ((_1 != null))
+        string name = obj.name;
+        if ((name != null))
         {
-            if ((_1 != ""))
+            if ((name != ""))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(_1, dest);
+                ProtoBuf.ProtoWriter.WriteString(name, dest);
             }
         }
-        bool _2 = obj.showInGuide;
+        bool showInGuide = obj.showInGuide;
         // A false showInGuide is not written, so reading back gives the value the instance already
         // holds.
-        if (_2)
+        if (showInGuide)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(_2, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(showInGuide, dest);
         }
-        System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType> _3 = obj.subTypes;
-        if ((_3 != null))
+        System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType> subTypes = obj.subTypes;
+        if ((subTypes != null))
         {
             // Each SubType becomes its own field-4 record, so three entries produce three
             // 0x22-headed records.
-            System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType>.Enumerator _4 = _3.GetEnumerator();
+            System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType>.Enumerator enumerator = subTypes.GetEnumerator();
             try
             {
-                while (_4.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    ClientServerCommon.GuideConfig.SubType _5 = _4.Current;
+                    ClientServerCommon.GuideConfig.SubType item = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken _6 = ProtoBuf.ProtoWriter.StartSubItem(_5, dest);
-                    ClientCommon_c1.Write(_5, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(_6, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    ClientCommon_c1.Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
             {
-                _4.Dispose();
+                enumerator.Dispose();
             }
         }
-        string _7 = obj.icon;
-        if ((_7 != null))
+        string icon = obj.icon;
+        if ((icon != null))
         {
             // A null or empty icon is not written.
-            if ((_7 != ""))
+            if ((icon != ""))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(_7, dest);
+                ProtoBuf.ProtoWriter.WriteString(icon, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -874,9 +874,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                             {
                                 if ((obj == null))
                                 {
-                                    ClientServerCommon.GuideConfig.MainType _0 = new ClientServerCommon.GuideConfig.MainType();
-                                    ProtoBuf.ProtoReader.NoteObject(_0, source);
-                                    obj = _0;
+                                    ClientServerCommon.GuideConfig.MainType created = new ClientServerCommon.GuideConfig.MainType();
+                                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                                    obj = created;
                                 }
                                 source.AppendExtensionData(obj);
                             }
@@ -884,14 +884,14 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                             {
                                 if ((obj == null))
                                 {
-                                    ClientServerCommon.GuideConfig.MainType _1 = new ClientServerCommon.GuideConfig.MainType();
-                                    ProtoBuf.ProtoReader.NoteObject(_1, source);
-                                    obj = _1;
+                                    ClientServerCommon.GuideConfig.MainType created = new ClientServerCommon.GuideConfig.MainType();
+                                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                                    obj = created;
                                 }
-                                string _2 = source.ReadString();
-                                if ((_2 != null))
+                                string value = source.ReadString();
+                                if ((value != null))
                                 {
-                                    obj.icon = _2;
+                                    obj.icon = value;
                                 }
                             }
                         }
@@ -899,37 +899,37 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         {
                             if ((obj == null))
                             {
-                                ClientServerCommon.GuideConfig.MainType _3 = new ClientServerCommon.GuideConfig.MainType();
-                                ProtoBuf.ProtoReader.NoteObject(_3, source);
-                                obj = _3;
+                                ClientServerCommon.GuideConfig.MainType created = new ClientServerCommon.GuideConfig.MainType();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                obj = created;
                             }
-                            System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType> _4 = obj.subTypes;
-                            if ((_4 == null))
+                            System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType> subTypes = obj.subTypes;
+                            if ((subTypes == null))
                             {
-                                obj.subTypes = _4 = new System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType>();
+                                obj.subTypes = subTypes = new System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType>();
                             }
-                            ProtoBuf.ProtoReader _5 = source;
+                            ProtoBuf.ProtoReader reader = source;
                             // The loop continues only while the next header is field 4 again.
-                            int _6 = _5.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType> _7 = _4;
-                                ProtoBuf.SubItemToken _8 = ProtoBuf.ProtoReader.StartSubItem(_5);
+                                System.Collections.Generic.List<ClientServerCommon.GuideConfig.SubType> list = subTypes;
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Each SubType is read into a new instance.
-                                ClientServerCommon.GuideConfig.SubType _9 = ClientCommon_c1.Read((ClientServerCommon.GuideConfig.SubType)null, _5);
-                                ProtoBuf.ProtoReader.EndSubItem(_8, _5);
-                                _7.Add(_9);
+                                ClientServerCommon.GuideConfig.SubType item = ClientCommon_c1.Read((ClientServerCommon.GuideConfig.SubType)null, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                                list.Add(item);
                             }
-                            while ((_5.TryReadFieldHeader(_6) != false));
+                            while ((reader.TryReadFieldHeader(fieldNumber) != false));
                         }
                     }
                     else
                     {
                         if ((obj == null))
                         {
-                            ClientServerCommon.GuideConfig.MainType _10 = new ClientServerCommon.GuideConfig.MainType();
-                            ProtoBuf.ProtoReader.NoteObject(_10, source);
-                            obj = _10;
+                            ClientServerCommon.GuideConfig.MainType created = new ClientServerCommon.GuideConfig.MainType();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         // Only a field actually present sets showInGuide. An absent field leaves
                         // the current value.
@@ -940,14 +940,14 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                 {
                     if ((obj == null))
                     {
-                        ClientServerCommon.GuideConfig.MainType _11 = new ClientServerCommon.GuideConfig.MainType();
-                        ProtoBuf.ProtoReader.NoteObject(_11, source);
-                        obj = _11;
+                        ClientServerCommon.GuideConfig.MainType created = new ClientServerCommon.GuideConfig.MainType();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    string _12 = source.ReadString();
-                    if ((_12 != null))
+                    string value = source.ReadString();
+                    if ((value != null))
                     {
-                        obj.name = _12;
+                        obj.name = value;
                     }
                 }
             }
@@ -955,18 +955,18 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
             {
                 if ((obj == null))
                 {
-                    ClientServerCommon.GuideConfig.MainType _13 = new ClientServerCommon.GuideConfig.MainType();
-                    ProtoBuf.ProtoReader.NoteObject(_13, source);
-                    obj = _13;
+                    ClientServerCommon.GuideConfig.MainType created = new ClientServerCommon.GuideConfig.MainType();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 obj.id = source.ReadInt32();
             }
         }
         if ((obj == null))
         {
-            ClientServerCommon.GuideConfig.MainType _14 = new ClientServerCommon.GuideConfig.MainType();
-            ProtoBuf.ProtoReader.NoteObject(_14, source);
-            obj = _14;
+            ClientServerCommon.GuideConfig.MainType created = new ClientServerCommon.GuideConfig.MainType();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
