@@ -222,9 +222,9 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
 					// length-delimited block, or one header per value as Write produces them.
 					if (reader.WireType == global::ProtoBuf.WireType.String)
 					{
-						global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
-						global::ProtoBuf.ProtoReader.EndSubItem(token_, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
 					}
 					else
@@ -232,9 +232,9 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
 						// TryReadFieldHeader consumes the next header only when it repeats this
 						// field number, so a run of consecutive values is read in one pass; values
 						// that reappear after other fields come back through this case again.
-						int tmpFld = reader.FieldNumber;
+						int listFieldNumber = reader.FieldNumber;
 						do list.Add(reader.ReadInt32());
-						while (reader.TryReadFieldHeader(tmpFld));
+						while (reader.TryReadFieldHeader(listFieldNumber));
 					}
 					break;
 				}
@@ -272,17 +272,17 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		global::System.Collections.Generic.List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting> _urlSettings = obj.urlSettings;
-		if (_urlSettings != null)
+		global::System.Collections.Generic.List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting> urlSettings = obj.urlSettings;
+		if (urlSettings != null)
 		{
-			foreach (global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting item in _urlSettings)
+			foreach (global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting item in urlSettings)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
 				// StartSubItem and EndSubItem wrap each setting in a length prefix, so its nested
 				// fields stay apart from the outer message's fields.
-				global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token_, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		bool val = obj.enable;
@@ -314,16 +314,16 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
 					// decode.
 					if (reader.WireType == global::ProtoBuf.WireType.String)
 					{
-						global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
-						global::ProtoBuf.ProtoReader.EndSubItem(token_, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
 					}
 					else
 					{
-						int tmpFld = reader.FieldNumber;
+						int listFieldNumber = reader.FieldNumber;
 						do list.Add(reader.ReadInt32());
-						while (reader.TryReadFieldHeader(tmpFld));
+						while (reader.TryReadFieldHeader(listFieldNumber));
 					}
 					break;
 				}
@@ -339,13 +339,13 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
 					if(obj == null) { obj = new global::ClientServerCommon.LevelConfig.GiveMeFiveConfig(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					global::System.Collections.Generic.List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting> list = obj.urlSettings;
 					if (list == null) list = new global::System.Collections.Generic.List<global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting>();
-					int tmpFld = reader.FieldNumber;
+					int listFieldNumber = reader.FieldNumber;
 					do {
 						// Each element is read into a fresh object from a null seed, bounded by
 						// its own length prefix; the loop continues while the next header is field
 						// 3 again.
-						global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting item = Read((global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader); list.Add(item);
-					} while (reader.TryReadFieldHeader(tmpFld));
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting item = Read((global::ClientServerCommon.LevelConfig.GiveMeFiveConfig.UrlSetting)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item);
+					} while (reader.TryReadFieldHeader(listFieldNumber));
 					break;
 				}
 				case 4:
@@ -452,9 +452,9 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
 			foreach (global::ClientServerCommon.DialogueConfig.DialogueSet item in dialogueSets)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token_, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		int num = obj.tutorialBeforeCombat;
@@ -500,12 +500,12 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
 					if(obj == null) { obj = new global::ClientServerCommon.DialogueConfig(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					global::System.Collections.Generic.List<global::ClientServerCommon.DialogueConfig.DialogueSet> list = obj.dialogueSets;
 					if (list == null) obj.dialogueSets = list = new global::System.Collections.Generic.List<global::ClientServerCommon.DialogueConfig.DialogueSet>();
-					int tmpFld = reader.FieldNumber;
+					int listFieldNumber = reader.FieldNumber;
 					do {
 						// Each set is decoded as a separate nested message starting from null, so
 						// no two entries share an instance.
-						global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::ClientServerCommon.DialogueConfig.DialogueSet item = Read((global::ClientServerCommon.DialogueConfig.DialogueSet)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader); list.Add(item);
-					} while (reader.TryReadFieldHeader(tmpFld));
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::ClientServerCommon.DialogueConfig.DialogueSet item = Read((global::ClientServerCommon.DialogueConfig.DialogueSet)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item);
+					} while (reader.TryReadFieldHeader(listFieldNumber));
 					break;
 				}
 				case 2:
@@ -566,9 +566,9 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
 			foreach (global::ClientServerCommon.DialogueConfig.Dialogues item in dialogues)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token_, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		bool val = obj.combatDialogue;
@@ -604,10 +604,10 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
 					if(obj == null) { obj = new global::ClientServerCommon.DialogueConfig.DialogueSet(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					global::System.Collections.Generic.List<global::ClientServerCommon.DialogueConfig.Dialogues> list = obj.dialogues;
 					if (list == null) obj.dialogues = list = new global::System.Collections.Generic.List<global::ClientServerCommon.DialogueConfig.Dialogues>();
-					int tmpFld = reader.FieldNumber;
+					int listFieldNumber = reader.FieldNumber;
 					do {
-						global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::ClientServerCommon.DialogueConfig.Dialogues item = Read((global::ClientServerCommon.DialogueConfig.Dialogues)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader); list.Add(item);
-					} while (reader.TryReadFieldHeader(tmpFld));
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::ClientServerCommon.DialogueConfig.Dialogues item = Read((global::ClientServerCommon.DialogueConfig.Dialogues)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item);
+					} while (reader.TryReadFieldHeader(listFieldNumber));
 					break;
 				}
 				case 3:
