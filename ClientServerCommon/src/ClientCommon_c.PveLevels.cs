@@ -28,12 +28,12 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    int val = enumerator.Current;
+                    int item = enumerator.Current;
                     // Elements are written unpacked, one header per value. Field 2 as a varint
                     // gives the tag byte (2 << 3) | 0 = 16, so three ids cost three tags plus
                     // their varints.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
         }
@@ -121,9 +121,9 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.PveConfig.NPCGroup(), reader);
                 }
-                string val = reader.ReadString();
+                string name = reader.ReadString();
                 // Only a non-null result replaces name.
-                if (val != null) obj.name = val;
+                if (name != null) obj.name = name;
                 continue;
             }
             // Any other field number is stored as extension data instead of being skipped. An
@@ -171,13 +171,13 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    global::ClientServerCommon.PveConfig.NPCGroup val = enumerator.Current;
+                    global::ClientServerCommon.PveConfig.NPCGroup item = enumerator.Current;
                     // Each element is a separate length-delimited entry under field 3. The
                     // recursive Write runs between StartSubItem and EndSubItem, so its bytes
                     // become the prefixed payload.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer);
-                    Write(val, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -190,12 +190,12 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
             {
                 while (enumerator0.MoveNext())
                 {
-                    global::ClientServerCommon.PveConfig.GenNumDifficulty val0 = enumerator0.Current;
+                    global::ClientServerCommon.PveConfig.GenNumDifficulty item = enumerator0.Current;
                     // All field 3 entries come before any field 4 entry. The reader still accepts
                     // them interleaved.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val0, writer);
-                    Write(val0, writer);
+                    global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token0, writer);
                 }
             }
@@ -312,10 +312,10 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    global::ClientServerCommon.PveConfig.PveGroup val = enumerator.Current;
+                    global::ClientServerCommon.PveConfig.PveGroup item = enumerator.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer);
-                    Write(val, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -390,10 +390,10 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    global::ClientServerCommon.PveConfig.PrevAddAttributeReward val = enumerator.Current;
+                    global::ClientServerCommon.PveConfig.PrevAddAttributeReward item = enumerator.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer);
-                    Write(val, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -414,41 +414,41 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
             {
                 while (enumerator0.MoveNext())
                 {
-                    global::ClientServerCommon.PveConfig.LevelReward val0 = enumerator0.Current;
+                    global::ClientServerCommon.PveConfig.LevelReward item = enumerator0.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val0, writer);
-                    Write(val0, writer);
+                    global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token0, writer);
                 }
             }
         }
         
-        global::ClientServerCommon.PveConfig.AddAttribute val1 = obj.addAttributes_Low;
+        global::ClientServerCommon.PveConfig.AddAttribute addAttributesLow = obj.addAttributes_Low;
         // A single nested message is written only when present. A null value leaves no trace, so
         // the reader keeps whatever it already has.
-        if (val1 != null)
+        if (addAttributesLow != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(val1, writer);
-            Write(val1, writer);
+            global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(addAttributesLow, writer);
+            Write(addAttributesLow, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
         }
         
-        global::ClientServerCommon.PveConfig.AddAttribute val2 = obj.addAttributes_Normal;
-        if (val2 != null)
+        global::ClientServerCommon.PveConfig.AddAttribute addAttributesNormal = obj.addAttributes_Normal;
+        if (addAttributesNormal != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(val2, writer);
-            Write(val2, writer);
+            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(addAttributesNormal, writer);
+            Write(addAttributesNormal, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
         }
         
-        global::ClientServerCommon.PveConfig.AddAttribute val3 = obj.addAttributes_High;
-        if (val3 != null)
+        global::ClientServerCommon.PveConfig.AddAttribute addAttributesHigh = obj.addAttributes_High;
+        if (addAttributesHigh != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(val3, writer);
-            Write(val3, writer);
+            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(addAttributesHigh, writer);
+            Write(addAttributesHigh, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
         }
         
@@ -459,10 +459,10 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
             {
                 while (enumerator1.MoveNext())
                 {
-                    global::ClientServerCommon.PveConfig.RankReward val4 = enumerator1.Current;
+                    global::ClientServerCommon.PveConfig.RankReward item = enumerator1.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(val4, writer);
-                    Write(val4, writer);
+                    global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
                 }
             }
@@ -483,10 +483,10 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
             {
                 while (enumerator2.MoveNext())
                 {
-                    global::ClientServerCommon.PveConfig.OneKeySweep val5 = enumerator2.Current;
+                    global::ClientServerCommon.PveConfig.OneKeySweep item = enumerator2.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(val5, writer);
-                    Write(val5, writer);
+                    global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token4, writer);
                 }
             }
@@ -561,16 +561,16 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.PveConfig.GameReward(), reader);
                 }
-                global::ClientServerCommon.PveConfig.AddAttribute val = obj.addAttributes_Low;
+                global::ClientServerCommon.PveConfig.AddAttribute addAttributesLow = obj.addAttributes_Low;
                 global::ProtoBuf.SubItemToken tok0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 // The current value is handed to Read, so that a repeated field 4 can merge into
                 // the same object instead of starting over.
-                global::ClientServerCommon.PveConfig.AddAttribute val0 = Read(val, reader);
+                global::ClientServerCommon.PveConfig.AddAttribute result = Read(addAttributesLow, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(tok0, reader);
                 // Only a non-null result replaces addAttributes_Low.
-                if (val0 != null)
+                if (result != null)
                 {
-                    obj.addAttributes_Low = val0;
+                    obj.addAttributes_Low = result;
                 }
                 continue;
             }
@@ -580,14 +580,14 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.PveConfig.GameReward(), reader);
                 }
-                global::ClientServerCommon.PveConfig.AddAttribute val1 = obj.addAttributes_Normal;
+                global::ClientServerCommon.PveConfig.AddAttribute addAttributesNormal = obj.addAttributes_Normal;
                 global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 // The current value is passed in for the same merge as field 4.
-                global::ClientServerCommon.PveConfig.AddAttribute val2 = Read(val1, reader);
+                global::ClientServerCommon.PveConfig.AddAttribute result = Read(addAttributesNormal, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token1, reader);
-                if (val2 != null)
+                if (result != null)
                 {
-                    obj.addAttributes_Normal = val2;
+                    obj.addAttributes_Normal = result;
                 }
                 continue;
             }
@@ -597,14 +597,14 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.PveConfig.GameReward(), reader);
                 }
-                global::ClientServerCommon.PveConfig.AddAttribute val3 = obj.addAttributes_High;
+                global::ClientServerCommon.PveConfig.AddAttribute addAttributesHigh = obj.addAttributes_High;
                 global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 // The current value is passed in for the same merge as field 4.
-                global::ClientServerCommon.PveConfig.AddAttribute val4 = Read(val3, reader);
+                global::ClientServerCommon.PveConfig.AddAttribute result = Read(addAttributesHigh, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-                if (val4 != null)
+                if (result != null)
                 {
-                    obj.addAttributes_High = val4;
+                    obj.addAttributes_High = result;
                 }
                 continue;
             }
@@ -708,10 +708,10 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    int val = enumerator.Current;
+                    int item = enumerator.Current;
                     // The tag byte is (4 << 3) | 0 = 32, repeated before every buff id.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
         }
