@@ -22,9 +22,9 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     // for protobuf-net reference tracking. Every case repeats the create-and-note
                     // step because any field may come first.
                     if(instance == null) instance = new global::ClientServerCommon.ClientManifest();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    var obj = instance.fileInfos;
+                    var fileInfos = instance.fileInfos;
 
-                    if(obj == null) instance.fileInfos = obj = new System.Collections.Generic.List<global::ClientServerCommon.ClientManifest.FileInfo>();
+                    if(fileInfos == null) instance.fileInfos = fileInfos = new System.Collections.Generic.List<global::ClientServerCommon.ClientManifest.FileInfo>();
 
                         // Repeated fields are written unpacked, one header per item. The number is
                         // saved so the loop below keeps taking items while the next header repeats
@@ -32,16 +32,16 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                         int fieldNumber1 = source.FieldNumber;
                         do
                         {
-                            var obj1 = obj;
+                            var list = fileInfos;
                             // Each item is a length-prefixed sub-message. EndSubItem checks that
                             // the nested read stopped exactly at the declared length and restores
                             // the outer limit, so the two calls must stay paired.
                             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Null forces a fresh FileInfo for each item. Passing an existing one
                             // would merge items together.
-                            var obj2 = Read((global::ClientServerCommon.ClientManifest.FileInfo)null, source);
+                            var item = Read((global::ClientServerCommon.ClientManifest.FileInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                            obj1.Add(obj2);
+                            list.Add(item);
                         } while(source.TryReadFieldHeader(fieldNumber1));
                         continue;
                 }
@@ -126,15 +126,15 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1: {
                     if(instance == null) instance = new global::ClientServerCommon.ClientManifest.FileInfo();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    string str0 = source.ReadString();
+                    string assetName = source.ReadString();
 
-                    if(str0 != null) instance.assetName = str0; continue;
+                    if(assetName != null) instance.assetName = assetName; continue;
                 }
                 case 3: {
                     if(instance == null) instance = new global::ClientServerCommon.ClientManifest.FileInfo();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    string str0 = source.ReadString();
+                    string fileName = source.ReadString();
 
-                    if(str0 != null) instance.fileName = str0; continue;
+                    if(fileName != null) instance.fileName = fileName; continue;
                 }
                 case 4: {
                     if(instance == null) instance = new global::ClientServerCommon.ClientManifest.FileInfo();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
@@ -175,15 +175,15 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             var list = zones;
             // Items are written in list order and read back in the same order. Every item must be
             // non-null, because Write calls GetType on it.
-            foreach(global::ClientServerCommon.CampaignConfig.Zone lstItem in list)
+            foreach(global::ClientServerCommon.CampaignConfig.Zone item in list)
             {
                 // WireType.String is the length-delimited wire type used for both strings and
                 // nested messages. The header for field 1 is the byte 0x0A, from (1 << 3) | 2.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 // StartSubItem reserves the length prefix, and EndSubItem fills it once the item's
                 // size is known. The pair must bracket exactly one Write call.
-                global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(lstItem, dest);
-                Write(lstItem, dest);
+                global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
             }
         }
@@ -192,11 +192,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
         if(activityZones != null)
         {
             var list = activityZones;
-            foreach(global::ClientServerCommon.CampaignConfig.ActivityZone lstItem in list)
+            foreach(global::ClientServerCommon.CampaignConfig.ActivityZone item in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(lstItem, dest);
-                Write(lstItem, dest);
+                global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
             }
         }
@@ -205,11 +205,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
         if(rewardDescs != null)
         {
             var list = rewardDescs;
-            foreach(global::ClientServerCommon.CampaignConfig.RewardDesc lstItem in list)
+            foreach(global::ClientServerCommon.CampaignConfig.RewardDesc item in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(lstItem, dest);
-                Write(lstItem, dest);
+                global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
             }
         }
@@ -237,52 +237,52 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1: {
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    var obj = instance.zones;
+                    var zones = instance.zones;
 
-                    if(obj == null) instance.zones = obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.Zone>();
+                    if(zones == null) instance.zones = zones = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.Zone>();
 
                         int fieldNumber1 = source.FieldNumber;
                         do
                         {
-                            var obj1 = obj;
+                            var list = zones;
                             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var obj2 = Read((global::ClientServerCommon.CampaignConfig.Zone)null, source);
+                            var item = Read((global::ClientServerCommon.CampaignConfig.Zone)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                            obj1.Add(obj2);
+                            list.Add(item);
                         } while(source.TryReadFieldHeader(fieldNumber1));
                         continue;
                 }
                 case 2: {
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    var obj = instance.activityZones;
+                    var activityZones = instance.activityZones;
 
-                    if(obj == null) instance.activityZones = obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.ActivityZone>();
+                    if(activityZones == null) instance.activityZones = activityZones = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.ActivityZone>();
 
                         int fieldNumber1 = source.FieldNumber;
                         do
                         {
-                            var obj1 = obj;
+                            var list = activityZones;
                             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var obj2 = Read((global::ClientServerCommon.CampaignConfig.ActivityZone)null, source);
+                            var item = Read((global::ClientServerCommon.CampaignConfig.ActivityZone)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                            obj1.Add(obj2);
+                            list.Add(item);
                         } while(source.TryReadFieldHeader(fieldNumber1));
                         continue;
                 }
                 case 3: {
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    var obj = instance.rewardDescs;
+                    var rewardDescs = instance.rewardDescs;
 
-                    if(obj == null) instance.rewardDescs = obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.RewardDesc>();
+                    if(rewardDescs == null) instance.rewardDescs = rewardDescs = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.RewardDesc>();
 
                         int fieldNumber1 = source.FieldNumber;
                         do
                         {
-                            var obj1 = obj;
+                            var list = rewardDescs;
                             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var obj2 = Read((global::ClientServerCommon.CampaignConfig.RewardDesc)null, source);
+                            var item = Read((global::ClientServerCommon.CampaignConfig.RewardDesc)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                            obj1.Add(obj2);
+                            list.Add(item);
                         } while(source.TryReadFieldHeader(fieldNumber1));
                         continue;
                 }
@@ -352,11 +352,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
         if(dungeonDifficulties != null)
         {
             var list = dungeonDifficulties;
-            foreach(global::ClientServerCommon.CampaignConfig.DungeonDifficulty lstItem in list)
+            foreach(global::ClientServerCommon.CampaignConfig.DungeonDifficulty item in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(lstItem, dest);
-                Write(lstItem, dest);
+                global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
             }
         }
@@ -396,9 +396,9 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                 }
                 case 2: {
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig.Zone();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    string str0 = source.ReadString();
+                    string positionName = source.ReadString();
 
-                    if(str0 != null) instance.positionName = str0; continue;
+                    if(positionName != null) instance.positionName = positionName; continue;
                 }
                 case 3: {
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig.Zone();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
@@ -414,18 +414,18 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                 }
                 case 6: {
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig.Zone();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    var obj = instance.dungeonDifficulties;
+                    var dungeonDifficulties = instance.dungeonDifficulties;
 
-                    if(obj == null) instance.dungeonDifficulties = obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty>();
+                    if(dungeonDifficulties == null) instance.dungeonDifficulties = dungeonDifficulties = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.DungeonDifficulty>();
 
                         int fieldNumber1 = source.FieldNumber;
                         do
                         {
-                            var obj1 = obj;
+                            var list = dungeonDifficulties;
                             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var obj2 = Read((global::ClientServerCommon.CampaignConfig.DungeonDifficulty)null, source);
+                            var item = Read((global::ClientServerCommon.CampaignConfig.DungeonDifficulty)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                            obj1.Add(obj2);
+                            list.Add(item);
                         } while(source.TryReadFieldHeader(fieldNumber1));
                         continue;
                 }
@@ -501,11 +501,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
         if(dungeons != null)
         {
             var list = dungeons;
-            foreach(global::ClientServerCommon.CampaignConfig.Dungeon lstItem in list)
+            foreach(global::ClientServerCommon.CampaignConfig.Dungeon item in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(lstItem, dest);
-                Write(lstItem, dest);
+                global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
             }
         }
@@ -572,9 +572,9 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                 }
                 case 2: {
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig.ActivityZone();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    string str0 = source.ReadString();
+                    string positionName = source.ReadString();
 
-                    if(str0 != null) instance.positionName = str0; continue;
+                    if(positionName != null) instance.positionName = positionName; continue;
                 }
                 case 3: {
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig.ActivityZone();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
@@ -590,18 +590,18 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                 }
                 case 6: {
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig.ActivityZone();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    var obj = instance.dungeons;
+                    var dungeons = instance.dungeons;
 
-                    if(obj == null) instance.dungeons = obj = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.Dungeon>();
+                    if(dungeons == null) instance.dungeons = dungeons = new System.Collections.Generic.List<global::ClientServerCommon.CampaignConfig.Dungeon>();
 
                         int fieldNumber1 = source.FieldNumber;
                         do
                         {
-                            var obj1 = obj;
+                            var list = dungeons;
                             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var obj2 = Read((global::ClientServerCommon.CampaignConfig.Dungeon)null, source);
+                            var item = Read((global::ClientServerCommon.CampaignConfig.Dungeon)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                            obj1.Add(obj2);
+                            list.Add(item);
                         } while(source.TryReadFieldHeader(fieldNumber1));
                         continue;
                 }
@@ -617,9 +617,9 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                 // the field to an empty string, even though Write never emits one.
                 case 9: {
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig.ActivityZone();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    string str0 = source.ReadString();
+                    string activityZoneOpenTime = source.ReadString();
 
-                    if(str0 != null) instance.activityZoneOpenTime = str0; continue;
+                    if(activityZoneOpenTime != null) instance.activityZoneOpenTime = activityZoneOpenTime; continue;
                 }
                 case 10: {
                     if(instance == null) instance = new global::ClientServerCommon.CampaignConfig.ActivityZone();; global::ProtoBuf.ProtoReader.NoteObject(instance, source);
