@@ -139,9 +139,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     // field may come first.
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num2 = reader.ReadInt32();
                     obj.dialogueId = num2;
@@ -149,9 +149,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num3 = reader.ReadInt32();
                     obj.positionType = num3;
@@ -159,9 +159,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 3:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num4 = reader.ReadInt32();
                     obj.portraitType = num4;
@@ -169,9 +169,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 4:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num5 = reader.ReadInt32();
                     obj.portraitDisplayType = num5;
@@ -179,9 +179,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 5:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num6 = reader.ReadInt32();
                     obj.avatarId = num6;
@@ -189,9 +189,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 6:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     string str1 = reader.ReadString();
                     // A null string is never assigned, so an existing value in a merged object is
@@ -204,9 +204,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 7:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     string str2 = reader.ReadString();
                     if (str2 != null)
@@ -217,9 +217,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 8:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num7 = reader.ReadInt32();
                     obj.npcStageIndex = num7;
@@ -227,9 +227,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 9:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num8 = reader.ReadInt32();
                     obj.npcTeamIndex = num8;
@@ -237,9 +237,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 10:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num9 = reader.ReadInt32();
                     obj.npcIndex = num9;
@@ -247,9 +247,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 11:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num10 = reader.ReadInt32();
                     obj.npcId = num10;
@@ -257,9 +257,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 12:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     string str3 = reader.ReadString();
                     if (str3 != null)
@@ -270,9 +270,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 13:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     string str4 = reader.ReadString();
                     if (str4 != null)
@@ -285,9 +285,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 default:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.DialogueConfig.Dialogues();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.DialogueConfig.Dialogues();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                     continue;
@@ -296,9 +296,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
         // An empty message, with no fields at all, still yields a new object rather than null.
         if (obj == null)
         {
-            var local = new ClientServerCommon.DialogueConfig.Dialogues();
-            ProtoReader.NoteObject(local, reader);
-            obj = local;
+            var created = new ClientServerCommon.DialogueConfig.Dialogues();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -427,26 +427,26 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    var local1 = obj.floors ?? (obj.floors = new List<ClientServerCommon.TowerConfig.Floor>());
+                    var floors = obj.floors ?? (obj.floors = new List<ClientServerCommon.TowerConfig.Floor>());
                     // The field number is captured before the loop because TryReadFieldHeader
                     // compares against it. Consecutive entries with the same number are consumed
                     // in one pass.
                     int fieldNumber1 = reader.FieldNumber;
                     do
                     {
-                        var local2 = local1;
+                        var list = floors;
                         // The nested reader sees only this entry's bytes between StartSubItem and
                         // EndSubItem. Its field loop stops at the entry's end, not the parent's.
                         var token1 = ProtoReader.StartSubItem(reader);
                         // Passing null makes the nested reader create a fresh element for every
                         // entry.
-                        var local3 = ClientCommon_c1.Read((ClientServerCommon.TowerConfig.Floor) null, reader);
+                        var item = ClientCommon_c1.Read((ClientServerCommon.TowerConfig.Floor) null, reader);
                         ProtoReader.EndSubItem(token1, reader);
-                        local2.Add(local3);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber1));
                     // If another field 1 entry comes later, after other fields, it re-enters this
@@ -455,28 +455,28 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    var local4 = obj.challenges ?? (obj.challenges = new List<ClientServerCommon.TowerConfig.Challenge>());
+                    var challenges = obj.challenges ?? (obj.challenges = new List<ClientServerCommon.TowerConfig.Challenge>());
                     int fieldNumber2 = reader.FieldNumber;
                     do
                     {
-                        var local2 = local4;
+                        var list = challenges;
                         var token1 = ProtoReader.StartSubItem(reader);
-                        var local3 = ClientCommon_c1.Read((ClientServerCommon.TowerConfig.Challenge) null, reader);
+                        var item = ClientCommon_c1.Read((ClientServerCommon.TowerConfig.Challenge) null, reader);
                         ProtoReader.EndSubItem(token1, reader);
-                        local2.Add(local3);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber2));
                     continue;
                 case 3:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num4 = reader.ReadInt32();
                     obj.sceneId = num4;
@@ -484,9 +484,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 4:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num2 = reader.ReadInt32();
                     obj.challengeCostPerTimes = num2;
@@ -494,53 +494,53 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 5:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    var local5 = obj.rankRewards ?? (obj.rankRewards = new List<ClientServerCommon.TowerConfig.RankReward>());
+                    var rankRewards = obj.rankRewards ?? (obj.rankRewards = new List<ClientServerCommon.TowerConfig.RankReward>());
                     int fieldNumber3 = reader.FieldNumber;
                     do
                     {
-                        var local2 = local5;
+                        var list = rankRewards;
                         var token1 = ProtoReader.StartSubItem(reader);
-                        var local3 = ClientCommon_c1.Read((ClientServerCommon.TowerConfig.RankReward) null, reader);
+                        var item = ClientCommon_c1.Read((ClientServerCommon.TowerConfig.RankReward) null, reader);
                         ProtoReader.EndSubItem(token1, reader);
-                        local2.Add(local3);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber3));
                     continue;
                 case 6:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    var local6 = obj.rankShowRules ?? (obj.rankShowRules = new List<ClientServerCommon.TowerConfig.RankShowRule>());
+                    var rankShowRules = obj.rankShowRules ?? (obj.rankShowRules = new List<ClientServerCommon.TowerConfig.RankShowRule>());
                     int fieldNumber4 = reader.FieldNumber;
                     do
                     {
-                        var local2 = local6;
+                        var list = rankShowRules;
                         var token1 = ProtoReader.StartSubItem(reader);
-                        var local3 = ClientCommon_c1.Read((ClientServerCommon.TowerConfig.RankShowRule) null, reader);
+                        var item = ClientCommon_c1.Read((ClientServerCommon.TowerConfig.RankShowRule) null, reader);
                         ProtoReader.EndSubItem(token1, reader);
-                        local2.Add(local3);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber4));
                     continue;
                 case 7:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    var local7 = obj.descriptions ?? (obj.descriptions = new List<string>());
+                    var descriptions = obj.descriptions ?? (obj.descriptions = new List<string>());
                     int fieldNumber5 = reader.FieldNumber;
                     do
                     {
-                        var list1 = local7;
+                        var list1 = descriptions;
                         // Strings are read directly without a sub-item, matching how Write emits
                         // each description as a bare length-prefixed string.
                         var str1 = reader.ReadString();
@@ -551,9 +551,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 8:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num3 = reader.ReadInt32();
                     obj.displayNpcCount = num3;
@@ -561,9 +561,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 default:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                     continue;
@@ -571,9 +571,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
         }
         if (obj == null)
         {
-            var local = new ClientServerCommon.TowerConfig();
-            ProtoReader.NoteObject(local, reader);
-            obj = local;
+            var created = new ClientServerCommon.TowerConfig();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -662,9 +662,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig.Floor();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig.Floor();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num2 = reader.ReadInt32();
                     obj.layer = num2;
@@ -672,9 +672,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig.Floor();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig.Floor();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     int num3 = reader.ReadInt32();
                     obj.icon = num3;
@@ -682,66 +682,66 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 case 3:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig.Floor();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig.Floor();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    var local1 = obj.passReward ?? (obj.passReward = new List<ClientServerCommon.Reward>());
+                    var passReward = obj.passReward ?? (obj.passReward = new List<ClientServerCommon.Reward>());
                     int fieldNumber1 = reader.FieldNumber;
                     do
                     {
-                        var local2 = local1;
+                        var list = passReward;
                         var token1 = ProtoReader.StartSubItem(reader);
-                        var local3 = ClientCommon_c1.Read((ClientServerCommon.Reward) null, reader);
+                        var item = ClientCommon_c1.Read((ClientServerCommon.Reward) null, reader);
                         ProtoReader.EndSubItem(token1, reader);
-                        local2.Add(local3);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber1));
                     continue;
                 case 4:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig.Floor();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig.Floor();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    var local4 = obj.firstPassReward ?? (obj.firstPassReward = new List<ClientServerCommon.Reward>());
+                    var firstPassReward = obj.firstPassReward ?? (obj.firstPassReward = new List<ClientServerCommon.Reward>());
                     int fieldNumber2 = reader.FieldNumber;
                     do
                     {
-                        var local2 = local4;
+                        var list = firstPassReward;
                         var token1 = ProtoReader.StartSubItem(reader);
-                        var local3 = ClientCommon_c1.Read((ClientServerCommon.Reward) null, reader);
+                        var item = ClientCommon_c1.Read((ClientServerCommon.Reward) null, reader);
                         ProtoReader.EndSubItem(token1, reader);
-                        local2.Add(local3);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber2));
                     continue;
                 case 5:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig.Floor();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig.Floor();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    var local5 = obj.npcInfos ?? (obj.npcInfos = new List<ClientServerCommon.TowerConfig.NpcInfo>());
+                    var npcInfos = obj.npcInfos ?? (obj.npcInfos = new List<ClientServerCommon.TowerConfig.NpcInfo>());
                     int fieldNumber3 = reader.FieldNumber;
                     do
                     {
-                        var local2 = local5;
+                        var list = npcInfos;
                         var token1 = ProtoReader.StartSubItem(reader);
-                        var local3 = ClientCommon_c1.Read((ClientServerCommon.TowerConfig.NpcInfo) null, reader);
+                        var item = ClientCommon_c1.Read((ClientServerCommon.TowerConfig.NpcInfo) null, reader);
                         ProtoReader.EndSubItem(token1, reader);
-                        local2.Add(local3);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber3));
                     continue;
                 default:
                     if (obj == null)
                     {
-                        var local = new ClientServerCommon.TowerConfig.Floor();
-                        ProtoReader.NoteObject(local, reader);
-                        obj = local;
+                        var created = new ClientServerCommon.TowerConfig.Floor();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     reader.AppendExtensionData(obj);
                     continue;
@@ -749,9 +749,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
         }
         if (obj == null)
         {
-            var local = new ClientServerCommon.TowerConfig.Floor();
-            ProtoReader.NoteObject(local, reader);
-            obj = local;
+            var created = new ClientServerCommon.TowerConfig.Floor();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
