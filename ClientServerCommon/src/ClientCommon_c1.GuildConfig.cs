@@ -53,12 +53,12 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.GuildConfig(), source);
                     }
                     {
-                        var tmp = source.ReadString();
+                        var value = source.ReadString();
                         // A null result leaves the previous value in place, so a later occurrence
                         // of the field can only replace the string, never clear it.
-                        if (tmp is not null)
+                        if (value is not null)
                         {
-                            ((ClientServerCommon.GuildConfig)obj).securMoneyAmountFormula = tmp;
+                            ((ClientServerCommon.GuildConfig)obj).securMoneyAmountFormula = value;
                         }
                     }
                     break;
@@ -68,10 +68,10 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.GuildConfig(), source);
                     }
                     {
-                        var tmp = source.ReadString();
-                        if (tmp is not null)
+                        var value = source.ReadString();
+                        if (value is not null)
                         {
-                            ((ClientServerCommon.GuildConfig)obj).safeMoneyAmountFormula = tmp;
+                            ((ClientServerCommon.GuildConfig)obj).safeMoneyAmountFormula = value;
                         }
                     }
                     break;
@@ -81,10 +81,10 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.GuildConfig(), source);
                     }
                     {
-                        var tmp = source.ReadString();
-                        if (tmp is not null)
+                        var value = source.ReadString();
+                        if (value is not null)
                         {
-                            ((ClientServerCommon.GuildConfig)obj).robableMoneyAmountFormula = tmp;
+                            ((ClientServerCommon.GuildConfig)obj).robableMoneyAmountFormula = value;
                         }
                     }
                     break;
@@ -94,10 +94,10 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.GuildConfig(), source);
                     }
                     {
-                        var tmp = source.ReadString();
-                        if (tmp is not null)
+                        var value = source.ReadString();
+                        if (value is not null)
                         {
-                            ((ClientServerCommon.GuildConfig)obj).defaultInsideAnnouncement = tmp;
+                            ((ClientServerCommon.GuildConfig)obj).defaultInsideAnnouncement = value;
                         }
                     }
                     break;
@@ -107,10 +107,10 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.GuildConfig(), source);
                     }
                     {
-                        var tmp = source.ReadString();
-                        if (tmp is not null)
+                        var value = source.ReadString();
+                        if (value is not null)
                         {
-                            ((ClientServerCommon.GuildConfig)obj).defaultOutsideAnnouncement = tmp;
+                            ((ClientServerCommon.GuildConfig)obj).defaultOutsideAnnouncement = value;
                         }
                     }
                     break;
@@ -129,11 +129,11 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         do
                         {
                             {
-                                var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                                var token = ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Each Cost is read from null, so every entry becomes a new object
                                 // and is never merged into an earlier one.
-                                var tmpItem = Read((ClientServerCommon.Cost)null, source); ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                                existing.Add(tmpItem);
+                                var item = Read((ClientServerCommon.Cost)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                existing.Add(item);
                             }
 
                         } while (source.TryReadFieldHeader(field));
@@ -149,9 +149,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         do
                         {
                             {
-                                var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
-                                var tmpItem = Read((ClientServerCommon.GuildConfig.QuitGuildControl)null, source); ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                                existing.Add(tmpItem);
+                                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read((ClientServerCommon.GuildConfig.QuitGuildControl)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                existing.Add(item);
                             }
 
                         } while (source.TryReadFieldHeader(field));
@@ -164,15 +164,15 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     }
                     {
                         var current = ((ClientServerCommon.GuildConfig)obj).guildRoleConfig;
-                        var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // The current sub-configuration is passed in, so a second occurrence of
                         // this field merges into it instead of replacing it. The result is
                         // assigned back only when the read produced an object.
-                        var tmpInner = Read(current, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                        if (tmpInner is not null)
+                        var result = Read(current, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (result is not null)
                         {
-                            ((ClientServerCommon.GuildConfig)obj).guildRoleConfig = tmpInner;
+                            ((ClientServerCommon.GuildConfig)obj).guildRoleConfig = result;
                         }
                     }
                     break;
@@ -183,12 +183,12 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     }
                     {
                         var current = ((ClientServerCommon.GuildConfig)obj).guildBuildingConfig;
-                        var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmpInner = Read(current, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                        if (tmpInner is not null)
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var result = Read(current, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (result is not null)
                         {
-                            ((ClientServerCommon.GuildConfig)obj).guildBuildingConfig = tmpInner;
+                            ((ClientServerCommon.GuildConfig)obj).guildBuildingConfig = result;
                         }
                     }
                     break;
@@ -199,12 +199,12 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     }
                     {
                         var current = ((ClientServerCommon.GuildConfig)obj).guildIconConfig;
-                        var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmpInner = Read(current, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                        if (tmpInner is not null)
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var result = Read(current, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (result is not null)
                         {
-                            ((ClientServerCommon.GuildConfig)obj).guildIconConfig = tmpInner;
+                            ((ClientServerCommon.GuildConfig)obj).guildIconConfig = result;
                         }
                     }
                     break;
@@ -215,12 +215,12 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     }
                     {
                         var current = ((ClientServerCommon.GuildConfig)obj).guildTaskConfig;
-                        var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmpInner = Read(current, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                        if (tmpInner is not null)
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var result = Read(current, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (result is not null)
                         {
-                            ((ClientServerCommon.GuildConfig)obj).guildTaskConfig = tmpInner;
+                            ((ClientServerCommon.GuildConfig)obj).guildTaskConfig = result;
                         }
                     }
                     break;
@@ -231,12 +231,12 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     }
                     {
                         var current = ((ClientServerCommon.GuildConfig)obj).guildBattleConfig;
-                        var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmpInner = Read(current, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                        if (tmpInner is not null)
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var result = Read(current, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (result is not null)
                         {
-                            ((ClientServerCommon.GuildConfig)obj).guildBattleConfig = tmpInner;
+                            ((ClientServerCommon.GuildConfig)obj).guildBattleConfig = result;
                         }
                     }
                     break;
@@ -247,12 +247,12 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     }
                     {
                         var current = ((ClientServerCommon.GuildConfig)obj).guildLevelConfig;
-                        var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmpInner = Read(current, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                        if (tmpInner is not null)
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var result = Read(current, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (result is not null)
                         {
-                            ((ClientServerCommon.GuildConfig)obj).guildLevelConfig = tmpInner;
+                            ((ClientServerCommon.GuildConfig)obj).guildLevelConfig = result;
                         }
                     }
                     break;
@@ -301,9 +301,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         do
                         {
                             {
-                                var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
-                                var tmpItem = Read((ClientServerCommon.GuildConfig.GuildNews)null, source); ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                                existing.Add(tmpItem);
+                                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read((ClientServerCommon.GuildConfig.GuildNews)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                existing.Add(item);
                             }
 
                         } while (source.TryReadFieldHeader(field));
@@ -403,40 +403,40 @@ public sealed partial class ClientCommon_c1 : TypeModel
         }
 
         {
-            int tmp = request.fromQuitCount;
+            int fromQuitCount = request.fromQuitCount;
             // Zero is never written. On read the field is absent and keeps whatever a newly
             // constructed object holds, so a non-zero initializer on the class would turn a
             // written 0 into that initializer's value.
-            if (tmp != default(int))
+            if (fromQuitCount != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // A negative value is sign-extended as a varint: -1 takes 10 bytes, while 1 takes
                 // one byte.
-                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(fromQuitCount, dest);
             }
             else
             { }
         }
 
         {
-            long tmp = request.minStayTime;
-            if (tmp != default(long))
+            long minStayTime = request.minStayTime;
+            if (minStayTime != default(long))
             {
                 // Int64 goes out as a plain varint as well, so a negative duration such as -1
                 // costs 10 bytes.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteInt64(minStayTime, dest);
             }
             else
             { }
         }
 
         {
-            long tmp = request.pubishmentTime;
-            if (tmp != default(long))
+            long pubishmentTime = request.pubishmentTime;
+            if (pubishmentTime != default(long))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteInt64(pubishmentTime, dest);
             }
             else
             { }
@@ -508,54 +508,54 @@ public sealed partial class ClientCommon_c1 : TypeModel
         }
 
         {
-            int tmp = request.typeId;
-            if (tmp != default(int))
+            int typeId = request.typeId;
+            if (typeId != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(typeId, dest);
             }
             else
             { }
         }
 
         {
-            int tmp = request.assembleType;
-            if (tmp != default(int))
+            int assembleType = request.assembleType;
+            if (assembleType != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(assembleType, dest);
             }
             else
             { }
         }
 
         {
-            string tmp = request.mountMarker;
+            string mountMarker = request.mountMarker;
             // Null and the empty string are both skipped, so a reader cannot tell them apart.
             // mountMarker comes back with its constructed value in either case.
-            if (tmp != null && tmp != "")
+            if (mountMarker != null && mountMarker != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteString(mountMarker, dest);
             }
             else
             { }
         }
 
         {
-            var tmp = request.components;
+            var components = request.components;
             // A null list and an empty list both write nothing and read back the same way.
-            if (tmp != null)
+            if (components != null)
             {
-                var tmp2 = tmp;
-                foreach (var tmpItem in tmp2)
+                var list = components;
+                foreach (var item in list)
                 {
                     // WireType.String marks any length-prefixed payload, here a nested message.
                     // StartSubItem and EndSubItem produce its length prefix, so the nested Write
                     // must finish before EndSubItem.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
                     {
-                        var tmpToken = ProtoBuf.ProtoWriter.StartSubItem(tmpItem, dest); Write(tmpItem, dest); ProtoBuf.ProtoWriter.EndSubItem(tmpToken, dest);
+                        var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
@@ -596,10 +596,10 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.AvatarAssetConfig.Part(), source);
                     }
                     {
-                        var tmp = source.ReadString();
-                        if (tmp is not null)
+                        var value = source.ReadString();
+                        if (value is not null)
                         {
-                            ((ClientServerCommon.AvatarAssetConfig.Part)obj).mountMarker = tmp;
+                            ((ClientServerCommon.AvatarAssetConfig.Part)obj).mountMarker = value;
                         }
                     }
                     break;
@@ -615,9 +615,9 @@ public sealed partial class ClientCommon_c1 : TypeModel
                         do
                         {
                             {
-                                var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
-                                var tmpItem = Read((ClientServerCommon.AvatarAssetConfig.Component)null, source); ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                                existing.Add(tmpItem);
+                                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read((ClientServerCommon.AvatarAssetConfig.Component)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                existing.Add(item);
                             }
 
                         } while (source.TryReadFieldHeader(field));
@@ -650,48 +650,48 @@ public sealed partial class ClientCommon_c1 : TypeModel
         }
 
         {
-            float tmp = request.x;
+            float x = request.x;
             // The comparison uses ==, so -0.0 counts as zero and is dropped, and reads back as the
             // constructed default. NaN never equals zero and is always written.
-            if (tmp != default(float))
+            if (x != default(float))
             {
                 // Fixed32 always takes 4 bytes plus the header, whatever the value, so 0.5 and
                 // 1e30 cost the same.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
-                ProtoBuf.ProtoWriter.WriteSingle(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteSingle(x, dest);
             }
             else
             { }
         }
 
         {
-            float tmp = request.y;
-            if (tmp != default(float))
+            float y = request.y;
+            if (y != default(float))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
-                ProtoBuf.ProtoWriter.WriteSingle(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteSingle(y, dest);
             }
             else
             { }
         }
 
         {
-            float tmp = request.xMax;
-            if (tmp != default(float))
+            float xMax = request.xMax;
+            if (xMax != default(float))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
-                ProtoBuf.ProtoWriter.WriteSingle(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteSingle(xMax, dest);
             }
             else
             { }
         }
 
         {
-            float tmp = request.yMax;
-            if (tmp != default(float))
+            float yMax = request.yMax;
+            if (yMax != default(float))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest);
-                ProtoBuf.ProtoWriter.WriteSingle(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteSingle(yMax, dest);
             }
             else
             { }
@@ -766,69 +766,69 @@ public sealed partial class ClientCommon_c1 : TypeModel
         }
 
         {
-            int tmp = request.id;
-            if (tmp != default(int))
+            int id = request.id;
+            if (id != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(id, dest);
             }
             else
             { }
         }
 
         {
-            int tmp = request.level;
-            if (tmp != default(int))
+            int level = request.level;
+            if (level != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(level, dest);
             }
             else
             { }
         }
 
         {
-            int tmp = request.breakthoughtLevel;
-            if (tmp != default(int))
+            int breakthoughtLevel = request.breakthoughtLevel;
+            if (breakthoughtLevel != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(breakthoughtLevel, dest);
             }
             else
             { }
         }
 
         {
-            int tmp = request.count;
-            if (tmp != default(int))
+            int count = request.count;
+            if (count != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(count, dest);
             }
             else
             { }
         }
 
         {
-            float tmp = request.possibility;
+            float possibility = request.possibility;
             // As with rect, -0.0 is dropped and NaN is written.
-            if (tmp != default(float))
+            if (possibility != default(float))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, dest);
-                ProtoBuf.ProtoWriter.WriteSingle(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteSingle(possibility, dest);
             }
             else
             { }
         }
 
         {
-            bool tmp = request.bind;
+            bool bind = request.bind;
             // Only true is written. False is the absent state and reads back as whatever the
             // constructed object holds.
-            if (tmp)
+            if (bind)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+                ProtoBuf.ProtoWriter.WriteBoolean(bind, dest);
             }
         }
 
