@@ -21,31 +21,31 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig();
+					var created = new ClientServerCommon.MineConfig();
 					// NoteObject registers the new object with the reader before any of its fields
 					// are read, so reference tracking can point at it while it is still being
 					// filled. Every case repeats this creation because any field, or none, may
 					// arrive first.
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.maxAssistFriendsNum = source.ReadInt32();
 				break;
 			case 2:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.minPlayerValue = source.ReadInt32();
 				break;
 			case 3:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				var mineSet = instance.mineSet;
 				if (mineSet == null)
@@ -63,46 +63,46 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 						var token = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each element is read with a null instance, so every entry becomes a new
 						// object rather than a merge into an earlier one.
-						ClientServerCommon.MineConfig.MineSet val = Read((ClientServerCommon.MineConfig.MineSet)null, source);
+						ClientServerCommon.MineConfig.MineSet item = Read((ClientServerCommon.MineConfig.MineSet)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						list.Add(val);
+						list.Add(item);
 					} while (source.TryReadFieldHeader(num));
 				}
 				break;
 			case 4:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// A null result leaves the current expression string in place rather than clearing
 				// it.
-				var __value = source.ReadString();
-				if (__value != null)
+				var friendAddBuffExpression = source.ReadString();
+				if (friendAddBuffExpression != null)
 				{
-					instance.friendAddBuff_Expression = __value;
+					instance.friendAddBuff_Expression = friendAddBuffExpression;
 				}
 				break;
 			case 5:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
-				var __value0 = source.ReadString();
-				if (__value0 != null)
+				var mineAddBuffExpression = source.ReadString();
+				if (mineAddBuffExpression != null)
 				{
-					instance.mineAddBuff_Expression = __value0;
+					instance.mineAddBuff_Expression = mineAddBuffExpression;
 				}
 				break;
 			case 6:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// resetTime is the one 64-bit field in MineConfig, so it is read with ReadInt64,
 				// not ReadInt32.
@@ -111,60 +111,60 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 			case 7:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
-				var value_3 = instance.friendModifierSet;
+				var friendModifierSet = instance.friendModifierSet;
 				{
 					var token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// The current friendModifierSet is passed in, so a second field 7 in the
 					// stream merges into the set built by the first instead of replacing it. The
 					// result is stored only when non-null, so the existing reference is otherwise
 					// kept.
-					ClientServerCommon.PropertyModifierSet val1 = Read(value_3, source);
+					ClientServerCommon.PropertyModifierSet result = Read(friendModifierSet, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					value_3 = val1;
+					friendModifierSet = result;
 				}
-				if (value_3 != null)
+				if (friendModifierSet != null)
 				{
-					instance.friendModifierSet = value_3;
+					instance.friendModifierSet = friendModifierSet;
 				}
 				break;
 			case 8:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
-				var value_4 = instance.mineModifierSet;
+				var mineModifierSet = instance.mineModifierSet;
 				{
 					var token = ProtoBuf.ProtoReader.StartSubItem(source);
-					ClientServerCommon.PropertyModifierSet val1 = Read(value_4, source);
+					ClientServerCommon.PropertyModifierSet result = Read(mineModifierSet, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					value_4 = val1;
+					mineModifierSet = result;
 				}
-				if (value_4 != null)
+				if (mineModifierSet != null)
 				{
-					instance.mineModifierSet = value_4;
+					instance.mineModifierSet = mineModifierSet;
 				}
 				break;
 			case 9:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.minRefreshSecond = source.ReadInt32();
 				break;
 			case 10:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				var mineBuffDescs = instance.mineBuffDescs;
 				if (mineBuffDescs == null)
@@ -177,18 +177,18 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 					{
 						var list = mineBuffDescs;
 						var token = ProtoBuf.ProtoReader.StartSubItem(source);
-						ClientServerCommon.MineConfig.MineBuffDesc val = Read((ClientServerCommon.MineConfig.MineBuffDesc)null, source);
+						ClientServerCommon.MineConfig.MineBuffDesc item = Read((ClientServerCommon.MineConfig.MineBuffDesc)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						list.Add(val);
+						list.Add(item);
 					} while (source.TryReadFieldHeader(num));
 				}
 				break;
 			default:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// Unknown field numbers are kept on the instance instead of being skipped, so
 				// fields from a newer schema survive a read followed by a write here.
@@ -199,9 +199,9 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 		// An empty message still yields a default object here, never null.
 		if (instance == null)
 		{
-			var _object = new ClientServerCommon.MineConfig();
-			ProtoBuf.ProtoReader.NoteObject(_object, source);
-			instance = _object;
+			var created = new ClientServerCommon.MineConfig();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -233,7 +233,7 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 		}
 		if (instance.mines != null)
 		{	System.Collections.Generic.List<ClientServerCommon.MineConfig.Mine> list = instance.mines;
-			foreach (ClientServerCommon.MineConfig.Mine value_1 in list)
+			foreach (ClientServerCommon.MineConfig.Mine item in list)
 			{
 				// Each element gets its own header and length prefix, since the list is not
 				// packed. A null list and an empty list both write nothing, so they read back the
@@ -242,8 +242,8 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 				{
 					// StartSubItem and EndSubItem must pair around the nested Write. The token
 					// lets the writer fill in the length prefix once the element's size is known.
-					var token = ProtoBuf.ProtoWriter.StartSubItem(value_1, dest);
-					Write(value_1, dest);
+					var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
 					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -262,27 +262,27 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.MineSet();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.MineSet();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.levelFrom = source.ReadInt32();
 				break;
 			case 2:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.MineSet();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.MineSet();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.levelTo = source.ReadInt32();
 				break;
 			case 3:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.MineSet();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.MineSet();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				var mines = instance.mines;
 				if (mines == null)
@@ -295,18 +295,18 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 					{
 						var list = mines;
 						var token = ProtoBuf.ProtoReader.StartSubItem(source);
-						ClientServerCommon.MineConfig.Mine val = Read((ClientServerCommon.MineConfig.Mine)null, source);
+						ClientServerCommon.MineConfig.Mine item = Read((ClientServerCommon.MineConfig.Mine)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						list.Add(val);
+						list.Add(item);
 					} while (source.TryReadFieldHeader(num));
 				}
 				break;
 			default:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.MineSet();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.MineSet();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -314,9 +314,9 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			var _object = new ClientServerCommon.MineConfig.MineSet();
-			ProtoBuf.ProtoReader.NoteObject(_object, source);
-			instance = _object;
+			var created = new ClientServerCommon.MineConfig.MineSet();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -338,23 +338,23 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 		{
 			// attrBuff is message type
 			if (instance.attrBuff != null)
-			{	ClientServerCommon.MineConfig.AttrBuff value_0 = instance.attrBuff;
+			{	ClientServerCommon.MineConfig.AttrBuff attrBuff = instance.attrBuff;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 				{
-					var token = ProtoBuf.ProtoWriter.StartSubItem(value_0, dest);
-					Write(value_0, dest);
+					var token = ProtoBuf.ProtoWriter.StartSubItem(attrBuff, dest);
+					Write(attrBuff, dest);
 					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
 		if (instance.rewardBuffs != null)
 		{	System.Collections.Generic.List<ClientServerCommon.MineConfig.RewardBuff> list = instance.rewardBuffs;
-			foreach (ClientServerCommon.MineConfig.RewardBuff value_2 in list)
+			foreach (ClientServerCommon.MineConfig.RewardBuff item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
 				{
-					var token = ProtoBuf.ProtoWriter.StartSubItem(value_2, dest);
-					Write(value_2, dest);
+					var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
 					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -379,40 +379,40 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.Mine();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.Mine();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.id = source.ReadInt32();
 				break;
 			case 2:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.Mine();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.Mine();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
-				var value_0 = instance.attrBuff;
+				var attrBuff = instance.attrBuff;
 				{
 					var token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// The existing attrBuff is passed in, so a repeated field 2 merges into it.
 					// Read for AttrBuff never returns null, so after this case attrBuff is always
 					// set.
-					ClientServerCommon.MineConfig.AttrBuff val0 = Read(value_0, source);
+					ClientServerCommon.MineConfig.AttrBuff result = Read(attrBuff, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					value_0 = val0;
+					attrBuff = result;
 				}
-				if (value_0 != null)
+				if (attrBuff != null)
 				{
-					instance.attrBuff = value_0;
+					instance.attrBuff = attrBuff;
 				}
 				break;
 			case 3:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.Mine();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.Mine();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				var rewardBuffs = instance.rewardBuffs;
 				if (rewardBuffs == null)
@@ -425,27 +425,27 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 					{
 						var list = rewardBuffs;
 						var token = ProtoBuf.ProtoReader.StartSubItem(source);
-						ClientServerCommon.MineConfig.RewardBuff val = Read((ClientServerCommon.MineConfig.RewardBuff)null, source);
+						ClientServerCommon.MineConfig.RewardBuff item = Read((ClientServerCommon.MineConfig.RewardBuff)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						list.Add(val);
+						list.Add(item);
 					} while (source.TryReadFieldHeader(num));
 				}
 				break;
 			case 4:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.Mine();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.Mine();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.sceneId = source.ReadInt32();
 				break;
 			default:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.Mine();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.Mine();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -453,9 +453,9 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			var _object = new ClientServerCommon.MineConfig.Mine();
-			ProtoBuf.ProtoReader.NoteObject(_object, source);
-			instance = _object;
+			var created = new ClientServerCommon.MineConfig.Mine();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -478,13 +478,13 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 			}
 		}
 		{
-			string value_1 = instance.desc;
+			string desc = instance.desc;
 			// Null and "" are both skipped, so after a round trip desc holds whatever the
 			// constructor set. The two cannot be told apart once written.
-			if (value_1 != null && value_1 != "")
+			if (desc != null && desc != "")
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-				ProtoBuf.ProtoWriter.WriteString(value_1, dest);
+				ProtoBuf.ProtoWriter.WriteString(desc, dest);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -499,31 +499,31 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.MineBuffDesc();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.MineBuffDesc();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.fromValue = source.ReadSingle();
 				break;
 			case 2:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.MineBuffDesc();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.MineBuffDesc();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
-				var __value = source.ReadString();
-				if (__value != null)
+				var desc = source.ReadString();
+				if (desc != null)
 				{
-					instance.desc = __value;
+					instance.desc = desc;
 				}
 				break;
 			default:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.MineBuffDesc();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.MineBuffDesc();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -531,9 +531,9 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			var _object = new ClientServerCommon.MineConfig.MineBuffDesc();
-			ProtoBuf.ProtoReader.NoteObject(_object, source);
-			instance = _object;
+			var created = new ClientServerCommon.MineConfig.MineBuffDesc();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -584,45 +584,45 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.AttrBuff();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.AttrBuff();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.minAttrBuff = source.ReadSingle();
 				break;
 			case 2:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.AttrBuff();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.AttrBuff();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.InvincibleTimeMins = source.ReadInt32();
 				break;
 			case 3:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.AttrBuff();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.AttrBuff();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.initBuff = source.ReadSingle();
 				break;
 			case 4:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.AttrBuff();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.AttrBuff();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.deltaDecrease = source.ReadSingle();
 				break;
 			default:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.AttrBuff();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.AttrBuff();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -630,9 +630,9 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			var _object = new ClientServerCommon.MineConfig.AttrBuff();
-			ProtoBuf.ProtoReader.NoteObject(_object, source);
-			instance = _object;
+			var created = new ClientServerCommon.MineConfig.AttrBuff();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -644,27 +644,27 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 	{
 		if ((object)instance.GetType() != (object)typeof(ClientServerCommon.MineConfig.RewardBuff)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.MineConfig.RewardBuff), instance.GetType());
 		{
-			int val = instance.buffType;
-			if (val != default(int))
+			int buffType = instance.buffType;
+			if (buffType != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(buffType, dest);
 			}
 		}
 		{
-			int val = instance.type;
-			if (val != default(int))
+			int type = instance.type;
+			if (type != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(type, dest);
 			}
 		}
 		{
-			int val = instance.modifyType;
-			if (val != default(int))
+			int modifyType = instance.modifyType;
+			if (modifyType != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(modifyType, dest);
 			}
 		}
 		{
@@ -676,19 +676,19 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 			}
 		}
 		{
-			int val = instance.timeDeltaMins;
-			if (val != default(int))
+			int timeDeltaMins = instance.timeDeltaMins;
+			if (timeDeltaMins != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(timeDeltaMins, dest);
 			}
 		}
 		{
-			int val = instance.buffId;
-			if (val != default(int))
+			int buffId = instance.buffId;
+			if (buffId != default(int))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(buffId, dest);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -707,63 +707,63 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.RewardBuff();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.RewardBuff();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.buffType = source.ReadInt32();
 				break;
 			case 2:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.RewardBuff();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.RewardBuff();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.type = source.ReadInt32();
 				break;
 			case 3:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.RewardBuff();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.RewardBuff();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.modifyType = source.ReadInt32();
 				break;
 			case 4:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.RewardBuff();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.RewardBuff();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.value = source.ReadSingle();
 				break;
 			case 5:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.RewardBuff();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.RewardBuff();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.timeDeltaMins = source.ReadInt32();
 				break;
 			case 6:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.RewardBuff();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.RewardBuff();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.buffId = source.ReadInt32();
 				break;
 			default:
 				if (instance == null)
 				{
-					var _object = new ClientServerCommon.MineConfig.RewardBuff();
-					ProtoBuf.ProtoReader.NoteObject(_object, source);
-					instance = _object;
+					var created = new ClientServerCommon.MineConfig.RewardBuff();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -771,9 +771,9 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			var _object = new ClientServerCommon.MineConfig.RewardBuff();
-			ProtoBuf.ProtoReader.NoteObject(_object, source);
-			instance = _object;
+			var created = new ClientServerCommon.MineConfig.RewardBuff();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -786,24 +786,24 @@ public sealed partial class ClientCommon_c2 : ProtoBuf.Meta.TypeModel
 		if ((object)instance.GetType() != (object)typeof(ClientServerCommon.InviteCodeConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.InviteCodeConfig), instance.GetType());
 		if (instance.useCodeRewards != null)
 		{	System.Collections.Generic.List<ClientServerCommon.Reward> list = instance.useCodeRewards;
-			foreach (ClientServerCommon.Reward value_0 in list)
+			foreach (ClientServerCommon.Reward item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				{
-					var token = ProtoBuf.ProtoWriter.StartSubItem(value_0, dest);
-					Write(value_0, dest);
+					var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
 					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
 		if (instance.inviteRewards != null)
 		{	System.Collections.Generic.List<ClientServerCommon.InviteCodeConfig.InviteReward> list = instance.inviteRewards;
-			foreach (ClientServerCommon.InviteCodeConfig.InviteReward value_2 in list)
+			foreach (ClientServerCommon.InviteCodeConfig.InviteReward item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 				{
-					var token = ProtoBuf.ProtoWriter.StartSubItem(value_2, dest);
-					Write(value_2, dest);
+					var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
 					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
