@@ -18,9 +18,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 					// The instance is created only when the first field arrives. It is registered
 					// with the reader through NoteObject before any field is set, and every case
 					// repeats this so whichever field comes first creates it.
-					ClientServerCommon.SceneConfig x = new ClientServerCommon.SceneConfig();
-					ProtoBuf.ProtoReader.NoteObject(x, source);
-					value = x;
+					ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				List<ClientServerCommon.SceneConfig.Scene> scenes = value.scenes;
 				if (scenes == null)
@@ -50,9 +50,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig x2 = new ClientServerCommon.SceneConfig();
-					ProtoBuf.ProtoReader.NoteObject(x2, source);
-					value = x2;
+					ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				// If the same field appears again later, the later value replaces this one.
 				int loginSceneId = source.ReadInt32();
@@ -63,9 +63,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig x3 = new ClientServerCommon.SceneConfig();
-					ProtoBuf.ProtoReader.NoteObject(x3, source);
-					value = x3;
+					ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int mainSceneId = source.ReadInt32();
 				value.mainSceneId = mainSceneId;
@@ -75,9 +75,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig x4 = new ClientServerCommon.SceneConfig();
-					ProtoBuf.ProtoReader.NoteObject(x4, source);
-					value = x4;
+					ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int campaignSceneId = source.ReadInt32();
 				value.campaignSceneId = campaignSceneId;
@@ -87,9 +87,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig x5 = new ClientServerCommon.SceneConfig();
-					ProtoBuf.ProtoReader.NoteObject(x5, source);
-					value = x5;
+					ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int robSceneId = source.ReadInt32();
 				value.robSceneId = robSceneId;
@@ -99,9 +99,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig x6 = new ClientServerCommon.SceneConfig();
-					ProtoBuf.ProtoReader.NoteObject(x6, source);
-					value = x6;
+					ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int arenaSceneId = source.ReadInt32();
 				value.arenaSceneId = arenaSceneId;
@@ -111,9 +111,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig x7 = new ClientServerCommon.SceneConfig();
-					ProtoBuf.ProtoReader.NoteObject(x7, source);
-					value = x7;
+					ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int pveSceneId = source.ReadInt32();
 				value.pveSceneId = pveSceneId;
@@ -123,9 +123,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig x8 = new ClientServerCommon.SceneConfig();
-					ProtoBuf.ProtoReader.NoteObject(x8, source);
-					value = x8;
+					ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int activityCampaignSceneId = source.ReadInt32();
 				value.activityCampaignSceneId = activityCampaignSceneId;
@@ -135,9 +135,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig x9 = new ClientServerCommon.SceneConfig();
-					ProtoBuf.ProtoReader.NoteObject(x9, source);
-					value = x9;
+					ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int selectAvatarSceneId = source.ReadInt32();
 				value.selectAvatarSceneId = selectAvatarSceneId;
@@ -147,9 +147,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig x10 = new ClientServerCommon.SceneConfig();
-					ProtoBuf.ProtoReader.NoteObject(x10, source);
-					value = x10;
+					ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int viewBossBattleSceneId = source.ReadInt32();
 				value.viewBossBattleSceneId = viewBossBattleSceneId;
@@ -159,9 +159,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig x11 = new ClientServerCommon.SceneConfig();
-					ProtoBuf.ProtoReader.NoteObject(x11, source);
-					value = x11;
+					ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int bossBattleSceneId = source.ReadInt32();
 				value.bossBattleSceneId = bossBattleSceneId;
@@ -171,9 +171,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig x12 = new ClientServerCommon.SceneConfig();
-					ProtoBuf.ProtoReader.NoteObject(x12, source);
-					value = x12;
+					ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int guildSceneid = source.ReadInt32();
 				value.guildSceneid = guildSceneid;
@@ -183,9 +183,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig x13 = new ClientServerCommon.SceneConfig();
-					ProtoBuf.ProtoReader.NoteObject(x13, source);
-					value = x13;
+					ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int guildCampaignSceneId = source.ReadInt32();
 				value.guildCampaignSceneId = guildCampaignSceneId;
@@ -196,18 +196,18 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			// so the object has to exist first.
 			if (value == null)
 			{
-				ClientServerCommon.SceneConfig x14 = new ClientServerCommon.SceneConfig();
-				ProtoBuf.ProtoReader.NoteObject(x14, source);
-				value = x14;
+				ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			source.AppendExtensionData(value);
 		}
 		// A message with no fields still yields a new instance, so this method never returns null.
 		if (value == null)
 		{
-			ClientServerCommon.SceneConfig x15 = new ClientServerCommon.SceneConfig();
-			ProtoBuf.ProtoReader.NoteObject(x15, source);
-			value = x15;
+			ClientServerCommon.SceneConfig created = new ClientServerCommon.SceneConfig();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}
@@ -278,9 +278,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig.Scene x = new ClientServerCommon.SceneConfig.Scene();
-					ProtoBuf.ProtoReader.NoteObject(x, source);
-					value = x;
+					ClientServerCommon.SceneConfig.Scene created = new ClientServerCommon.SceneConfig.Scene();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int id = source.ReadInt32();
 				value.id = id;
@@ -290,9 +290,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig.Scene x2 = new ClientServerCommon.SceneConfig.Scene();
-					ProtoBuf.ProtoReader.NoteObject(x2, source);
-					value = x2;
+					ClientServerCommon.SceneConfig.Scene created = new ClientServerCommon.SceneConfig.Scene();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				string text = source.ReadString();
 				// A null result leaves the current levelName untouched.
@@ -306,9 +306,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig.Scene x3 = new ClientServerCommon.SceneConfig.Scene();
-					ProtoBuf.ProtoReader.NoteObject(x3, source);
-					value = x3;
+					ClientServerCommon.SceneConfig.Scene created = new ClientServerCommon.SceneConfig.Scene();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				string text2 = source.ReadString();
 				if (text2 != null)
@@ -321,9 +321,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SceneConfig.Scene x4 = new ClientServerCommon.SceneConfig.Scene();
-					ProtoBuf.ProtoReader.NoteObject(x4, source);
-					value = x4;
+					ClientServerCommon.SceneConfig.Scene created = new ClientServerCommon.SceneConfig.Scene();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				string text3 = source.ReadString();
 				if (text3 != null)
@@ -335,17 +335,17 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			}
 			if (value == null)
 			{
-				ClientServerCommon.SceneConfig.Scene x5 = new ClientServerCommon.SceneConfig.Scene();
-				ProtoBuf.ProtoReader.NoteObject(x5, source);
-				value = x5;
+				ClientServerCommon.SceneConfig.Scene created = new ClientServerCommon.SceneConfig.Scene();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			ClientServerCommon.SceneConfig.Scene x6 = new ClientServerCommon.SceneConfig.Scene();
-			ProtoBuf.ProtoReader.NoteObject(x6, source);
-			value = x6;
+			ClientServerCommon.SceneConfig.Scene created = new ClientServerCommon.SceneConfig.Scene();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}
@@ -389,9 +389,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SingleActivityConfig x = new ClientServerCommon.SingleActivityConfig();
-					ProtoBuf.ProtoReader.NoteObject(x, source);
-					value = x;
+					ClientServerCommon.SingleActivityConfig created = new ClientServerCommon.SingleActivityConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				// The existing sub-object is passed in, so a second field 1 in the stream merges
 				// into it instead of replacing it.
@@ -412,9 +412,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SingleActivityConfig x2 = new ClientServerCommon.SingleActivityConfig();
-					ProtoBuf.ProtoReader.NoteObject(x2, source);
-					value = x2;
+					ClientServerCommon.SingleActivityConfig created = new ClientServerCommon.SingleActivityConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				ClientServerCommon.ActivityConfig.Activity activity = value.activity;
 				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -430,17 +430,17 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			}
 			if (value == null)
 			{
-				ClientServerCommon.SingleActivityConfig x3 = new ClientServerCommon.SingleActivityConfig();
-				ProtoBuf.ProtoReader.NoteObject(x3, source);
-				value = x3;
+				ClientServerCommon.SingleActivityConfig created = new ClientServerCommon.SingleActivityConfig();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			ClientServerCommon.SingleActivityConfig x4 = new ClientServerCommon.SingleActivityConfig();
-			ProtoBuf.ProtoReader.NoteObject(x4, source);
-			value = x4;
+			ClientServerCommon.SingleActivityConfig created = new ClientServerCommon.SingleActivityConfig();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}
@@ -484,9 +484,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity x = new ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity();
-					ProtoBuf.ProtoReader.NoteObject(x, source);
-					value = x;
+					ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity created = new ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int activityId = source.ReadInt32();
 				value.activityId = activityId;
@@ -496,9 +496,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity x2 = new ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity();
-					ProtoBuf.ProtoReader.NoteObject(x2, source);
-					value = x2;
+					ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity created = new ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				List<ClientServerCommon.SingleActivityConfig.Purchase> purchases = value.purchases;
 				if (purchases == null)
@@ -520,17 +520,17 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			}
 			if (value == null)
 			{
-				ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity x3 = new ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity();
-				ProtoBuf.ProtoReader.NoteObject(x3, source);
-				value = x3;
+				ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity created = new ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity x4 = new ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity();
-			ProtoBuf.ProtoReader.NoteObject(x4, source);
-			value = x4;
+			ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity created = new ClientServerCommon.SingleActivityConfig.SinglePurchaseActivity();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}
@@ -580,9 +580,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SingleActivityConfig.Purchase x = new ClientServerCommon.SingleActivityConfig.Purchase();
-					ProtoBuf.ProtoReader.NoteObject(x, source);
-					value = x;
+					ClientServerCommon.SingleActivityConfig.Purchase created = new ClientServerCommon.SingleActivityConfig.Purchase();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int moneyAmount = source.ReadInt32();
 				value.moneyAmount = moneyAmount;
@@ -592,9 +592,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SingleActivityConfig.Purchase x2 = new ClientServerCommon.SingleActivityConfig.Purchase();
-					ProtoBuf.ProtoReader.NoteObject(x2, source);
-					value = x2;
+					ClientServerCommon.SingleActivityConfig.Purchase created = new ClientServerCommon.SingleActivityConfig.Purchase();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int pickCount = source.ReadInt32();
 				value.pickCount = pickCount;
@@ -604,9 +604,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.SingleActivityConfig.Purchase x3 = new ClientServerCommon.SingleActivityConfig.Purchase();
-					ProtoBuf.ProtoReader.NoteObject(x3, source);
-					value = x3;
+					ClientServerCommon.SingleActivityConfig.Purchase created = new ClientServerCommon.SingleActivityConfig.Purchase();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				List<ClientServerCommon.Reward> rewards = value.rewards;
 				if (rewards == null)
@@ -630,17 +630,17 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			}
 			if (value == null)
 			{
-				ClientServerCommon.SingleActivityConfig.Purchase x4 = new ClientServerCommon.SingleActivityConfig.Purchase();
-				ProtoBuf.ProtoReader.NoteObject(x4, source);
-				value = x4;
+				ClientServerCommon.SingleActivityConfig.Purchase created = new ClientServerCommon.SingleActivityConfig.Purchase();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			ClientServerCommon.SingleActivityConfig.Purchase x5 = new ClientServerCommon.SingleActivityConfig.Purchase();
-			ProtoBuf.ProtoReader.NoteObject(x5, source);
-			value = x5;
+			ClientServerCommon.SingleActivityConfig.Purchase created = new ClientServerCommon.SingleActivityConfig.Purchase();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}
@@ -688,9 +688,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.ContinueConfig x = new ClientServerCommon.ContinueConfig();
-					ProtoBuf.ProtoReader.NoteObject(x, source);
-					value = x;
+					ClientServerCommon.ContinueConfig created = new ClientServerCommon.ContinueConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				long restartContinueCdTime = source.ReadInt64();
 				value.restartContinueCdTime = restartContinueCdTime;
@@ -700,9 +700,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.ContinueConfig x2 = new ClientServerCommon.ContinueConfig();
-					ProtoBuf.ProtoReader.NoteObject(x2, source);
-					value = x2;
+					ClientServerCommon.ContinueConfig created = new ClientServerCommon.ContinueConfig();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				List<ClientServerCommon.ContinueConfig.Phase> phases = value.phases;
 				if (phases == null)
@@ -724,17 +724,17 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			}
 			if (value == null)
 			{
-				ClientServerCommon.ContinueConfig x3 = new ClientServerCommon.ContinueConfig();
-				ProtoBuf.ProtoReader.NoteObject(x3, source);
-				value = x3;
+				ClientServerCommon.ContinueConfig created = new ClientServerCommon.ContinueConfig();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			ClientServerCommon.ContinueConfig x4 = new ClientServerCommon.ContinueConfig();
-			ProtoBuf.ProtoReader.NoteObject(x4, source);
-			value = x4;
+			ClientServerCommon.ContinueConfig created = new ClientServerCommon.ContinueConfig();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}
@@ -799,9 +799,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.ContinueConfig.AccumulateLamp x = new ClientServerCommon.ContinueConfig.AccumulateLamp();
-					ProtoBuf.ProtoReader.NoteObject(x, source);
-					value = x;
+					ClientServerCommon.ContinueConfig.AccumulateLamp created = new ClientServerCommon.ContinueConfig.AccumulateLamp();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int id = source.ReadInt32();
 				value.id = id;
@@ -811,9 +811,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.ContinueConfig.AccumulateLamp x2 = new ClientServerCommon.ContinueConfig.AccumulateLamp();
-					ProtoBuf.ProtoReader.NoteObject(x2, source);
-					value = x2;
+					ClientServerCommon.ContinueConfig.AccumulateLamp created = new ClientServerCommon.ContinueConfig.AccumulateLamp();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				List<ClientServerCommon.Reward> rewards = value.rewards;
 				if (rewards == null)
@@ -836,9 +836,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.ContinueConfig.AccumulateLamp x3 = new ClientServerCommon.ContinueConfig.AccumulateLamp();
-					ProtoBuf.ProtoReader.NoteObject(x3, source);
-					value = x3;
+					ClientServerCommon.ContinueConfig.AccumulateLamp created = new ClientServerCommon.ContinueConfig.AccumulateLamp();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int sortIndex = source.ReadInt32();
 				value.sortIndex = sortIndex;
@@ -848,9 +848,9 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					ClientServerCommon.ContinueConfig.AccumulateLamp x4 = new ClientServerCommon.ContinueConfig.AccumulateLamp();
-					ProtoBuf.ProtoReader.NoteObject(x4, source);
-					value = x4;
+					ClientServerCommon.ContinueConfig.AccumulateLamp created = new ClientServerCommon.ContinueConfig.AccumulateLamp();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				List<ClientServerCommon.Cost> supCosts = value.supCosts;
 				if (supCosts == null)
@@ -875,17 +875,17 @@ public sealed partial class ClientCommon_c : ProtoBuf.Meta.TypeModel
 			}
 			if (value == null)
 			{
-				ClientServerCommon.ContinueConfig.AccumulateLamp x5 = new ClientServerCommon.ContinueConfig.AccumulateLamp();
-				ProtoBuf.ProtoReader.NoteObject(x5, source);
-				value = x5;
+				ClientServerCommon.ContinueConfig.AccumulateLamp created = new ClientServerCommon.ContinueConfig.AccumulateLamp();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			ClientServerCommon.ContinueConfig.AccumulateLamp x6 = new ClientServerCommon.ContinueConfig.AccumulateLamp();
-			ProtoBuf.ProtoReader.NoteObject(x6, source);
-			value = x6;
+			ClientServerCommon.ContinueConfig.AccumulateLamp created = new ClientServerCommon.ContinueConfig.AccumulateLamp();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}
