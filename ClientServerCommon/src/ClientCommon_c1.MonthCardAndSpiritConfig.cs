@@ -33,12 +33,12 @@ public sealed partial class ClientCommon_c1 : TypeModel {
         // any other field goes back to the switch.
         do {
           List<global::ClientServerCommon.MonthCardConfig.MonthCard> effectiveList2 = effectiveList;
-          var tmp4 = ProtoReader.StartSubItem(source);
+          var token = ProtoReader.StartSubItem(source);
           // Each element starts from a fresh instance rather than an existing list entry, so list
           // items are appended and never merged.
-          global::ClientServerCommon.MonthCardConfig.MonthCard obj5 = Read(default(global::ClientServerCommon.MonthCardConfig.MonthCard), source);
-          ProtoReader.EndSubItem(tmp4, source);
-          effectiveList2.Add(obj5);
+          global::ClientServerCommon.MonthCardConfig.MonthCard item = Read(default(global::ClientServerCommon.MonthCardConfig.MonthCard), source);
+          ProtoReader.EndSubItem(token, source);
+          effectiveList2.Add(item);
         } while (source.TryReadFieldHeader(fieldNum));
         break;
       }
@@ -68,38 +68,38 @@ public sealed partial class ClientCommon_c1 : TypeModel {
     // nothing about.
     if (instance.GetType() != typeof(global::ClientServerCommon.MonthCardConfig.MonthCard)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.MonthCardConfig.MonthCard), instance.GetType());
     {
-      int tmpFld = instance.id;
-      if (tmpFld != default(int)) {
+      int id = instance.id;
+      if (id != default(int)) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // An int32 varint takes 1 to 5 bytes when non-negative. A negative value is sign-extended
         // and always takes 10 bytes.
-        ProtoWriter.WriteInt32(tmpFld, dest);
+        ProtoWriter.WriteInt32(id, dest);
       }
     }
     {
-      string tmpFld = instance.name;
+      string name = instance.name;
       // Null and "" are both left out, so an empty name does not round-trip as a present field.
-      if (tmpFld != default(string) && !(tmpFld == ""))
+      if (name != default(string) && !(name == ""))
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        ProtoWriter.WriteString(tmpFld, dest);
+        ProtoWriter.WriteString(name, dest);
       }
     }
     {
-      int tmpFld = instance.durationDay;
-      if (tmpFld != default(int)) {
+      int durationDay = instance.durationDay;
+      if (durationDay != default(int)) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(tmpFld, dest);
+        ProtoWriter.WriteInt32(durationDay, dest);
       }
     }
     {
-      global::ClientServerCommon.Reward tmpFld = instance.dailyReward;
-      if(tmpFld != null) {
+      global::ClientServerCommon.Reward dailyReward = instance.dailyReward;
+      if(dailyReward != null) {
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
         // The sub-message is length-prefixed. The token from StartSubItem must go to the matching
         // EndSubItem so the length is finalised.
-        var token = ProtoWriter.StartSubItem(tmpFld, dest);
-        Write(tmpFld, dest);
+        var token = ProtoWriter.StartSubItem(dailyReward, dest);
+        Write(dailyReward, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -147,13 +147,13 @@ public sealed partial class ClientCommon_c1 : TypeModel {
         }
         // The existing dailyReward is passed in, so a repeated field 4 merges into the same Reward
         // instead of replacing it.
-        var obj3 = instance.dailyReward;
-        var tmp4 = ProtoReader.StartSubItem(source);
-        var obj5 = Read(obj3, source);
-        ProtoReader.EndSubItem(tmp4, source);
-        global::ClientServerCommon.Reward newVal6 = obj5;
+        var dailyReward = instance.dailyReward;
+        var token = ProtoReader.StartSubItem(source);
+        var merged = Read(dailyReward, source);
+        ProtoReader.EndSubItem(token, source);
+        global::ClientServerCommon.Reward newVal = merged;
         // A null result keeps the current reward rather than clearing it.
-        if (newVal6 != null) instance.dailyReward = newVal6;
+        if (newVal != null) instance.dailyReward = newVal;
         break;
       }
       default: {
@@ -177,20 +177,20 @@ public sealed partial class ClientCommon_c1 : TypeModel {
   private static void Write(ActivityExchangeActivityConfig instance, ProtoWriter dest) {
     if (instance.GetType() != typeof(ActivityExchangeActivityConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ActivityExchangeActivityConfig), instance.GetType());
     {
-      global::ClientServerCommon.ActivityConfig.ActivityExchangeActivity tmpFld = instance.activityExchangeActivity;
-      if(tmpFld != null) {
+      global::ClientServerCommon.ActivityConfig.ActivityExchangeActivity activityExchangeActivity = instance.activityExchangeActivity;
+      if(activityExchangeActivity != null) {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        var token = ProtoWriter.StartSubItem(tmpFld, dest);
-        Write(tmpFld, dest);
+        var token = ProtoWriter.StartSubItem(activityExchangeActivity, dest);
+        Write(activityExchangeActivity, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
     {
-      global::ClientServerCommon.ActivityConfig.Activity tmpFld = instance.activity;
-      if(tmpFld != null) {
+      global::ClientServerCommon.ActivityConfig.Activity activity = instance.activity;
+      if(activity != null) {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        var token = ProtoWriter.StartSubItem(tmpFld, dest);
-        Write(tmpFld, dest);
+        var token = ProtoWriter.StartSubItem(activity, dest);
+        Write(activity, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -207,12 +207,12 @@ public sealed partial class ClientCommon_c1 : TypeModel {
         }
         // Reading into the current value merges repeated occurrences of field 1, the same as
         // dailyReward.
-        var obj3 = instance.activityExchangeActivity;
-        var tmp4 = ProtoReader.StartSubItem(source);
-        var obj5 = Read(obj3, source);
-        ProtoReader.EndSubItem(tmp4, source);
-        global::ClientServerCommon.ActivityConfig.ActivityExchangeActivity newVal6 = obj5;
-        if (newVal6 != null) instance.activityExchangeActivity = newVal6;
+        var activityExchangeActivity = instance.activityExchangeActivity;
+        var token = ProtoReader.StartSubItem(source);
+        var merged = Read(activityExchangeActivity, source);
+        ProtoReader.EndSubItem(token, source);
+        global::ClientServerCommon.ActivityConfig.ActivityExchangeActivity newVal = merged;
+        if (newVal != null) instance.activityExchangeActivity = newVal;
         break;
       }
       case 2: {
@@ -220,12 +220,12 @@ public sealed partial class ClientCommon_c1 : TypeModel {
           instance = new ActivityExchangeActivityConfig();
           ProtoReader.NoteObject(instance, source);
         }
-        var obj3 = instance.activity;
-        var tmp4 = ProtoReader.StartSubItem(source);
-        var obj5 = Read(obj3, source);
-        ProtoReader.EndSubItem(tmp4, source);
-        global::ClientServerCommon.ActivityConfig.Activity newVal6 = obj5;
-        if (newVal6 != null) instance.activity = newVal6;
+        var activity = instance.activity;
+        var token = ProtoReader.StartSubItem(source);
+        var merged = Read(activity, source);
+        ProtoReader.EndSubItem(token, source);
+        global::ClientServerCommon.ActivityConfig.Activity newVal = merged;
+        if (newVal != null) instance.activity = newVal;
         break;
       }
       default: {
@@ -250,12 +250,12 @@ public sealed partial class ClientCommon_c1 : TypeModel {
   private static void Write(SpiritConfig instance, ProtoWriter dest) {
     if (instance.GetType() != typeof(SpiritConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(SpiritConfig), instance.GetType());
     {
-      List<global::ClientServerCommon.SpiritConfig.Spirit> tmpFld = instance.spirits;
-      if (tmpFld != null)
+      List<global::ClientServerCommon.SpiritConfig.Spirit> spirits = instance.spirits;
+      if (spirits != null)
       {
         // List<T>'s enumerator throws InvalidOperationException if the list is changed while this
         // loop runs. Element order is kept on the wire.
-        List<global::ClientServerCommon.SpiritConfig.Spirit>.Enumerator enumerator = tmpFld.GetEnumerator();
+        List<global::ClientServerCommon.SpiritConfig.Spirit>.Enumerator enumerator = spirits.GetEnumerator();
         try {
           while (enumerator.MoveNext()) {
             global::ClientServerCommon.SpiritConfig.Spirit item = enumerator.Current;
@@ -270,10 +270,10 @@ public sealed partial class ClientCommon_c1 : TypeModel {
       }
     }
     {
-      List<global::ClientServerCommon.SpiritConfig.SpiritSlot> tmpFld = instance.spiritSlots;
-      if (tmpFld != null)
+      List<global::ClientServerCommon.SpiritConfig.SpiritSlot> spiritSlots = instance.spiritSlots;
+      if (spiritSlots != null)
       {
-        List<global::ClientServerCommon.SpiritConfig.SpiritSlot>.Enumerator enumerator = tmpFld.GetEnumerator();
+        List<global::ClientServerCommon.SpiritConfig.SpiritSlot>.Enumerator enumerator = spiritSlots.GetEnumerator();
         try {
           while (enumerator.MoveNext()) {
             global::ClientServerCommon.SpiritConfig.SpiritSlot item = enumerator.Current;
@@ -289,42 +289,42 @@ public sealed partial class ClientCommon_c1 : TypeModel {
     }
     {
       // The four expression strings follow the same null-or-empty skip rule as the other strings.
-      string tmpFld = instance.upgradeNeedExperience_Expression;
-      if (tmpFld != default(string) && !(tmpFld == ""))
+      string upgradeNeedExperience_Expression = instance.upgradeNeedExperience_Expression;
+      if (upgradeNeedExperience_Expression != default(string) && !(upgradeNeedExperience_Expression == ""))
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-        ProtoWriter.WriteString(tmpFld, dest);
+        ProtoWriter.WriteString(upgradeNeedExperience_Expression, dest);
       }
     }
     {
-      string tmpFld = instance.supplyExperience_Expression;
-      if (tmpFld != default(string) && !(tmpFld == ""))
+      string supplyExperience_Expression = instance.supplyExperience_Expression;
+      if (supplyExperience_Expression != default(string) && !(supplyExperience_Expression == ""))
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-        ProtoWriter.WriteString(tmpFld, dest);
+        ProtoWriter.WriteString(supplyExperience_Expression, dest);
       }
     }
     {
-      string tmpFld = instance.evaluation_Expression;
-      if (tmpFld != default(string) && !(tmpFld == ""))
+      string evaluation_Expression = instance.evaluation_Expression;
+      if (evaluation_Expression != default(string) && !(evaluation_Expression == ""))
       {
         ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-        ProtoWriter.WriteString(tmpFld, dest);
+        ProtoWriter.WriteString(evaluation_Expression, dest);
       }
     }
     {
-      string tmpFld = instance.sellPrice_Expression;
-      if (tmpFld != default(string) && !(tmpFld == ""))
+      string sellPrice_Expression = instance.sellPrice_Expression;
+      if (sellPrice_Expression != default(string) && !(sellPrice_Expression == ""))
       {
         ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-        ProtoWriter.WriteString(tmpFld, dest);
+        ProtoWriter.WriteString(sellPrice_Expression, dest);
       }
     }
     {
-      List<int> tmpFld = instance.upgradeRequiredExps;
-      if (tmpFld != null)
+      List<int> upgradeRequiredExps = instance.upgradeRequiredExps;
+      if (upgradeRequiredExps != null)
       {
-        List<int>.Enumerator enumerator = tmpFld.GetEnumerator();
+        List<int>.Enumerator enumerator = upgradeRequiredExps.GetEnumerator();
         try {
           while (enumerator.MoveNext()) {
             int item = enumerator.Current;
@@ -356,10 +356,10 @@ public sealed partial class ClientCommon_c1 : TypeModel {
         int fieldNum = source.FieldNumber;
         do {
           List<global::ClientServerCommon.SpiritConfig.Spirit> effectiveList2 = effectiveList;
-          var tmp4 = ProtoReader.StartSubItem(source);
-          global::ClientServerCommon.SpiritConfig.Spirit obj5 = Read(default(global::ClientServerCommon.SpiritConfig.Spirit), source);
-          ProtoReader.EndSubItem(tmp4, source);
-          effectiveList2.Add(obj5);
+          var token = ProtoReader.StartSubItem(source);
+          global::ClientServerCommon.SpiritConfig.Spirit item = Read(default(global::ClientServerCommon.SpiritConfig.Spirit), source);
+          ProtoReader.EndSubItem(token, source);
+          effectiveList2.Add(item);
         } while (source.TryReadFieldHeader(fieldNum));
         break;
       }
@@ -375,10 +375,10 @@ public sealed partial class ClientCommon_c1 : TypeModel {
         int fieldNum = source.FieldNumber;
         do {
           List<global::ClientServerCommon.SpiritConfig.SpiritSlot> effectiveList2 = effectiveList;
-          var tmp4 = ProtoReader.StartSubItem(source);
-          global::ClientServerCommon.SpiritConfig.SpiritSlot obj5 = Read(default(global::ClientServerCommon.SpiritConfig.SpiritSlot), source);
-          ProtoReader.EndSubItem(tmp4, source);
-          effectiveList2.Add(obj5);
+          var token = ProtoReader.StartSubItem(source);
+          global::ClientServerCommon.SpiritConfig.SpiritSlot item = Read(default(global::ClientServerCommon.SpiritConfig.SpiritSlot), source);
+          ProtoReader.EndSubItem(token, source);
+          effectiveList2.Add(item);
         } while (source.TryReadFieldHeader(fieldNum));
         break;
       }
@@ -437,13 +437,13 @@ public sealed partial class ClientCommon_c1 : TypeModel {
             effectiveList.Add(source.ReadInt32());
           } while (source.TryReadFieldHeader(fieldNum));
         } else {
-          var tmp4 = ProtoReader.StartSubItem(source);
+          var token = ProtoReader.StartSubItem(source);
           // Reads varints until the packed block's length is used up. An empty block adds nothing.
           while (ProtoReader.HasSubValue(WireType.Variant, source)) {
             effectiveList.Add(source.ReadInt32());
           }
           // Closes the packed block so reading resumes right after it.
-          ProtoReader.EndSubItem(tmp4, source);
+          ProtoReader.EndSubItem(token, source);
         }
         break;
       }
@@ -469,47 +469,47 @@ public sealed partial class ClientCommon_c1 : TypeModel {
   private static void Write(SpiritConfig.Spirit instance, ProtoWriter dest) {
     if (instance.GetType() != typeof(global::ClientServerCommon.SpiritConfig.Spirit)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.SpiritConfig.Spirit), instance.GetType());
     {
-      int tmpFld = instance.id;
-      if (tmpFld != default(int)) {
+      int id = instance.id;
+      if (id != default(int)) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(tmpFld, dest);
+        ProtoWriter.WriteInt32(id, dest);
       }
     }
     {
-      int tmpFld = instance.evaluation;
-      if (tmpFld != default(int)) {
+      int evaluation = instance.evaluation;
+      if (evaluation != default(int)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(tmpFld, dest);
+        ProtoWriter.WriteInt32(evaluation, dest);
       }
     }
     {
-      int tmpFld = instance.baseExperienceForUpgrading;
-      if (tmpFld != default(int)) {
+      int baseExperienceForUpgrading = instance.baseExperienceForUpgrading;
+      if (baseExperienceForUpgrading != default(int)) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(tmpFld, dest);
+        ProtoWriter.WriteInt32(baseExperienceForUpgrading, dest);
       }
     }
     {
-      float tmpFld = instance.expFactorForUpgrading;
-      if (tmpFld != default(float)) {
+      float expFactorForUpgrading = instance.expFactorForUpgrading;
+      if (expFactorForUpgrading != default(float)) {
         // Floats are written as 4 fixed bytes. 0.0f and -0.0f both compare equal to zero and are
         // skipped, while NaN compares unequal and is written.
         ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest);
-        ProtoWriter.WriteSingle(tmpFld, dest);
+        ProtoWriter.WriteSingle(expFactorForUpgrading, dest);
       }
     }
     {
-      float tmpFld = instance.upgradeRequirementExpFactor;
-      if (tmpFld != default(float)) {
+      float upgradeRequirementExpFactor = instance.upgradeRequirementExpFactor;
+      if (upgradeRequirementExpFactor != default(float)) {
         ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
-        ProtoWriter.WriteSingle(tmpFld, dest);
+        ProtoWriter.WriteSingle(upgradeRequirementExpFactor, dest);
       }
     }
     {
-      List<global::ClientServerCommon.Reward> tmpFld = instance.sellRewards;
-      if (tmpFld != null)
+      List<global::ClientServerCommon.Reward> sellRewards = instance.sellRewards;
+      if (sellRewards != null)
       {
-        List<global::ClientServerCommon.Reward>.Enumerator enumerator = tmpFld.GetEnumerator();
+        List<global::ClientServerCommon.Reward>.Enumerator enumerator = sellRewards.GetEnumerator();
         try {
           while (enumerator.MoveNext()) {
             global::ClientServerCommon.Reward item = enumerator.Current;
@@ -524,17 +524,17 @@ public sealed partial class ClientCommon_c1 : TypeModel {
       }
     }
     {
-      int tmpFld = instance.maxLevel;
-      if (tmpFld != default(int)) {
+      int maxLevel = instance.maxLevel;
+      if (maxLevel != default(int)) {
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(tmpFld, dest);
+        ProtoWriter.WriteInt32(maxLevel, dest);
       }
     }
     {
-      List<string> tmpFld = instance.descLevels;
-      if (tmpFld != null)
+      List<string> descLevels = instance.descLevels;
+      if (descLevels != null)
       {
-        List<string>.Enumerator enumerator = tmpFld.GetEnumerator();
+        List<string>.Enumerator enumerator = descLevels.GetEnumerator();
         try {
           while (enumerator.MoveNext()) {
             string item = enumerator.Current;
@@ -549,19 +549,19 @@ public sealed partial class ClientCommon_c1 : TypeModel {
       }
     }
     {
-      int tmpFld = instance.sortIdx;
-      if (tmpFld != default(int)) {
+      int sortIdx = instance.sortIdx;
+      if (sortIdx != default(int)) {
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(tmpFld, dest);
+        ProtoWriter.WriteInt32(sortIdx, dest);
       }
     }
     {
       // Percent and value attributes share the GrowthAttribute type but use separate field numbers
       // (10 and 13), so the two lists never mix.
-      List<global::ClientServerCommon.GrowthAttribute> tmpFld = instance.growthAttributePercents;
-      if (tmpFld != null)
+      List<global::ClientServerCommon.GrowthAttribute> growthAttributePercents = instance.growthAttributePercents;
+      if (growthAttributePercents != null)
       {
-        List<global::ClientServerCommon.GrowthAttribute>.Enumerator enumerator = tmpFld.GetEnumerator();
+        List<global::ClientServerCommon.GrowthAttribute>.Enumerator enumerator = growthAttributePercents.GetEnumerator();
         try {
           while (enumerator.MoveNext()) {
             global::ClientServerCommon.GrowthAttribute item = enumerator.Current;
@@ -576,24 +576,24 @@ public sealed partial class ClientCommon_c1 : TypeModel {
       }
     }
     {
-      float tmpFld = instance.evaluationFactor;
-      if (tmpFld != default(float)) {
+      float evaluationFactor = instance.evaluationFactor;
+      if (evaluationFactor != default(float)) {
         ProtoWriter.WriteFieldHeader(11, WireType.Fixed32, dest);
-        ProtoWriter.WriteSingle(tmpFld, dest);
+        ProtoWriter.WriteSingle(evaluationFactor, dest);
       }
     }
     {
-      float tmpFld = instance.sellFactor;
-      if (tmpFld != default(float)) {
+      float sellFactor = instance.sellFactor;
+      if (sellFactor != default(float)) {
         ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, dest);
-        ProtoWriter.WriteSingle(tmpFld, dest);
+        ProtoWriter.WriteSingle(sellFactor, dest);
       }
     }
     {
-      List<global::ClientServerCommon.GrowthAttribute> tmpFld = instance.growthAttributeValues;
-      if (tmpFld != null)
+      List<global::ClientServerCommon.GrowthAttribute> growthAttributeValues = instance.growthAttributeValues;
+      if (growthAttributeValues != null)
       {
-        List<global::ClientServerCommon.GrowthAttribute>.Enumerator enumerator = tmpFld.GetEnumerator();
+        List<global::ClientServerCommon.GrowthAttribute>.Enumerator enumerator = growthAttributeValues.GetEnumerator();
         try {
           while (enumerator.MoveNext()) {
             global::ClientServerCommon.GrowthAttribute item = enumerator.Current;
