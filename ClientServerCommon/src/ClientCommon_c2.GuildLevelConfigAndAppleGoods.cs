@@ -92,11 +92,11 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     var __pbn__guildLevels = obj.guildLevels;
     // A null list writes nothing. An empty list also writes nothing, so the reader cannot tell the
     // two apart. Elements are not packed: each one gets its own header.
-    if (__pbn__guildLevels != null) { foreach (var _ in __pbn__guildLevels) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+    if (__pbn__guildLevels != null) { foreach (var item in __pbn__guildLevels) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
         // StartSubItem and EndSubItem wrap the element in a length prefix, so the reader can skip
         // or bound it without knowing its layout.
-        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(_, writer);
-        Write(_, writer);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -180,9 +180,9 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
     var __pbn__specialGoodConfig = obj.specialGoodConfig;
     // Each entry of specialGoodConfig is written as its own field-3 sub-item, in list order.
-    if (__pbn__specialGoodConfig != null) { foreach (var _ in __pbn__specialGoodConfig) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(_, writer);
-        Write(_, writer);
+    if (__pbn__specialGoodConfig != null) { foreach (var item in __pbn__specialGoodConfig) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -196,18 +196,18 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
             // Reads into the existing appGoodConfig instead of a fresh one, so a second field 1 in
             // the same message merges into the first rather than replacing it. Fields the writer
             // left out as zero leave the old values untouched.
-            var tmp = Read((obj).appGoodConfig, reader);
+            var appGoodConfig = Read((obj).appGoodConfig, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
             // Read never returns null here, so in practice the result is always assigned back.
-            if (tmp != null) (obj).appGoodConfig = tmp;
+            if (appGoodConfig != null) (obj).appGoodConfig = appGoodConfig;
           }
           break;
         case 2:
           if(obj == null) { obj = new global::ClientServerCommon.AppleGoodConfig(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
           {var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            var tmp = Read((obj).googleGoodConfig, reader);
+            var googleGoodConfig = Read((obj).googleGoodConfig, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-            if (tmp != null) (obj).googleGoodConfig = tmp;
+            if (googleGoodConfig != null) (obj).googleGoodConfig = googleGoodConfig;
           }
           break;
         case 3:
@@ -236,14 +236,14 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
     var __pbn__appleGoods = obj.appleGoods;
     // appleGoods and firstRewards are both repeated sub-items. Their order within each list is
     // kept, but the two lists are independent.
-    if (__pbn__appleGoods != null) { foreach (var _ in __pbn__appleGoods) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(_, writer);
-        Write(_, writer);
+    if (__pbn__appleGoods != null) { foreach (var item in __pbn__appleGoods) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
     var __pbn__firstRewards = obj.firstRewards;
-    if (__pbn__firstRewards != null) { foreach (var _ in __pbn__firstRewards) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(_, writer);
-        Write(_, writer);
+    if (__pbn__firstRewards != null) { foreach (var item in __pbn__firstRewards) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
     int __pbn__firstFactor = obj.firstFactor;
     if (__pbn__firstFactor != default(int)) {
