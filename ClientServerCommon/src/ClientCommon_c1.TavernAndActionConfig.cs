@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 public sealed partial class ClientCommon_c1 : TypeModel
 {
 
-    private static ClientServerCommon.Buff Read(ClientServerCommon.Buff ivalue, ProtoBuf.ProtoReader source)
+    private static ClientServerCommon.Buff Read(ClientServerCommon.Buff obj, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -15,16 +15,16 @@ public sealed partial class ClientCommon_c1 : TypeModel
             {
                 if (num == 2)
                 {
-                    if (ivalue == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.Buff newInst = new ClientServerCommon.Buff();
                         ProtoBuf.ProtoReader.NoteObject(newInst, source);
-                        ivalue = newInst;
+                        obj = newInst;
                     }
-                    List<ClientServerCommon.PropertyModifierSet> modifierSets = ivalue.modifierSets;
+                    List<ClientServerCommon.PropertyModifierSet> modifierSets = obj.modifierSets;
                     if (modifierSets == null)
                     {
-                        ivalue.modifierSets = modifierSets = new List<ClientServerCommon.PropertyModifierSet>();
+                        obj.modifierSets = modifierSets = new List<ClientServerCommon.PropertyModifierSet>();
                     }
                     field = source.FieldNumber;
                     do
@@ -40,16 +40,16 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
                 if (num == 4)
                 {
-                    if (ivalue == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.Buff newInst2 = new ClientServerCommon.Buff();
                         ProtoBuf.ProtoReader.NoteObject(newInst2, source);
-                        ivalue = newInst2;
+                        obj = newInst2;
                     }
-                    List<ClientServerCommon.AvatarAction> actions = ivalue.actions;
+                    List<ClientServerCommon.AvatarAction> actions = obj.actions;
                     if (actions == null)
                     {
-                        ivalue.actions = actions = new List<ClientServerCommon.AvatarAction>();
+                        obj.actions = actions = new List<ClientServerCommon.AvatarAction>();
                     }
                     field = source.FieldNumber;
                     do
@@ -65,16 +65,16 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
                 if (num == 5)
                 {
-                    if (ivalue == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.Buff newInst3 = new ClientServerCommon.Buff();
                         ProtoBuf.ProtoReader.NoteObject(newInst3, source);
-                        ivalue = newInst3;
+                        obj = newInst3;
                     }
-                    List<ClientServerCommon.AvatarAction.Effect> effects = ivalue.effects;
+                    List<ClientServerCommon.AvatarAction.Effect> effects = obj.effects;
                     if (effects == null)
                     {
-                        ivalue.effects = effects = new List<ClientServerCommon.AvatarAction.Effect>();
+                        obj.effects = effects = new List<ClientServerCommon.AvatarAction.Effect>();
                     }
                     field = source.FieldNumber;
                     do
@@ -90,56 +90,56 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
                 if (num == 7)
                 {
-                    if (ivalue == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.Buff newInst4 = new ClientServerCommon.Buff();
                         ProtoBuf.ProtoReader.NoteObject(newInst4, source);
-                        ivalue = newInst4;
+                        obj = newInst4;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        ivalue.uiName = text;
+                        obj.uiName = text;
                     }
                     continue;
                 }
-                if (ivalue == null)
+                if (obj == null)
                 {
                     ClientServerCommon.Buff newInst5 = new ClientServerCommon.Buff();
                     ProtoBuf.ProtoReader.NoteObject(newInst5, source);
-                    ivalue = newInst5;
+                    obj = newInst5;
                 }
-                source.AppendExtensionData(ivalue);
+                source.AppendExtensionData(obj);
                 continue;
             }
             else
             {
-                if (ivalue == null)
+                if (obj == null)
                 {
                     ClientServerCommon.Buff newInst6 = new ClientServerCommon.Buff();
                     ProtoBuf.ProtoReader.NoteObject(newInst6, source);
-                    ivalue = newInst6;
+                    obj = newInst6;
                 }
                 field = source.ReadInt32();
-                ivalue.id = field;
+                obj.id = field;
             }
         }
-        if (ivalue == null)
+        if (obj == null)
         {
             ClientServerCommon.Buff newInst7 = new ClientServerCommon.Buff();
             ProtoBuf.ProtoReader.NoteObject(newInst7, source);
-            ivalue = newInst7;
+            obj = newInst7;
         }
-        return ivalue;
+        return obj;
     }
 
-    private static void Write(ClientServerCommon.ActionConfig ivalue, ProtoBuf.ProtoWriter dest)
+    private static void Write(ClientServerCommon.ActionConfig obj, ProtoBuf.ProtoWriter dest)
     {
-        if (ivalue.GetType() != typeof(ClientServerCommon.ActionConfig))
+        if (obj.GetType() != typeof(ClientServerCommon.ActionConfig))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActionConfig), ivalue.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.ActionConfig), obj.GetType());
         }
-        List<ClientServerCommon.AvatarAction> avatarActions = ivalue.avatarActions;
+        List<ClientServerCommon.AvatarAction> avatarActions = obj.avatarActions;
         if (avatarActions != null)
         {
             using (List<ClientServerCommon.AvatarAction>.Enumerator enumerator = avatarActions.GetEnumerator())
@@ -154,7 +154,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
             }
         }
-        List<ClientServerCommon.CombatTurn> combatTurns = ivalue.combatTurns;
+        List<ClientServerCommon.CombatTurn> combatTurns = obj.combatTurns;
         if (combatTurns != null)
         {
             using (List<ClientServerCommon.CombatTurn>.Enumerator enumerator2 = combatTurns.GetEnumerator())
@@ -169,7 +169,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
             }
         }
-        List<ClientServerCommon.Buff> buffs = ivalue.buffs;
+        List<ClientServerCommon.Buff> buffs = obj.buffs;
         if (buffs != null)
         {
             using (List<ClientServerCommon.Buff>.Enumerator enumerator3 = buffs.GetEnumerator())
@@ -184,10 +184,10 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(ivalue, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
-    private static ClientServerCommon.ActionConfig Read(ClientServerCommon.ActionConfig ivalue, ProtoBuf.ProtoReader source)
+    private static ClientServerCommon.ActionConfig Read(ClientServerCommon.ActionConfig obj, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -198,25 +198,25 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 {
                     if (num != 3)
                     {
-                        if (ivalue == null)
+                        if (obj == null)
                         {
                             ClientServerCommon.ActionConfig newInst = new ClientServerCommon.ActionConfig();
                             ProtoBuf.ProtoReader.NoteObject(newInst, source);
-                            ivalue = newInst;
+                            obj = newInst;
                         }
-                        source.AppendExtensionData(ivalue);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
-                    if (ivalue == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.ActionConfig newInst2 = new ClientServerCommon.ActionConfig();
                         ProtoBuf.ProtoReader.NoteObject(newInst2, source);
-                        ivalue = newInst2;
+                        obj = newInst2;
                     }
-                    List<ClientServerCommon.Buff> buffs = ivalue.buffs;
+                    List<ClientServerCommon.Buff> buffs = obj.buffs;
                     if (buffs == null)
                     {
-                        ivalue.buffs = buffs = new List<ClientServerCommon.Buff>();
+                        obj.buffs = buffs = new List<ClientServerCommon.Buff>();
                     }
                     int field = source.FieldNumber;
                     do
@@ -232,16 +232,16 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
                 else
                 {
-                    if (ivalue == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.ActionConfig newInst3 = new ClientServerCommon.ActionConfig();
                         ProtoBuf.ProtoReader.NoteObject(newInst3, source);
-                        ivalue = newInst3;
+                        obj = newInst3;
                     }
-                    List<ClientServerCommon.CombatTurn> combatTurns = ivalue.combatTurns;
+                    List<ClientServerCommon.CombatTurn> combatTurns = obj.combatTurns;
                     if (combatTurns == null)
                     {
-                        ivalue.combatTurns = combatTurns = new List<ClientServerCommon.CombatTurn>();
+                        obj.combatTurns = combatTurns = new List<ClientServerCommon.CombatTurn>();
                     }
                     int field2 = source.FieldNumber;
                     do
@@ -258,16 +258,16 @@ public sealed partial class ClientCommon_c1 : TypeModel
             }
             else
             {
-                if (ivalue == null)
+                if (obj == null)
                 {
                     ClientServerCommon.ActionConfig newInst4 = new ClientServerCommon.ActionConfig();
                     ProtoBuf.ProtoReader.NoteObject(newInst4, source);
-                    ivalue = newInst4;
+                    obj = newInst4;
                 }
-                List<ClientServerCommon.AvatarAction> avatarActions = ivalue.avatarActions;
+                List<ClientServerCommon.AvatarAction> avatarActions = obj.avatarActions;
                 if (avatarActions == null)
                 {
-                    ivalue.avatarActions = avatarActions = new List<ClientServerCommon.AvatarAction>();
+                    obj.avatarActions = avatarActions = new List<ClientServerCommon.AvatarAction>();
                 }
                 int field3 = source.FieldNumber;
                 do
@@ -281,22 +281,22 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 while (source.TryReadFieldHeader(field3));
             }
         }
-        if (ivalue == null)
+        if (obj == null)
         {
             ClientServerCommon.ActionConfig newInst5 = new ClientServerCommon.ActionConfig();
             ProtoBuf.ProtoReader.NoteObject(newInst5, source);
-            ivalue = newInst5;
+            obj = newInst5;
         }
-        return ivalue;
+        return obj;
     }
 
-    private static void Write(ClientServerCommon.TavernConfig ivalue, ProtoBuf.ProtoWriter dest)
+    private static void Write(ClientServerCommon.TavernConfig obj, ProtoBuf.ProtoWriter dest)
     {
-        if (ivalue.GetType() != typeof(ClientServerCommon.TavernConfig))
+        if (obj.GetType() != typeof(ClientServerCommon.TavernConfig))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.TavernConfig), ivalue.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.TavernConfig), obj.GetType());
         }
-        List<ClientServerCommon.TavernConfig.Tavern> taverns = ivalue.taverns;
+        List<ClientServerCommon.TavernConfig.Tavern> taverns = obj.taverns;
         if (taverns != null)
         {
             using (List<ClientServerCommon.TavernConfig.Tavern>.Enumerator enumerator = taverns.GetEnumerator())
@@ -311,7 +311,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
             }
         }
-        List<string> integretionWelfareRuleDescs = ivalue.integretionWelfareRuleDescs;
+        List<string> integretionWelfareRuleDescs = obj.integretionWelfareRuleDescs;
         if (integretionWelfareRuleDescs != null)
         {
             using (List<string>.Enumerator enumerator2 = integretionWelfareRuleDescs.GetEnumerator())
@@ -324,7 +324,7 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
             }
         }
-        List<ClientServerCommon.TavernConfig.IntegrationWelfareLevel> integrationWelfareLevels = ivalue.integrationWelfareLevels;
+        List<ClientServerCommon.TavernConfig.IntegrationWelfareLevel> integrationWelfareLevels = obj.integrationWelfareLevels;
         if (integrationWelfareLevels != null)
         {
             using (List<ClientServerCommon.TavernConfig.IntegrationWelfareLevel>.Enumerator enumerator3 = integrationWelfareLevels.GetEnumerator())
@@ -339,16 +339,16 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
             }
         }
-        bool showFixRewardIcon = ivalue.showFixRewardIcon;
+        bool showFixRewardIcon = obj.showFixRewardIcon;
         if (showFixRewardIcon)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(showFixRewardIcon, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(ivalue, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
-    private static ClientServerCommon.TavernConfig Read(ClientServerCommon.TavernConfig ivalue, ProtoBuf.ProtoReader source)
+    private static ClientServerCommon.TavernConfig Read(ClientServerCommon.TavernConfig obj, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -361,37 +361,37 @@ public sealed partial class ClientCommon_c1 : TypeModel
                     {
                         if (num != 4)
                         {
-                            if (ivalue == null)
+                            if (obj == null)
                             {
                                 ClientServerCommon.TavernConfig newInst = new ClientServerCommon.TavernConfig();
                                 ProtoBuf.ProtoReader.NoteObject(newInst, source);
-                                ivalue = newInst;
+                                obj = newInst;
                             }
-                            source.AppendExtensionData(ivalue);
+                            source.AppendExtensionData(obj);
                             continue;
                         }
-                        if (ivalue == null)
+                        if (obj == null)
                         {
                             ClientServerCommon.TavernConfig newInst2 = new ClientServerCommon.TavernConfig();
                             ProtoBuf.ProtoReader.NoteObject(newInst2, source);
-                            ivalue = newInst2;
+                            obj = newInst2;
                         }
                         bool showFixRewardIcon = source.ReadBoolean();
-                        ivalue.showFixRewardIcon = showFixRewardIcon;
+                        obj.showFixRewardIcon = showFixRewardIcon;
                         continue;
                     }
                     else
                     {
-                        if (ivalue == null)
+                        if (obj == null)
                         {
                             ClientServerCommon.TavernConfig newInst3 = new ClientServerCommon.TavernConfig();
                             ProtoBuf.ProtoReader.NoteObject(newInst3, source);
-                            ivalue = newInst3;
+                            obj = newInst3;
                         }
-                        List<ClientServerCommon.TavernConfig.IntegrationWelfareLevel> integrationWelfareLevels = ivalue.integrationWelfareLevels;
+                        List<ClientServerCommon.TavernConfig.IntegrationWelfareLevel> integrationWelfareLevels = obj.integrationWelfareLevels;
                         if (integrationWelfareLevels == null)
                         {
-                            ivalue.integrationWelfareLevels = integrationWelfareLevels = new List<ClientServerCommon.TavernConfig.IntegrationWelfareLevel>();
+                            obj.integrationWelfareLevels = integrationWelfareLevels = new List<ClientServerCommon.TavernConfig.IntegrationWelfareLevel>();
                         }
                         int field = source.FieldNumber;
                         do
@@ -408,16 +408,16 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
                 else
                 {
-                    if (ivalue == null)
+                    if (obj == null)
                     {
                         ClientServerCommon.TavernConfig newInst4 = new ClientServerCommon.TavernConfig();
                         ProtoBuf.ProtoReader.NoteObject(newInst4, source);
-                        ivalue = newInst4;
+                        obj = newInst4;
                     }
-                    List<string> integretionWelfareRuleDescs = ivalue.integretionWelfareRuleDescs;
+                    List<string> integretionWelfareRuleDescs = obj.integretionWelfareRuleDescs;
                     if (integretionWelfareRuleDescs == null)
                     {
-                        ivalue.integretionWelfareRuleDescs = integretionWelfareRuleDescs = new List<string>();
+                        obj.integretionWelfareRuleDescs = integretionWelfareRuleDescs = new List<string>();
                     }
                     int field2 = source.FieldNumber;
                     do
@@ -430,16 +430,16 @@ public sealed partial class ClientCommon_c1 : TypeModel
             }
             else
             {
-                if (ivalue == null)
+                if (obj == null)
                 {
                     ClientServerCommon.TavernConfig newInst5 = new ClientServerCommon.TavernConfig();
                     ProtoBuf.ProtoReader.NoteObject(newInst5, source);
-                    ivalue = newInst5;
+                    obj = newInst5;
                 }
-                List<ClientServerCommon.TavernConfig.Tavern> taverns = ivalue.taverns;
+                List<ClientServerCommon.TavernConfig.Tavern> taverns = obj.taverns;
                 if (taverns == null)
                 {
-                    ivalue.taverns = taverns = new List<ClientServerCommon.TavernConfig.Tavern>();
+                    obj.taverns = taverns = new List<ClientServerCommon.TavernConfig.Tavern>();
                 }
                 int field3 = source.FieldNumber;
                 do
@@ -453,70 +453,70 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 while (source.TryReadFieldHeader(field3));
             }
         }
-        if (ivalue == null)
+        if (obj == null)
         {
             ClientServerCommon.TavernConfig newInst6 = new ClientServerCommon.TavernConfig();
             ProtoBuf.ProtoReader.NoteObject(newInst6, source);
-            ivalue = newInst6;
+            obj = newInst6;
         }
-        return ivalue;
+        return obj;
     }
 
-    private static void Write(ClientServerCommon.TavernConfig.Tavern ivalue, ProtoBuf.ProtoWriter dest)
+    private static void Write(ClientServerCommon.TavernConfig.Tavern obj, ProtoBuf.ProtoWriter dest)
     {
-        if (ivalue.GetType() != typeof(ClientServerCommon.TavernConfig.Tavern))
+        if (obj.GetType() != typeof(ClientServerCommon.TavernConfig.Tavern))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.TavernConfig.Tavern), ivalue.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.TavernConfig.Tavern), obj.GetType());
         }
-        int id = ivalue.id;
+        int id = obj.id;
         if (id != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
-        int needVipLevel = ivalue.needVipLevel;
+        int needVipLevel = obj.needVipLevel;
         if (needVipLevel != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(needVipLevel, dest);
         }
-        int needPlayerLevel = ivalue.needPlayerLevel;
+        int needPlayerLevel = obj.needPlayerLevel;
         if (needPlayerLevel != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(needPlayerLevel, dest);
         }
-        bool allowFree = ivalue.allowFree;
+        bool allowFree = obj.allowFree;
         if (allowFree)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(allowFree, dest);
         }
-        int freeFirstRewardSetId = ivalue.freeFirstRewardSetId;
+        int freeFirstRewardSetId = obj.freeFirstRewardSetId;
         if (freeFirstRewardSetId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(freeFirstRewardSetId, dest);
         }
-        int freeNormalRewardSetId = ivalue.freeNormalRewardSetId;
+        int freeNormalRewardSetId = obj.freeNormalRewardSetId;
         if (freeNormalRewardSetId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(freeNormalRewardSetId, dest);
         }
-        int freeRestoreTimeSecond = ivalue.freeRestoreTimeSecond;
+        int freeRestoreTimeSecond = obj.freeRestoreTimeSecond;
         if (freeRestoreTimeSecond != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(freeRestoreTimeSecond, dest);
         }
-        bool allowNotFree = ivalue.allowNotFree;
+        bool allowNotFree = obj.allowNotFree;
         if (allowNotFree)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(allowNotFree, dest);
         }
-        ClientServerCommon.Cost notFreePriceCost = ivalue.notFreePriceCost;
+        ClientServerCommon.Cost notFreePriceCost = obj.notFreePriceCost;
         if (notFreePriceCost != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
@@ -524,73 +524,73 @@ public sealed partial class ClientCommon_c1 : TypeModel
             ClientCommon_c1.Write(notFreePriceCost, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        int notFreeFirstRewardSetId = ivalue.notFreeFirstRewardSetId;
+        int notFreeFirstRewardSetId = obj.notFreeFirstRewardSetId;
         if (notFreeFirstRewardSetId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(notFreeFirstRewardSetId, dest);
         }
-        int notFreeNormalRewardSetId = ivalue.notFreeNormalRewardSetId;
+        int notFreeNormalRewardSetId = obj.notFreeNormalRewardSetId;
         if (notFreeNormalRewardSetId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(notFreeNormalRewardSetId, dest);
         }
-        int notFreeBuyLimitCount = ivalue.notFreeBuyLimitCount;
+        int notFreeBuyLimitCount = obj.notFreeBuyLimitCount;
         if (notFreeBuyLimitCount != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(notFreeBuyLimitCount, dest);
         }
-        string desc = ivalue.desc;
+        string desc = obj.desc;
         if (desc != null && desc != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(desc, dest);
         }
-        string tip = ivalue.tip;
+        string tip = obj.tip;
         if (tip != null && tip != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(tip, dest);
         }
-        string buttonName = ivalue.buttonName;
+        string buttonName = obj.buttonName;
         if (buttonName != null && buttonName != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(buttonName, dest);
         }
-        int firstIcon = ivalue.firstIcon;
+        int firstIcon = obj.firstIcon;
         if (firstIcon != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(firstIcon, dest);
         }
-        int maxLuckyPoint = ivalue.maxLuckyPoint;
+        int maxLuckyPoint = obj.maxLuckyPoint;
         if (maxLuckyPoint != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(maxLuckyPoint, dest);
         }
-        int rewardGroupId = ivalue.rewardGroupId;
+        int rewardGroupId = obj.rewardGroupId;
         if (rewardGroupId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(rewardGroupId, dest);
         }
-        int inevitableRewardSetId = ivalue.inevitableRewardSetId;
+        int inevitableRewardSetId = obj.inevitableRewardSetId;
         if (inevitableRewardSetId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(inevitableRewardSetId, dest);
         }
-        string luckyPointDesc = ivalue.luckyPointDesc;
+        string luckyPointDesc = obj.luckyPointDesc;
         if (luckyPointDesc != null && luckyPointDesc != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(luckyPointDesc, dest);
         }
-        List<ClientServerCommon.Reward> fixReward = ivalue.fixReward;
+        List<ClientServerCommon.Reward> fixReward = obj.fixReward;
         if (fixReward != null)
         {
             using (List<ClientServerCommon.Reward>.Enumerator enumerator = fixReward.GetEnumerator())
@@ -605,12 +605,12 @@ public sealed partial class ClientCommon_c1 : TypeModel
                 }
             }
         }
-        string fixRewardDesc = ivalue.fixRewardDesc;
+        string fixRewardDesc = obj.fixRewardDesc;
         if (fixRewardDesc != null && fixRewardDesc != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(fixRewardDesc, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(ivalue, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }
