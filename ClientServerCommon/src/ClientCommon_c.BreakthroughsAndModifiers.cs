@@ -21,12 +21,12 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.BreakthroughSetting.Breakthrough objB = new ClientServerCommon.BreakthroughSetting.Breakthrough();
+						ClientServerCommon.BreakthroughSetting.Breakthrough created = new ClientServerCommon.BreakthroughSetting.Breakthrough();
 						// The new instance is registered with the reader before any field is
 						// stored on it. Every lazily created instance below follows the same
 						// order.
-						ProtoReader.NoteObject(objB, reader);
-						obj = objB;
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int fromTimes = reader.ReadInt32();
 					obj.fromTimes = fromTimes;
@@ -36,9 +36,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.BreakthroughSetting.Breakthrough objB2 = new ClientServerCommon.BreakthroughSetting.Breakthrough();
-						ProtoReader.NoteObject(objB2, reader);
-						obj = objB2;
+						ClientServerCommon.BreakthroughSetting.Breakthrough created = new ClientServerCommon.BreakthroughSetting.Breakthrough();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					// Field 2 uses wire type Fixed32: exactly four bytes holding an IEEE single.
 					float attributeFactor = reader.ReadSingle();
@@ -49,9 +49,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.BreakthroughSetting.Breakthrough objB3 = new ClientServerCommon.BreakthroughSetting.Breakthrough();
-						ProtoReader.NoteObject(objB3, reader);
-						obj = objB3;
+						ClientServerCommon.BreakthroughSetting.Breakthrough created = new ClientServerCommon.BreakthroughSetting.Breakthrough();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					float attributeFactorDelta = reader.ReadSingle();
 					obj.attributeFactorDelta = attributeFactorDelta;
@@ -61,9 +61,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.BreakthroughSetting.Breakthrough objB4 = new ClientServerCommon.BreakthroughSetting.Breakthrough();
-						ProtoReader.NoteObject(objB4, reader);
-						obj = objB4;
+						ClientServerCommon.BreakthroughSetting.Breakthrough created = new ClientServerCommon.BreakthroughSetting.Breakthrough();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int sameCostCount = reader.ReadInt32();
 					obj.sameCostCount = sameCostCount;
@@ -73,9 +73,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.BreakthroughSetting.Breakthrough objB5 = new ClientServerCommon.BreakthroughSetting.Breakthrough();
-						ProtoReader.NoteObject(objB5, reader);
-						obj = objB5;
+						ClientServerCommon.BreakthroughSetting.Breakthrough created = new ClientServerCommon.BreakthroughSetting.Breakthrough();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int sameCostCountDelta = reader.ReadInt32();
 					obj.sameCostCountDelta = sameCostCountDelta;
@@ -85,9 +85,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.BreakthroughSetting.Breakthrough objB6 = new ClientServerCommon.BreakthroughSetting.Breakthrough();
-						ProtoReader.NoteObject(objB6, reader);
-						obj = objB6;
+						ClientServerCommon.BreakthroughSetting.Breakthrough created = new ClientServerCommon.BreakthroughSetting.Breakthrough();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int itemCostItemId = reader.ReadInt32();
 					obj.itemCostItemId = itemCostItemId;
@@ -97,9 +97,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.BreakthroughSetting.Breakthrough objB7 = new ClientServerCommon.BreakthroughSetting.Breakthrough();
-						ProtoReader.NoteObject(objB7, reader);
-						obj = objB7;
+						ClientServerCommon.BreakthroughSetting.Breakthrough created = new ClientServerCommon.BreakthroughSetting.Breakthrough();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int itemCostItemCount = reader.ReadInt32();
 					obj.itemCostItemCount = itemCostItemCount;
@@ -109,9 +109,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.BreakthroughSetting.Breakthrough objB8 = new ClientServerCommon.BreakthroughSetting.Breakthrough();
-						ProtoReader.NoteObject(objB8, reader);
-						obj = objB8;
+						ClientServerCommon.BreakthroughSetting.Breakthrough created = new ClientServerCommon.BreakthroughSetting.Breakthrough();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int itemCostItemCountDelta = reader.ReadInt32();
 					obj.itemCostItemCountDelta = itemCostItemCountDelta;
@@ -121,9 +121,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.BreakthroughSetting.Breakthrough objB9 = new ClientServerCommon.BreakthroughSetting.Breakthrough();
-						ProtoReader.NoteObject(objB9, reader);
-						obj = objB9;
+						ClientServerCommon.BreakthroughSetting.Breakthrough created = new ClientServerCommon.BreakthroughSetting.Breakthrough();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					float sellFactor = reader.ReadSingle();
 					obj.sellFactor = sellFactor;
@@ -133,9 +133,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.BreakthroughSetting.Breakthrough objB10 = new ClientServerCommon.BreakthroughSetting.Breakthrough();
-						ProtoReader.NoteObject(objB10, reader);
-						obj = objB10;
+						ClientServerCommon.BreakthroughSetting.Breakthrough created = new ClientServerCommon.BreakthroughSetting.Breakthrough();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					float unsignAttributeFactor = reader.ReadSingle();
 					obj.unsignAttributeFactor = unsignAttributeFactor;
@@ -146,9 +146,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				// so a later write can emit them again.
 				if (obj == null)
 				{
-					ClientServerCommon.BreakthroughSetting.Breakthrough objB11 = new ClientServerCommon.BreakthroughSetting.Breakthrough();
-					ProtoReader.NoteObject(objB11, reader);
-					obj = objB11;
+					ClientServerCommon.BreakthroughSetting.Breakthrough created = new ClientServerCommon.BreakthroughSetting.Breakthrough();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -156,9 +156,9 @@ public sealed partial class ClientCommon_c : TypeModel
 			// returns null.
 			if (obj == null)
 			{
-				ClientServerCommon.BreakthroughSetting.Breakthrough objB12 = new ClientServerCommon.BreakthroughSetting.Breakthrough();
-				ProtoReader.NoteObject(objB12, reader);
-				obj = objB12;
+				ClientServerCommon.BreakthroughSetting.Breakthrough created = new ClientServerCommon.BreakthroughSetting.Breakthrough();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			return obj;
 		}
@@ -208,9 +208,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.BreakthroughSetting.StoneAffectAttribute objB = new ClientServerCommon.BreakthroughSetting.StoneAffectAttribute();
-						ProtoReader.NoteObject(objB, reader);
-						obj = objB;
+						ClientServerCommon.BreakthroughSetting.StoneAffectAttribute created = new ClientServerCommon.BreakthroughSetting.StoneAffectAttribute();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int affectAttributeType = reader.ReadInt32();
 					obj.affectAttributeType = affectAttributeType;
@@ -220,9 +220,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.BreakthroughSetting.StoneAffectAttribute objB2 = new ClientServerCommon.BreakthroughSetting.StoneAffectAttribute();
-						ProtoReader.NoteObject(objB2, reader);
-						obj = objB2;
+						ClientServerCommon.BreakthroughSetting.StoneAffectAttribute created = new ClientServerCommon.BreakthroughSetting.StoneAffectAttribute();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					float breakFactor = reader.ReadSingle();
 					obj.breakFactor = breakFactor;
@@ -231,17 +231,17 @@ public sealed partial class ClientCommon_c : TypeModel
 				}
 				if (obj == null)
 				{
-					ClientServerCommon.BreakthroughSetting.StoneAffectAttribute objB3 = new ClientServerCommon.BreakthroughSetting.StoneAffectAttribute();
-					ProtoReader.NoteObject(objB3, reader);
-					obj = objB3;
+					ClientServerCommon.BreakthroughSetting.StoneAffectAttribute created = new ClientServerCommon.BreakthroughSetting.StoneAffectAttribute();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 			if (obj == null)
 			{
-				ClientServerCommon.BreakthroughSetting.StoneAffectAttribute objB4 = new ClientServerCommon.BreakthroughSetting.StoneAffectAttribute();
-				ProtoReader.NoteObject(objB4, reader);
-				obj = objB4;
+				ClientServerCommon.BreakthroughSetting.StoneAffectAttribute created = new ClientServerCommon.BreakthroughSetting.StoneAffectAttribute();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			return obj;
 		}
@@ -318,9 +318,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.PropertyModifier objB = new ClientServerCommon.PropertyModifier();
-						ProtoReader.NoteObject(objB, reader);
-						obj = objB;
+						ClientServerCommon.PropertyModifier created = new ClientServerCommon.PropertyModifier();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int type = reader.ReadInt32();
 					obj.type = type;
@@ -330,9 +330,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.PropertyModifier objB2 = new ClientServerCommon.PropertyModifier();
-						ProtoReader.NoteObject(objB2, reader);
-						obj = objB2;
+						ClientServerCommon.PropertyModifier created = new ClientServerCommon.PropertyModifier();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int modifyType = reader.ReadInt32();
 					obj.modifyType = modifyType;
@@ -342,9 +342,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.PropertyModifier objB3 = new ClientServerCommon.PropertyModifier();
-						ProtoReader.NoteObject(objB3, reader);
-						obj = objB3;
+						ClientServerCommon.PropertyModifier created = new ClientServerCommon.PropertyModifier();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int attributeType = reader.ReadInt32();
 					obj.attributeType = attributeType;
@@ -354,9 +354,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.PropertyModifier objB4 = new ClientServerCommon.PropertyModifier();
-						ProtoReader.NoteObject(objB4, reader);
-						obj = objB4;
+						ClientServerCommon.PropertyModifier created = new ClientServerCommon.PropertyModifier();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					float attributeValue = reader.ReadSingle();
 					obj.attributeValue = attributeValue;
@@ -366,9 +366,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.PropertyModifier objB5 = new ClientServerCommon.PropertyModifier();
-						ProtoReader.NoteObject(objB5, reader);
-						obj = objB5;
+						ClientServerCommon.PropertyModifier created = new ClientServerCommon.PropertyModifier();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// The current color is passed in, so a later field-5 entry fills in the
@@ -386,9 +386,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.PropertyModifier objB6 = new ClientServerCommon.PropertyModifier();
-						ProtoReader.NoteObject(objB6, reader);
-						obj = objB6;
+						ClientServerCommon.PropertyModifier created = new ClientServerCommon.PropertyModifier();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int abilityType = reader.ReadInt32();
 					obj.abilityType = abilityType;
@@ -398,9 +398,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.PropertyModifier objB7 = new ClientServerCommon.PropertyModifier();
-						ProtoReader.NoteObject(objB7, reader);
-						obj = objB7;
+						ClientServerCommon.PropertyModifier created = new ClientServerCommon.PropertyModifier();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					bool flag = reader.ReadBoolean();
 					obj.abilityValue = flag;
@@ -409,17 +409,17 @@ public sealed partial class ClientCommon_c : TypeModel
 				}
 				if (obj == null)
 				{
-					ClientServerCommon.PropertyModifier objB8 = new ClientServerCommon.PropertyModifier();
-					ProtoReader.NoteObject(objB8, reader);
-					obj = objB8;
+					ClientServerCommon.PropertyModifier created = new ClientServerCommon.PropertyModifier();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 			if (obj == null)
 			{
-				ClientServerCommon.PropertyModifier objB9 = new ClientServerCommon.PropertyModifier();
-				ProtoReader.NoteObject(objB9, reader);
-				obj = objB9;
+				ClientServerCommon.PropertyModifier created = new ClientServerCommon.PropertyModifier();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			return obj;
 		}
@@ -474,9 +474,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.PropertyModifierSet objB = new ClientServerCommon.PropertyModifierSet();
-						ProtoReader.NoteObject(objB, reader);
-						obj = objB;
+						ClientServerCommon.PropertyModifierSet created = new ClientServerCommon.PropertyModifierSet();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int levelFilter = reader.ReadInt32();
 					obj.levelFilter = levelFilter;
@@ -486,9 +486,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.PropertyModifierSet objB2 = new ClientServerCommon.PropertyModifierSet();
-						ProtoReader.NoteObject(objB2, reader);
-						obj = objB2;
+						ClientServerCommon.PropertyModifierSet created = new ClientServerCommon.PropertyModifierSet();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					List<ClientServerCommon.PropertyModifier> modifiers = obj.modifiers;
 					if (modifiers == null)
@@ -514,17 +514,17 @@ public sealed partial class ClientCommon_c : TypeModel
 				}
 				if (obj == null)
 				{
-					ClientServerCommon.PropertyModifierSet objB3 = new ClientServerCommon.PropertyModifierSet();
-					ProtoReader.NoteObject(objB3, reader);
-					obj = objB3;
+					ClientServerCommon.PropertyModifierSet created = new ClientServerCommon.PropertyModifierSet();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 			if (obj == null)
 			{
-				ClientServerCommon.PropertyModifierSet objB4 = new ClientServerCommon.PropertyModifierSet();
-				ProtoReader.NoteObject(objB4, reader);
-				obj = objB4;
+				ClientServerCommon.PropertyModifierSet created = new ClientServerCommon.PropertyModifierSet();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			return obj;
 		}
@@ -591,9 +591,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.RewardSet objB = new ClientServerCommon.RewardSet();
-						ProtoReader.NoteObject(objB, reader);
-						obj = objB;
+						ClientServerCommon.RewardSet created = new ClientServerCommon.RewardSet();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int id = reader.ReadInt32();
 					obj.id = id;
@@ -603,9 +603,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.RewardSet objB2 = new ClientServerCommon.RewardSet();
-						ProtoReader.NoteObject(objB2, reader);
-						obj = objB2;
+						ClientServerCommon.RewardSet created = new ClientServerCommon.RewardSet();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					bool dropAll = reader.ReadBoolean();
 					obj.dropAll = dropAll;
@@ -615,9 +615,9 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.RewardSet objB3 = new ClientServerCommon.RewardSet();
-						ProtoReader.NoteObject(objB3, reader);
-						obj = objB3;
+						ClientServerCommon.RewardSet created = new ClientServerCommon.RewardSet();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					List<ClientServerCommon.RewardGroup> rewardGroups = obj.rewardGroups;
 					if (rewardGroups == null)
@@ -643,16 +643,16 @@ public sealed partial class ClientCommon_c : TypeModel
 				{
 					if (obj == null)
 					{
-						ClientServerCommon.RewardSet objB4 = new ClientServerCommon.RewardSet();
-						ProtoReader.NoteObject(objB4, reader);
-						obj = objB4;
+						ClientServerCommon.RewardSet created = new ClientServerCommon.RewardSet();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					SubItemToken al = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// The existing alwaysRewardGroup is passed in, so the incoming field 4 is read
 					// into that instance when one is present.
-					ClientServerCommon.RewardGroup alObj = Read(obj.alwaysRewardGroup, reader);
-					ProtoReader.EndSubItem(al, reader);
-					ClientServerCommon.RewardGroup alwaysRewardGroup = alObj;
+					ClientServerCommon.RewardGroup objectValue = Read(obj.alwaysRewardGroup, reader);
+					ProtoReader.EndSubItem(token, reader);
+					ClientServerCommon.RewardGroup alwaysRewardGroup = objectValue;
 					if (alwaysRewardGroup != null)
 					{
 						obj.alwaysRewardGroup = alwaysRewardGroup;
@@ -662,17 +662,17 @@ public sealed partial class ClientCommon_c : TypeModel
 				}
 				if (obj == null)
 				{
-					ClientServerCommon.RewardSet objB5 = new ClientServerCommon.RewardSet();
-					ProtoReader.NoteObject(objB5, reader);
-					obj = objB5;
+					ClientServerCommon.RewardSet created = new ClientServerCommon.RewardSet();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 			if (obj == null)
 			{
-				ClientServerCommon.RewardSet objB6 = new ClientServerCommon.RewardSet();
-				ProtoReader.NoteObject(objB6, reader);
-				obj = objB6;
+				ClientServerCommon.RewardSet created = new ClientServerCommon.RewardSet();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			return obj;
 		}
