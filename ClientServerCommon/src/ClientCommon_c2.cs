@@ -263,13 +263,13 @@ using pb = global::ProtoBuf;
     private static void Write(global::ClientServerCommon.GuildConfig.InvalidRightDuringKick obj, ProtoWriter dest) {
       if(obj.GetType() != typeof(global::ClientServerCommon.GuildConfig.InvalidRightDuringKick)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.GuildConfig.InvalidRightDuringKick), obj.GetType());
       if(obj.invalidRights != null) {
-        List<int> invlRigths = obj.invalidRights;
-        for(int i = 0; i < invlRigths.Count; i++)
+        List<int> invalidRights = obj.invalidRights;
+        for(int i = 0; i < invalidRights.Count; i++)
         {
           // Each element gets its own header (unpacked). An element equal to zero is still written
           // here, unlike the single-value fields.
           ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-          ProtoWriter.WriteInt32(invlRigths[i], dest);
+          ProtoWriter.WriteInt32(invalidRights[i], dest);
         }
       }
       ProtoWriter.AppendExtensionData(obj, dest);
@@ -283,9 +283,9 @@ using pb = global::ProtoBuf;
         switch(num) {
           case 1: {
             if(obj == null) ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.InvalidRightDuringKick(), source);
-            List<int> invlRigths = obj.invalidRights;
-            if(invlRigths == null) {
-              invlRigths = new List<int>();
+            List<int> invalidRights = obj.invalidRights;
+            if(invalidRights == null) {
+              invalidRights = new List<int>();
             }
             // The writer emits one header per element, but the reader accepts both forms. Any wire
             // type other than String is taken as unpacked elements. String (wire type 2) is taken
@@ -298,7 +298,7 @@ using pb = global::ProtoBuf;
               // of consecutive elements is read in one pass. Otherwise it leaves the header for
               // the outer loop.
               do {
-                invlRigths.Add((int)source.ReadInt32());
+                invalidRights.Add((int)source.ReadInt32());
               }
               while(source.TryReadFieldHeader(field));
             } else {
@@ -307,7 +307,7 @@ using pb = global::ProtoBuf;
               // consumed.
               SubItemToken token = ProtoReader.StartSubItem(source);
               while(ProtoReader.HasSubValue(WireType.Variant, source))
-                invlRigths.Add((int)source.ReadInt32());
+                invalidRights.Add((int)source.ReadInt32());
               ProtoReader.EndSubItem(token, source);
             }
             break;
@@ -340,11 +340,11 @@ using pb = global::ProtoBuf;
         ProtoWriter.WriteString(str, dest);
       }
       if(obj.rights != null) {
-        List<int> rgts = obj.rights;
-        for(int i = 0; i < rgts.Count; i++)
+        List<int> rights = obj.rights;
+        for(int i = 0; i < rights.Count; i++)
         {
           ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-          ProtoWriter.WriteInt32(rgts[i], dest);
+          ProtoWriter.WriteInt32(rights[i], dest);
         }
       }
       // Written after the rights list. Field numbers, not write order, determine how the values
@@ -376,9 +376,9 @@ using pb = global::ProtoBuf;
           }
           case 3: {
             if(obj == null) ProtoReader.NoteObject(obj = new global::ClientServerCommon.GuildConfig.Role(), source);
-            List<int> rgts = obj.rights;
-            if(rgts == null) {
-              rgts = new List<int>();
+            List<int> rights = obj.rights;
+            if(rights == null) {
+              rights = new List<int>();
             }
             // Packed and unpacked encodings are both accepted here, as in the invalidRights
             // reader. The writer only produces the unpacked form, with tag 0x18 for each element
@@ -386,13 +386,13 @@ using pb = global::ProtoBuf;
             if(source.WireType != WireType.String) {
               int field = source.FieldNumber;
               do {
-                rgts.Add((int)source.ReadInt32());
+                rights.Add((int)source.ReadInt32());
               }
               while(source.TryReadFieldHeader(field));
             } else {
               SubItemToken token = ProtoReader.StartSubItem(source);
               while(ProtoReader.HasSubValue(WireType.Variant, source))
-                rgts.Add((int)source.ReadInt32());
+                rights.Add((int)source.ReadInt32());
               ProtoReader.EndSubItem(token, source);
             }
             break;
@@ -454,13 +454,13 @@ using pb = global::ProtoBuf;
         }
       }
       if(obj.desc != null) {
-        List<string> local = obj.desc;
+        List<string> desc = obj.desc;
         // This number must stay equal to case 6 in the BuildingLevel reader, or descriptions are
         // kept only as extension data.
         int recurranceFieldHeader = 6;
-        for(int i = 0; i < local.Count; ++i) {
+        for(int i = 0; i < desc.Count; ++i) {
           ProtoWriter.WriteFieldHeader(recurranceFieldHeader, WireType.String, dest);
-          ProtoWriter.WriteString(local[i], dest);
+          ProtoWriter.WriteString(desc[i], dest);
         }
       }
       ProtoWriter.AppendExtensionData(obj, dest);
@@ -499,16 +499,16 @@ using pb = global::ProtoBuf;
             if(requirements == null) requirements = new List<global::ClientServerCommon.GuildConfig.Requirement>();
             int field = source.FieldNumber;
             do {
-              List<global::ClientServerCommon.GuildConfig.Requirement> _l = requirements;
+              List<global::ClientServerCommon.GuildConfig.Requirement> list = requirements;
               // Each element is its own length-delimited sub-message. EndSubItem must follow the
               // nested Read so the reader returns to the parent's limit before the next header is
               // read.
-              SubItemToken _tk = ProtoReader.StartSubItem(source);
+              SubItemToken token = ProtoReader.StartSubItem(source);
               // Null is passed so that every element is a new Requirement instance rather than a
               // merge into an existing one.
               global::ClientServerCommon.GuildConfig.Requirement item = Read((global::ClientServerCommon.GuildConfig.Requirement)null, source);
-              ProtoReader.EndSubItem(_tk, source);
-              _l.Add(item);
+              ProtoReader.EndSubItem(token, source);
+              list.Add(item);
             }
             while(source.TryReadFieldHeader(field));
             break;
