@@ -9,9 +9,9 @@ using System.Collections.Generic;
         /// <summary>
         /// Reads one CombatFailGuid until ReadFieldHeader returns 0 at the end of the message or
         /// sub-item. Fields 1 and 5 are Int32, and fields 2, 3, 4 and 6 are repeated sub-messages.
-        /// A non-null val is filled in place.
+        /// A non-null obj is filled in place.
         /// </summary>
-        private static TutorialConfig.CombatFailGuid Read(TutorialConfig.CombatFailGuid val, ProtoReader source)
+        private static TutorialConfig.CombatFailGuid Read(TutorialConfig.CombatFailGuid obj, ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -20,93 +20,93 @@ using System.Collections.Generic;
                 {
                     case 1:
                         {
-                            // val is created lazily in every branch and once more after the loop,
+                            // obj is created lazily in every branch and once more after the loop,
                             // so an empty message still yields a new object and never null.
                             // NoteObject runs right after construction, which registers the
                             // instance with the reader before any nested content is read.
-                            if (val == null) { val = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(val, source); }
-                            val.openFuncPlayerLevel = source.ReadInt32();
+                            if (obj == null) { obj = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(obj, source); }
+                            obj.openFuncPlayerLevel = source.ReadInt32();
                             break;
                         }
                     case 2:
                         {
-                            if (val == null) { val = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(val, source); }
+                            if (obj == null) { obj = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(obj, source); }
                             // Entries are appended in wire order. Each one is read from null as
                             // its own length-delimited sub-message, so nothing is merged between
                             // entries.
-                            List<TutorialConfig.Action> __to_val=val.avatarGuids;
-                            if(__to_val==null) val.avatarGuids = __to_val = new List<TutorialConfig.Action>();
+                            List<TutorialConfig.Action> avatarGuids=obj.avatarGuids;
+                            if(avatarGuids==null) obj.avatarGuids = avatarGuids = new List<TutorialConfig.Action>();
                             int num=source.FieldNumber;
                             do
                             {
                                 SubItemToken token = ProtoReader.StartSubItem(source);
                                 TutorialConfig.Action avatarGuid = Read((TutorialConfig.Action)null, source);
                                 ProtoReader.EndSubItem(token, source);
-                                __to_val.Add(avatarGuid);
+                                avatarGuids.Add(avatarGuid);
                             } while (source.TryReadFieldHeader(num));
                             break;
                         }
                     case 3:
                         {
-                            if (val == null) { val = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(val, source); }
-                            List<TutorialConfig.Action> __to_val=val.equipGuids;
-                            if(__to_val==null) val.equipGuids = __to_val = new List<TutorialConfig.Action>();
+                            if (obj == null) { obj = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(obj, source); }
+                            List<TutorialConfig.Action> equipGuids=obj.equipGuids;
+                            if(equipGuids==null) obj.equipGuids = equipGuids = new List<TutorialConfig.Action>();
                             int num=source.FieldNumber;
                             do
                             {
                                 SubItemToken token = ProtoReader.StartSubItem(source);
                                 TutorialConfig.Action equipGuid = Read((TutorialConfig.Action)null, source);
                                 ProtoReader.EndSubItem(token, source);
-                                __to_val.Add(equipGuid);
+                                equipGuids.Add(equipGuid);
                             } while (source.TryReadFieldHeader(num));
                             break;
                         }
                     case 4:
                         {
-                            if (val == null) { val = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(val, source); }
-                            List<TutorialConfig.Action> __to_val=val.skillGuids;
-                            if(__to_val==null) val.skillGuids = __to_val = new List<TutorialConfig.Action>();
+                            if (obj == null) { obj = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(obj, source); }
+                            List<TutorialConfig.Action> skillGuids=obj.skillGuids;
+                            if(skillGuids==null) obj.skillGuids = skillGuids = new List<TutorialConfig.Action>();
                             int num=source.FieldNumber;
                             do
                             {
                                 SubItemToken token = ProtoReader.StartSubItem(source);
                                 TutorialConfig.Action skillGuid = Read((TutorialConfig.Action)null, source);
                                 ProtoReader.EndSubItem(token, source);
-                                __to_val.Add(skillGuid);
+                                skillGuids.Add(skillGuid);
                             } while (source.TryReadFieldHeader(num));
                             break;
                         }
                     case 5:
                         {
-                            if (val == null) { val = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(val, source); }
-                            val.particleCloseLevel = source.ReadInt32();
+                            if (obj == null) { obj = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(obj, source); }
+                            obj.particleCloseLevel = source.ReadInt32();
                             break;
                         }
                     case 6:
                         {
-                            if (val == null) { val = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(val, source); }
-                            List<TutorialConfig.CombatFailGuid.GuidSort> __to_val=val.guidSorts;
-                            if(__to_val==null) val.guidSorts = __to_val = new List<TutorialConfig.CombatFailGuid.GuidSort>();
+                            if (obj == null) { obj = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(obj, source); }
+                            List<TutorialConfig.CombatFailGuid.GuidSort> guidSorts=obj.guidSorts;
+                            if(guidSorts==null) obj.guidSorts = guidSorts = new List<TutorialConfig.CombatFailGuid.GuidSort>();
                             int num=source.FieldNumber;
                             do
                             {
                                 SubItemToken token = ProtoReader.StartSubItem(source);
                                 TutorialConfig.CombatFailGuid.GuidSort guidSort = Read((TutorialConfig.CombatFailGuid.GuidSort)null, source);
                                 ProtoReader.EndSubItem(token, source);
-                                __to_val.Add(guidSort);
+                                guidSorts.Add(guidSort);
                             } while (source.TryReadFieldHeader(num));
                             break;
                         }
                     default:
                         // Unknown field numbers are kept as extension data instead of being
                         // dropped, so they survive a read followed by a later Write.
-                        if (val == null) { val = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(val, source); }
-                        source.AppendExtensionData(val);
+                        if (obj == null) { obj = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(obj, source); }
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (val == null) { val = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(val, source); }
-            return val;
+            if (obj == null) { obj = new TutorialConfig.CombatFailGuid(); ProtoReader.NoteObject(obj, source); }
+            return obj;
         }
         /// <summary>
         /// Writes GuidSort with fromLevel as field 1 and guidTypes as field 2. Read accepts both
@@ -125,10 +125,10 @@ using System.Collections.Generic;
                 case 0: break;
                 default: ProtoWriter.WriteFieldHeader(1,WireType.Variant, dest); ProtoWriter.WriteInt32(obj.fromLevel,dest); break;
             }
-            List<Int32> __from_obj = obj.guidTypes;
-            if(__from_obj != null)
+            List<Int32> guidTypes = obj.guidTypes;
+            if(guidTypes != null)
             {
-                List<Int32> guidTypeCollection=__from_obj;
+                List<Int32> guidTypeCollection=guidTypes;
                 {
                     // Each entry gets its own header, so a list of n values costs n tags. A
                     // negative value written as Variant takes 10 bytes.
@@ -145,7 +145,7 @@ using System.Collections.Generic;
         /// <summary>
         /// Reads GuidSort with the same field numbers that Write uses.
         /// </summary>
-        private static TutorialConfig.CombatFailGuid.GuidSort Read(TutorialConfig.CombatFailGuid.GuidSort val, ProtoReader source)
+        private static TutorialConfig.CombatFailGuid.GuidSort Read(TutorialConfig.CombatFailGuid.GuidSort obj, ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -154,15 +154,15 @@ using System.Collections.Generic;
                 {
                     case 1:
                         {
-                            if (val == null) { val = new TutorialConfig.CombatFailGuid.GuidSort(); ProtoReader.NoteObject(val, source); }
-                            val.fromLevel = source.ReadInt32();
+                            if (obj == null) { obj = new TutorialConfig.CombatFailGuid.GuidSort(); ProtoReader.NoteObject(obj, source); }
+                            obj.fromLevel = source.ReadInt32();
                             break;
                         }
                     case 2:
                         {
-                            if (val == null) { val = new TutorialConfig.CombatFailGuid.GuidSort(); ProtoReader.NoteObject(val, source); }
-                            List<Int32> __to_val=val.guidTypes;
-                            if(__to_val==null) val.guidTypes = __to_val = new List<Int32>();
+                            if (obj == null) { obj = new TutorialConfig.CombatFailGuid.GuidSort(); ProtoReader.NoteObject(obj, source); }
+                            List<Int32> guidTypes=obj.guidTypes;
+                            if(guidTypes==null) obj.guidTypes = guidTypes = new List<Int32>();
                             // Field 2 may arrive packed (one length-prefixed block, wire type
                             // String) or as one header per value. Both forms are accepted, so data
                             // from either kind of writer reads back. For example, guidTypes [1,
@@ -174,7 +174,7 @@ using System.Collections.Generic;
                                 // field num. A run of consecutive entries is therefore read in one
                                 // pass, and any other header is left for the outer loop.
                                 do {
-                                    __to_val.Add(source.ReadInt32());
+                                    guidTypes.Add(source.ReadInt32());
                                 } while (source.TryReadFieldHeader(num));
                             }
                             else
@@ -183,20 +183,20 @@ using System.Collections.Generic;
                                 // HasSubValue stays true until the length-prefixed block is used
                                 // up, so an empty block adds nothing.
                                 while (ProtoReader.HasSubValue(WireType.Variant, source)) {
-                                    __to_val.Add(source.ReadInt32());
+                                    guidTypes.Add(source.ReadInt32());
                                 }
                                 ProtoReader.EndSubItem(token, source);
                             }
                             break;
                         }
                     default:
-                        if (val == null) { val = new TutorialConfig.CombatFailGuid.GuidSort(); ProtoReader.NoteObject(val, source); }
-                        source.AppendExtensionData(val);
+                        if (obj == null) { obj = new TutorialConfig.CombatFailGuid.GuidSort(); ProtoReader.NoteObject(obj, source); }
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (val == null) { val = new TutorialConfig.CombatFailGuid.GuidSort(); ProtoReader.NoteObject(val, source); }
-            return val;
+            if (obj == null) { obj = new TutorialConfig.CombatFailGuid.GuidSort(); ProtoReader.NoteObject(obj, source); }
+            return obj;
         }
         /// <summary>
         /// Writes CampaignUnLockAction with zoneId as field 1 and action as field 2, a nested
@@ -210,16 +210,16 @@ using System.Collections.Generic;
                 case 0: break;
                 default: ProtoWriter.WriteFieldHeader(1,WireType.Variant, dest); ProtoWriter.WriteInt32(obj.zoneId,dest); break;
             }
-            TutorialConfig.Action __from_obj1 = obj.action;
+            TutorialConfig.Action action = obj.action;
             // A null action writes nothing, and Read then leaves action as the new instance holds
             // it.
-            if (__from_obj1 != null)
+            if (action != null)
             {
                 ProtoWriter.WriteFieldHeader(2,WireType.String, dest);
                 // StartSubItem and EndSubItem wrap the nested message in a length prefix, which is
                 // how Read finds where it ends.
-                SubItemToken token = ProtoWriter.StartSubItem(__from_obj1, dest);
-                Write(__from_obj1, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(action, dest);
+                Write(action, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -228,7 +228,7 @@ using System.Collections.Generic;
         /// Reads CampaignUnLockAction. A repeated field 1 overwrites the earlier value, and a
         /// repeated field 2 merges into the existing action.
         /// </summary>
-        private static TutorialConfig.CampaignUnLockAction Read(TutorialConfig.CampaignUnLockAction val, ProtoReader source)
+        private static TutorialConfig.CampaignUnLockAction Read(TutorialConfig.CampaignUnLockAction obj, ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -237,31 +237,31 @@ using System.Collections.Generic;
                 {
                     case 1:
                         {
-                            if (val == null) { val = new TutorialConfig.CampaignUnLockAction(); ProtoReader.NoteObject(val, source); }
-                            val.zoneId = source.ReadInt32();
+                            if (obj == null) { obj = new TutorialConfig.CampaignUnLockAction(); ProtoReader.NoteObject(obj, source); }
+                            obj.zoneId = source.ReadInt32();
                             break;
                         }
                     case 2:
                         {
-                            if (val == null) { val = new TutorialConfig.CampaignUnLockAction(); ProtoReader.NoteObject(val, source); }
-                            TutorialConfig.Action __to_val1=val.action;
+                            if (obj == null) { obj = new TutorialConfig.CampaignUnLockAction(); ProtoReader.NoteObject(obj, source); }
+                            TutorialConfig.Action existingAction=obj.action;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // The existing action is passed in, so a second field 2 in the same
                             // message merges into the object already read instead of replacing it.
-                            // A null result leaves val.action unchanged.
-                            TutorialConfig.Action action=Read(__to_val1, source);
+                            // A null result leaves obj.action unchanged.
+                            TutorialConfig.Action action=Read(existingAction, source);
                             ProtoReader.EndSubItem(token, source);
-                            if(action != null) val.action=action;
+                            if(action != null) obj.action=action;
                             break;
                         }
                     default:
-                        if (val == null) { val = new TutorialConfig.CampaignUnLockAction(); ProtoReader.NoteObject(val, source); }
-                        source.AppendExtensionData(val);
+                        if (obj == null) { obj = new TutorialConfig.CampaignUnLockAction(); ProtoReader.NoteObject(obj, source); }
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (val == null) { val = new TutorialConfig.CampaignUnLockAction(); ProtoReader.NoteObject(val, source); }
-            return val;
+            if (obj == null) { obj = new TutorialConfig.CampaignUnLockAction(); ProtoReader.NoteObject(obj, source); }
+            return obj;
         }
         /// <summary>
         /// Writes SkillConfig with upgradeRequiredExps as field 1, skills as field 2, and the four
@@ -270,10 +270,10 @@ using System.Collections.Generic;
         private static void Write(SkillConfig obj, ProtoWriter dest)
         {
             if(((object)obj).GetType() != typeof(SkillConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(SkillConfig), ((object)obj).GetType());
-            List<Int32> __from_obj = obj.upgradeRequiredExps;
-            if(__from_obj != null)
+            List<Int32> upgradeRequiredExps = obj.upgradeRequiredExps;
+            if(upgradeRequiredExps != null)
             {
-                List<Int32> upgradeRequiredExpCollection=__from_obj;
+                List<Int32> upgradeRequiredExpCollection=upgradeRequiredExps;
                 {
                     foreach(Int32 upgradeRequiredExp in upgradeRequiredExpCollection)
                     {
@@ -281,10 +281,10 @@ using System.Collections.Generic;
                     }
                 }
             }
-            List<SkillConfig.Skill> __from_obj1 = obj.skills;
-            if(__from_obj1 != null)
+            List<SkillConfig.Skill> skills = obj.skills;
+            if(skills != null)
             {
-                List<SkillConfig.Skill> skillCollection=__from_obj1;
+                List<SkillConfig.Skill> skillCollection=skills;
                 {
                     foreach(SkillConfig.Skill skill in skillCollection)
                     {
@@ -332,7 +332,7 @@ using System.Collections.Generic;
         /// Reads SkillConfig with the same field numbers as Write. A repeated string field keeps
         /// the last non-null value read.
         /// </summary>
-        private static SkillConfig Read(SkillConfig val, ProtoReader source)
+        private static SkillConfig Read(SkillConfig obj, ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -341,23 +341,23 @@ using System.Collections.Generic;
                 {
                     case 1:
                         {
-                            if (val == null) { val = new SkillConfig(); ProtoReader.NoteObject(val, source); }
-                            List<Int32> __to_val=val.upgradeRequiredExps;
-                            if(__to_val==null) val.upgradeRequiredExps = __to_val = new List<Int32>();
+                            if (obj == null) { obj = new SkillConfig(); ProtoReader.NoteObject(obj, source); }
+                            List<Int32> upgradeRequiredExps=obj.upgradeRequiredExps;
+                            if(upgradeRequiredExps==null) obj.upgradeRequiredExps = upgradeRequiredExps = new List<Int32>();
                             // This accepts packed or unpacked data the same way as guidTypes.
                             // Write always emits the unpacked form, with one header per entry.
                             if (source.WireType != WireType.String)
                             {
                                 int num=source.FieldNumber;
                                 do {
-                                    __to_val.Add(source.ReadInt32());
+                                    upgradeRequiredExps.Add(source.ReadInt32());
                                 } while (source.TryReadFieldHeader(num));
                             }
                             else
                             {
                                 SubItemToken token = ProtoReader.StartSubItem(source);
                                 while (ProtoReader.HasSubValue(WireType.Variant, source)) {
-                                    __to_val.Add(source.ReadInt32());
+                                    upgradeRequiredExps.Add(source.ReadInt32());
                                 }
                                 ProtoReader.EndSubItem(token, source);
                             }
@@ -365,9 +365,9 @@ using System.Collections.Generic;
                         }
                     case 2:
                         {
-                            if (val == null) { val = new SkillConfig(); ProtoReader.NoteObject(val, source); }
-                            List<SkillConfig.Skill> __to_val=val.skills;
-                            if(__to_val==null) val.skills = __to_val = new List<SkillConfig.Skill>();
+                            if (obj == null) { obj = new SkillConfig(); ProtoReader.NoteObject(obj, source); }
+                            List<SkillConfig.Skill> skills=obj.skills;
+                            if(skills==null) obj.skills = skills = new List<SkillConfig.Skill>();
                             int num=source.FieldNumber;
                             do
                             {
@@ -376,47 +376,47 @@ using System.Collections.Generic;
                                 // stay separate items.
                                 SkillConfig.Skill skill = Read((SkillConfig.Skill)null, source);
                                 ProtoReader.EndSubItem(token, source);
-                                __to_val.Add(skill);
+                                skills.Add(skill);
                             } while (source.TryReadFieldHeader(num));
                             break;
                         }
                     case 3:
                         {
-                            if (val == null) { val = new SkillConfig(); ProtoReader.NoteObject(val, source); }
+                            if (obj == null) { obj = new SkillConfig(); ProtoReader.NoteObject(obj, source); }
                             // A null result keeps the current value instead of overwriting it.
                             string value=source.ReadString();
-                            if(value != null) val.upgradeNeedExperience_Expression=value;
+                            if(value != null) obj.upgradeNeedExperience_Expression=value;
                             break;
                         }
                     case 4:
                         {
-                            if (val == null) { val = new SkillConfig(); ProtoReader.NoteObject(val, source); }
+                            if (obj == null) { obj = new SkillConfig(); ProtoReader.NoteObject(obj, source); }
                             string value=source.ReadString();
-                            if(value != null) val.supplyExperience_Expression=value;
+                            if(value != null) obj.supplyExperience_Expression=value;
                             break;
                         }
                     case 5:
                         {
-                            if (val == null) { val = new SkillConfig(); ProtoReader.NoteObject(val, source); }
+                            if (obj == null) { obj = new SkillConfig(); ProtoReader.NoteObject(obj, source); }
                             string value=source.ReadString();
-                            if(value != null) val.evaluation_Expression=value;
+                            if(value != null) obj.evaluation_Expression=value;
                             break;
                         }
                     case 6:
                         {
-                            if (val == null) { val = new SkillConfig(); ProtoReader.NoteObject(val, source); }
+                            if (obj == null) { obj = new SkillConfig(); ProtoReader.NoteObject(obj, source); }
                             string value=source.ReadString();
-                            if(value != null) val.sellPrice_Expression=value;
+                            if(value != null) obj.sellPrice_Expression=value;
                             break;
                         }
                     default:
-                        if (val == null) { val = new SkillConfig(); ProtoReader.NoteObject(val, source); }
-                        source.AppendExtensionData(val);
+                        if (obj == null) { obj = new SkillConfig(); ProtoReader.NoteObject(obj, source); }
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (val == null) { val = new SkillConfig(); ProtoReader.NoteObject(val, source); }
-            return val;
+            if (obj == null) { obj = new SkillConfig(); ProtoReader.NoteObject(obj, source); }
+            return obj;
         }
         /// <summary>
         /// Writes one Skill across fields 1 to 19. Zero numbers, zero floats, false flags, and null
@@ -466,10 +466,10 @@ using System.Collections.Generic;
                 ProtoWriter.WriteFieldHeader(8,WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.upgradeRequirementExpFactor,dest);
             }
             // skillScorllIds goes out under field 9, with one header per id.
-            List<Int32> __from_obj = obj.skillScorllIds;
-            if(__from_obj != null)
+            List<Int32> skillScrollIds = obj.skillScorllIds;
+            if(skillScrollIds != null)
             {
-                List<Int32> skillScrollIdCollection=__from_obj;
+                List<Int32> skillScrollIdCollection=skillScrollIds;
                 {
                     foreach(Int32 skillScrollId in skillScrollIdCollection)
                     {
@@ -479,10 +479,10 @@ using System.Collections.Generic;
             }
             // Each reward is written as a separate length-delimited field 10. Its order in the
             // list is kept.
-            List<Reward> __from_obj1 = obj.sellRewards;
-            if(__from_obj1 != null)
+            List<Reward> sellRewards = obj.sellRewards;
+            if(sellRewards != null)
             {
-                List<Reward> sellRewardCollection=__from_obj1;
+                List<Reward> sellRewardCollection=sellRewards;
                 {
                     foreach(Reward sellReward in sellRewardCollection)
                     {
@@ -500,10 +500,10 @@ using System.Collections.Generic;
                 case "": break;
                 case var s: ProtoWriter.WriteFieldHeader(11,WireType.String, dest); ProtoWriter.WriteString(s,dest); break;
             }
-            List<String> __from_obj2 = obj.descLevels;
-            if(__from_obj2 != null)
+            List<String> descLevels = obj.descLevels;
+            if(descLevels != null)
             {
-                List<String> descLevelCollection=__from_obj2;
+                List<String> descLevelCollection=descLevels;
                 {
                     foreach(String descLevel in descLevelCollection)
                     {
