@@ -14,8 +14,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         // ThrowUnexpectedSubtype instead of being written as its base.
         if((object)actual != (object)typeof(ClientServerCommon.VipConfig))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig), actual);
-        var tmp0 = obj.vipList;
-        if (tmp0 == null)
+        var vipList = obj.vipList;
+        if (vipList == null)
         {
             // don't write
         }
@@ -23,30 +23,30 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         {
             // An empty list writes nothing, the same as a null list, so the two cannot be told
             // apart after a round trip.
-            foreach (var tmp in tmp0)
+            foreach (var item in vipList)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, ctx);
                 // Each entry is length-prefixed: header (1 << 3) | 2 = 10, then its byte length,
                 // then its fields. StartSubItem and EndSubItem must stay paired around the nested
                 // Write so that the length matches the bytes written.
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(item, ctx);
                 // The overload is chosen by the element's static type. A null element throws here,
                 // through GetType in the nested Write.
-                Write(tmp, ctx);
+                Write(item, ctx);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, ctx);
             }
         }
-        var tmp1 = obj.maxVipLevel;
+        var maxVipLevel = obj.maxVipLevel;
         // A zero is never written. The reader then leaves the field as the new object sets it, so
         // 0 and an absent field read back the same.
-        if (tmp1 == 0)
+        if (maxVipLevel == 0)
         {
             // don't write
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(maxVipLevel, ctx);
         }
         // Unknown fields kept during Read are written after the known ones. This lets fields this
         // code does not handle survive a read-write round trip.
@@ -72,22 +72,22 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig(), ctx);
                     }
-                    var tmp0 = obj.vipList;
-                    if (tmp0 == null) obj.vipList = tmp0 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.Vip>();
+                    var vipList = obj.vipList;
+                    if (vipList == null) obj.vipList = vipList = new System.Collections.Generic.List<ClientServerCommon.VipConfig.Vip>();
                     // Adjacent field-1 entries are read in one loop. TryReadFieldHeader consumes
                     // the next header only when it has the same number, and otherwise leaves it
                     // for the outer ReadFieldHeader. Non-adjacent entries come back into this case
                     // and start again from obj.vipList.
-                    int field0 = ctx.FieldNumber;
+                    int vipListField = ctx.FieldNumber;
                     do
                     {
                         // StartSubItem limits reading to the entry's length prefix, so the nested
                         // Read stops at the entry's end when its ReadFieldHeader returns 0.
                         // EndSubItem then restores the outer limit.
                         var tok = ProtoBuf.ProtoReader.StartSubItem(ctx);
-                        tmp0.Add(Read((ClientServerCommon.VipConfig.Vip)null, ctx));
+                        vipList.Add(Read((ClientServerCommon.VipConfig.Vip)null, ctx));
                         ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
-                    } while (ctx.TryReadFieldHeader(field0));
+                    } while (ctx.TryReadFieldHeader(vipListField));
                     break;
                 case 2:
                     if (obj == null)
@@ -123,8 +123,8 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         var actual = obj.GetType();
         if((object)actual != (object)typeof(ClientServerCommon.VipConfig.Vip))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig.Vip), actual);
-        var tmp0 = obj.id;
-        if (tmp0 == 0)
+        var id = obj.id;
+        if (id == 0)
         {
             // don't write
         }
@@ -133,127 +133,127 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
             // WriteInt32 encodes a varint: 300 takes two bytes (0xAC 0x02), and any negative value
             // takes ten bytes because it is sign-extended to 64 bits.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp0, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(id, ctx);
         }
-        var tmp1 = obj.level;
-        if (tmp1 == 0)
+        var level = obj.level;
+        if (level == 0)
         {
             // don't write
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(level, ctx);
         }
-        var tmp2 = obj.costRMB;
-        if (tmp2 == 0)
+        var costRMB = obj.costRMB;
+        if (costRMB == 0)
         {
             // don't write
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp2, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(costRMB, ctx);
         }
-        var tmp3 = obj.goodId;
-        if (tmp3 == 0)
+        var goodId = obj.goodId;
+        if (goodId == 0)
         {
             // don't write
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp3, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(goodId, ctx);
         }
-        var tmp4 = obj.privileges;
-        if (tmp4 == null)
+        var privileges = obj.privileges;
+        if (privileges == null)
         {
             // don't write
         }
         else
         {
-            foreach (var tmp in tmp4)
+            foreach (var item in privileges)
             {
                 // Each privilege is a separate length-prefixed entry with header byte (5 << 3) | 2
                 // = 42.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, ctx);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
-                Write(tmp, ctx);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(item, ctx);
+                Write(item, ctx);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, ctx);
             }
         }
-        var tmp5 = obj.vipLimitCount;
-        if (tmp5 == null)
+        var vipLimitCount = obj.vipLimitCount;
+        if (vipLimitCount == null)
         {
             // don't write
         }
         else
         {
-            foreach (var tmp in tmp5)
+            foreach (var item in vipLimitCount)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, ctx);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
-                Write(tmp, ctx);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(item, ctx);
+                Write(item, ctx);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, ctx);
             }
         }
-        var tmp6 = obj.vipLotteryCount;
-        if (tmp6 == null)
+        var vipLotteryCount = obj.vipLotteryCount;
+        if (vipLotteryCount == null)
         {
             // don't write
         }
         else
         {
-            foreach (var tmp in tmp6)
+            foreach (var item in vipLotteryCount)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, ctx);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
-                Write(tmp, ctx);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(item, ctx);
+                Write(item, ctx);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, ctx);
             }
         }
-        var tmp7 = obj.openFuncitons;
-        if (tmp7 == null)
+        var openFuncitons = obj.openFuncitons;
+        if (openFuncitons == null)
         {
             // don't write
         }
         else
         {
-            foreach (var tmp in tmp7)
+            foreach (var item in openFuncitons)
             {
                 // Each value gets its own header, so three entries take three headers, each the
                 // byte (8 << 3) | 0 = 64. The reader also accepts the packed form.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, ctx);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp, ctx);
+                ProtoBuf.ProtoWriter.WriteInt32(item, ctx);
             }
         }
-        var tmp8 = obj.vipBuyGoodLimits;
-        if (tmp8 == null)
+        var vipBuyGoodLimits = obj.vipBuyGoodLimits;
+        if (vipBuyGoodLimits == null)
         {
             // don't write
         }
         else
         {
-            foreach (var tmp in tmp8)
+            foreach (var item in vipBuyGoodLimits)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, ctx);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
-                Write(tmp, ctx);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(item, ctx);
+                Write(item, ctx);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, ctx);
             }
         }
-        var tmp9 = obj.vipTreasureLotteryCount;
-        if (tmp9 == null)
+        var vipTreasureLotteryCount = obj.vipTreasureLotteryCount;
+        if (vipTreasureLotteryCount == null)
         {
             // don't write
         }
         else
         {
-            foreach (var tmp in tmp9)
+            foreach (var item in vipTreasureLotteryCount)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, ctx);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
-                Write(tmp, ctx);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(item, ctx);
+                Write(item, ctx);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, ctx);
             }
         }
@@ -303,64 +303,64 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
                     }
-                    var tmp0 = obj.privileges;
-                    if (tmp0 == null) obj.privileges = tmp0 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.Privilege>();
-                    int field0 = ctx.FieldNumber;
+                    var privileges = obj.privileges;
+                    if (privileges == null) obj.privileges = privileges = new System.Collections.Generic.List<ClientServerCommon.VipConfig.Privilege>();
+                    int privilegesField = ctx.FieldNumber;
                     do
                     {
                         var tok = ProtoBuf.ProtoReader.StartSubItem(ctx);
-                        tmp0.Add(Read((ClientServerCommon.VipConfig.Privilege)null, ctx));
+                        privileges.Add(Read((ClientServerCommon.VipConfig.Privilege)null, ctx));
                         ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
-                    } while (ctx.TryReadFieldHeader(field0));
+                    } while (ctx.TryReadFieldHeader(privilegesField));
                     break;
                 case 6:
                     if (obj == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
                     }
-                    var tmp1 = obj.vipLimitCount;
-                    if (tmp1 == null) obj.vipLimitCount = tmp1 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipLimitCount>();
-                    int field1 = ctx.FieldNumber;
+                    var vipLimitCount = obj.vipLimitCount;
+                    if (vipLimitCount == null) obj.vipLimitCount = vipLimitCount = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipLimitCount>();
+                    int vipLimitCountField = ctx.FieldNumber;
                     do
                     {
                         var tok = ProtoBuf.ProtoReader.StartSubItem(ctx);
-                        tmp1.Add(Read((ClientServerCommon.VipConfig.VipLimitCount)null, ctx));
+                        vipLimitCount.Add(Read((ClientServerCommon.VipConfig.VipLimitCount)null, ctx));
                         ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
-                    } while (ctx.TryReadFieldHeader(field1));
+                    } while (ctx.TryReadFieldHeader(vipLimitCountField));
                     break;
                 case 7:
                     if (obj == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
                     }
-                    var tmp2 = obj.vipLotteryCount;
-                    if (tmp2 == null) obj.vipLotteryCount = tmp2 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipLotteryCount>();
-                    int field2 = ctx.FieldNumber;
+                    var vipLotteryCount = obj.vipLotteryCount;
+                    if (vipLotteryCount == null) obj.vipLotteryCount = vipLotteryCount = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipLotteryCount>();
+                    int vipLotteryCountField = ctx.FieldNumber;
                     do
                     {
                         var tok = ProtoBuf.ProtoReader.StartSubItem(ctx);
-                        tmp2.Add(Read((ClientServerCommon.VipConfig.VipLotteryCount)null, ctx));
+                        vipLotteryCount.Add(Read((ClientServerCommon.VipConfig.VipLotteryCount)null, ctx));
                         ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
-                    } while (ctx.TryReadFieldHeader(field2));
+                    } while (ctx.TryReadFieldHeader(vipLotteryCountField));
                     break;
                 case 8:
                     if (obj == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
                     }
-                    var tmp3 = obj.openFuncitons;
-                    if (tmp3 == null) obj.openFuncitons = tmp3 = new System.Collections.Generic.List<int>();
+                    var openFuncitons = obj.openFuncitons;
+                    if (openFuncitons == null) obj.openFuncitons = openFuncitons = new System.Collections.Generic.List<int>();
                     // Field 8 is accepted in two forms: one tag per value (wire type Variant), or
                     // a single length-delimited block of varints (packed).
                     if (ctx.WireType != ProtoBuf.WireType.String)
                     {
                         // Unpacked form: adjacent field-8 headers are read in this loop, in the
                         // same way as the message lists.
-                        int field3 = ctx.FieldNumber;
+                        int openFuncitonsField = ctx.FieldNumber;
                         do
                         {
-                            tmp3.Add(ctx.ReadInt32());
-                        } while (ctx.TryReadFieldHeader(field3));
+                            openFuncitons.Add(ctx.ReadInt32());
+                        } while (ctx.TryReadFieldHeader(openFuncitonsField));
                     }
                     else
                     {
@@ -369,7 +369,7 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                         // a zero-length block adds nothing.
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, ctx))
                         {
-                            tmp3.Add(ctx.ReadInt32());
+                            openFuncitons.Add(ctx.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
                     }
@@ -379,30 +379,30 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
                     }
-                    var tmp4 = obj.vipBuyGoodLimits;
-                    if (tmp4 == null) obj.vipBuyGoodLimits = tmp4 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipBuyGoodLimit>();
-                    int field4 = ctx.FieldNumber;
+                    var vipBuyGoodLimits = obj.vipBuyGoodLimits;
+                    if (vipBuyGoodLimits == null) obj.vipBuyGoodLimits = vipBuyGoodLimits = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipBuyGoodLimit>();
+                    int vipBuyGoodLimitsField = ctx.FieldNumber;
                     do
                     {
                         var tok = ProtoBuf.ProtoReader.StartSubItem(ctx);
-                        tmp4.Add(Read((ClientServerCommon.VipConfig.VipBuyGoodLimit)null, ctx));
+                        vipBuyGoodLimits.Add(Read((ClientServerCommon.VipConfig.VipBuyGoodLimit)null, ctx));
                         ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
-                    } while (ctx.TryReadFieldHeader(field4));
+                    } while (ctx.TryReadFieldHeader(vipBuyGoodLimitsField));
                     break;
                 case 10:
                     if (obj == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Vip(), ctx);
                     }
-                    var tmp5 = obj.vipTreasureLotteryCount;
-                    if (tmp5 == null) obj.vipTreasureLotteryCount = tmp5 = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipTreasureLotteryCount>();
-                    int field5 = ctx.FieldNumber;
+                    var vipTreasureLotteryCount = obj.vipTreasureLotteryCount;
+                    if (vipTreasureLotteryCount == null) obj.vipTreasureLotteryCount = vipTreasureLotteryCount = new System.Collections.Generic.List<ClientServerCommon.VipConfig.VipTreasureLotteryCount>();
+                    int vipTreasureLotteryCountField = ctx.FieldNumber;
                     do
                     {
                         var tok = ProtoBuf.ProtoReader.StartSubItem(ctx);
-                        tmp5.Add(Read((ClientServerCommon.VipConfig.VipTreasureLotteryCount)null, ctx));
+                        vipTreasureLotteryCount.Add(Read((ClientServerCommon.VipConfig.VipTreasureLotteryCount)null, ctx));
                         ProtoBuf.ProtoReader.EndSubItem(tok, ctx);
-                    } while (ctx.TryReadFieldHeader(field5));
+                    } while (ctx.TryReadFieldHeader(vipTreasureLotteryCountField));
                     break;
                 // Any field number outside 1 to 10 is kept as extension data on obj.
                 default:
@@ -428,16 +428,16 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         var actual = obj.GetType();
         if((object)actual != (object)typeof(ClientServerCommon.VipConfig.Privilege))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig.Privilege), actual);
-        var tmp0 = obj.desc;
+        var desc = obj.desc;
         // Both null and "" are skipped, so an empty desc reads back as unset rather than as "".
-        if (tmp0 == null || tmp0 == "")
+        if (desc == null || desc == "")
         {
             // don't write
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, ctx);
-            ProtoBuf.ProtoWriter.WriteString(tmp0, ctx);
+            ProtoBuf.ProtoWriter.WriteString(desc, ctx);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
     }
@@ -456,9 +456,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new ClientServerCommon.VipConfig.Privilege(), ctx);
                     }
-                    var tmp0 = ctx.ReadString();
+                    var desc = ctx.ReadString();
                     // desc is overwritten only when ReadString returns a non-null value.
-                    if (tmp0 != null) obj.desc = tmp0;
+                    if (desc != null) obj.desc = desc;
                     break;
                 default:
                     if (obj == null)
@@ -483,25 +483,25 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         var actual = obj.GetType();
         if((object)actual != (object)typeof(ClientServerCommon.VipConfig.VipLimitCount))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig.VipLimitCount), actual);
-        var tmp0 = obj.type;
-        if (tmp0 == 0)
+        var type = obj.type;
+        if (type == 0)
         {
             // don't write
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp0, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(type, ctx);
         }
-        var tmp1 = obj.count;
-        if (tmp1 == 0)
+        var count = obj.count;
+        if (count == 0)
         {
             // don't write
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(count, ctx);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
     }
@@ -555,25 +555,25 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         var actual = obj.GetType();
         if((object)actual != (object)typeof(ClientServerCommon.VipConfig.VipLotteryCount))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig.VipLotteryCount), actual);
-        var tmp0 = obj.lotteryIndex;
-        if (tmp0 == 0)
+        var lotteryIndex = obj.lotteryIndex;
+        if (lotteryIndex == 0)
         {
             // don't write
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp0, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(lotteryIndex, ctx);
         }
-        var tmp1 = obj.count;
-        if (tmp1 == 0)
+        var count = obj.count;
+        if (count == 0)
         {
             // don't write
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(count, ctx);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
     }
@@ -625,25 +625,25 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         var actual = obj.GetType();
         if((object)actual != (object)typeof(ClientServerCommon.VipConfig.VipTreasureLotteryCount))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig.VipTreasureLotteryCount), actual);
-        var tmp0 = obj.lotteryIndex;
-        if (tmp0 == 0)
+        var lotteryIndex = obj.lotteryIndex;
+        if (lotteryIndex == 0)
         {
             // don't write
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp0, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(lotteryIndex, ctx);
         }
-        var tmp1 = obj.count;
-        if (tmp1 == 0)
+        var count = obj.count;
+        if (count == 0)
         {
             // don't write
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(count, ctx);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
     }
@@ -695,25 +695,25 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel
         var actual = obj.GetType();
         if((object)actual != (object)typeof(ClientServerCommon.VipConfig.VipBuyGoodLimit))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientServerCommon.VipConfig.VipBuyGoodLimit), actual);
-        var tmp0 = obj.goodId;
-        if (tmp0 == 0)
+        var goodId = obj.goodId;
+        if (goodId == 0)
         {
             // don't write
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp0, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(goodId, ctx);
         }
-        var tmp1 = obj.limit;
-        if (tmp1 == 0)
+        var limit = obj.limit;
+        if (limit == 0)
         {
             // don't write
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(limit, ctx);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
     }
