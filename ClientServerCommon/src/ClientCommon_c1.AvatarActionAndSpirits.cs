@@ -20,18 +20,18 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
           // any one of them. NoteObject registers it with the reader before its payload is
           // consumed.
           if(instance == null) {
-            global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-            global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-            instance = oldInstance;
+            global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           source.AppendExtensionData(instance);
           break;
         case 1:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.id = source.ReadInt32();
             break;
@@ -39,9 +39,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 2:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.evaluation = source.ReadInt32();
             break;
@@ -49,9 +49,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 3:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.baseExperienceForUpgrading = source.ReadInt32();
             break;
@@ -59,9 +59,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 4:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             // This is a single-precision float, which the matching writer emits as Fixed32 (four
             // bytes), not as a varint.
@@ -71,9 +71,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 5:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.upgradeRequirementExpFactor = source.ReadSingle();
             break;
@@ -81,15 +81,15 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 6:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            var newInstance = instance.sellRewards;
-            if(newInstance == null) instance.sellRewards = newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+            var sellRewards = instance.sellRewards;
+            if(sellRewards == null) instance.sellRewards = sellRewards = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
             // The field number is captured so the loop below only keeps reading while the next
             // header repeats this same field.
-            int tmp1 = source.FieldNumber;
+            int sellRewardsField = source.FieldNumber;
             // Each list element is its own length-delimited sub-item. The token from StartSubItem
             // must be passed to EndSubItem, which checks that exactly the element's bytes were
             // read.
@@ -97,16 +97,16 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
               global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::ClientServerCommon.Reward item1 = Read((global::ClientServerCommon.Reward)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-              newInstance.Add(item1);
-            } while(source.TryReadFieldHeader(tmp1));
+              sellRewards.Add(item1);
+            } while(source.TryReadFieldHeader(sellRewardsField));
             break;
           }
         case 7:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.maxLevel = source.ReadInt32();
             break;
@@ -114,26 +114,26 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 8:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            var newInstance = instance.descLevels;
-            if(newInstance == null) instance.descLevels = newInstance = new global::System.Collections.Generic.List<string>();
-            int tmp2 = source.FieldNumber;
+            var descLevels = instance.descLevels;
+            if(descLevels == null) instance.descLevels = descLevels = new global::System.Collections.Generic.List<string>();
+            int descLevelsField = source.FieldNumber;
             do {
               // Each string is one occurrence of field 8. The strings are added in the order they
               // appear on the stream.
-              newInstance.Add(source.ReadString());
-            } while(source.TryReadFieldHeader(tmp2));
+              descLevels.Add(source.ReadString());
+            } while(source.TryReadFieldHeader(descLevelsField));
             break;
           }
         case 9:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.sortIdx = source.ReadInt32();
             break;
@@ -141,27 +141,27 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 10:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            var newInstance = instance.growthAttributePercents;
-            if(newInstance == null) instance.growthAttributePercents = newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.GrowthAttribute>();
-            int tmp3 = source.FieldNumber;
+            var growthAttributePercents = instance.growthAttributePercents;
+            if(growthAttributePercents == null) instance.growthAttributePercents = growthAttributePercents = new global::System.Collections.Generic.List<global::ClientServerCommon.GrowthAttribute>();
+            int growthAttributePercentsField = source.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::ClientServerCommon.GrowthAttribute item2 = Read((global::ClientServerCommon.GrowthAttribute)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-              newInstance.Add(item2);
-            } while(source.TryReadFieldHeader(tmp3));
+              growthAttributePercents.Add(item2);
+            } while(source.TryReadFieldHeader(growthAttributePercentsField));
             break;
           }
         case 11:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.evaluationFactor = source.ReadSingle();
             break;
@@ -169,9 +169,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 12:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.sellFactor = source.ReadSingle();
             break;
@@ -179,19 +179,19 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 13:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            var newInstance = instance.growthAttributeValues;
-            if(newInstance == null) instance.growthAttributeValues = newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.GrowthAttribute>();
-            int tmp4 = source.FieldNumber;
+            var growthAttributeValues = instance.growthAttributeValues;
+            if(growthAttributeValues == null) instance.growthAttributeValues = growthAttributeValues = new global::System.Collections.Generic.List<global::ClientServerCommon.GrowthAttribute>();
+            int growthAttributeValuesField = source.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::ClientServerCommon.GrowthAttribute item3 = Read((global::ClientServerCommon.GrowthAttribute)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-              newInstance.Add(item3);
-            } while(source.TryReadFieldHeader(tmp4));
+              growthAttributeValues.Add(item3);
+            } while(source.TryReadFieldHeader(growthAttributeValuesField));
             break;
           }
       }
@@ -199,9 +199,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
     // An empty message (no fields at all) still yields an object, never null. Callers can
     // therefore use the result without a null check.
     if(instance == null) {
-      global::ClientServerCommon.SpiritConfig.Spirit oldInstance = new global::ClientServerCommon.SpiritConfig.Spirit();
-      global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-      instance = oldInstance;
+      global::ClientServerCommon.SpiritConfig.Spirit created = new global::ClientServerCommon.SpiritConfig.Spirit();
+      global::ProtoBuf.ProtoReader.NoteObject(created, source);
+      instance = created;
     }
     return instance;
   }
@@ -218,27 +218,27 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.SpiritConfig.SpiritSlot), type);
     }
     {
-      int tmpf = instance.positionIndex;
+      int positionIndex = instance.positionIndex;
       // A field equal to default(int) is not written at all. On read it keeps whatever value the
       // constructor gives it, so zero costs no bytes. Negative values are written, and as Int32
       // varints they take ten bytes each.
-      if(tmpf != default(int)) {
+      if(positionIndex != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmpf, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(positionIndex, dest);
       }
     }
     {
-      int tmp10 = instance.slotIndex;
-      if(tmp10 != default(int)) {
+      int slotIndex = instance.slotIndex;
+      if(slotIndex != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp10, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(slotIndex, dest);
       }
     }
     {
-      int tmp11 = instance.openLevel;
-      if(tmp11 != default(int)) {
+      int openLevel = instance.openLevel;
+      if(openLevel != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(openLevel, dest);
       }
     }
     // Unknown fields captured by Read are written back after the known ones. This lets data from a
@@ -256,18 +256,18 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
       switch (num) {
         default:
           if(instance == null) {
-            global::ClientServerCommon.SpiritConfig.SpiritSlot oldInstance = new global::ClientServerCommon.SpiritConfig.SpiritSlot();
-            global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-            instance = oldInstance;
+            global::ClientServerCommon.SpiritConfig.SpiritSlot created = new global::ClientServerCommon.SpiritConfig.SpiritSlot();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           source.AppendExtensionData(instance);
           break;
         case 1:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.SpiritSlot oldInstance = new global::ClientServerCommon.SpiritConfig.SpiritSlot();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.SpiritSlot created = new global::ClientServerCommon.SpiritConfig.SpiritSlot();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.positionIndex = source.ReadInt32();
             break;
@@ -275,9 +275,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 2:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.SpiritSlot oldInstance = new global::ClientServerCommon.SpiritConfig.SpiritSlot();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.SpiritSlot created = new global::ClientServerCommon.SpiritConfig.SpiritSlot();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.slotIndex = source.ReadInt32();
             break;
@@ -285,9 +285,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 3:
           {
             if(instance == null) {
-              global::ClientServerCommon.SpiritConfig.SpiritSlot oldInstance = new global::ClientServerCommon.SpiritConfig.SpiritSlot();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.SpiritConfig.SpiritSlot created = new global::ClientServerCommon.SpiritConfig.SpiritSlot();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.openLevel = source.ReadInt32();
             break;
@@ -295,9 +295,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
       }
     }
     if(instance == null) {
-      global::ClientServerCommon.SpiritConfig.SpiritSlot oldInstance = new global::ClientServerCommon.SpiritConfig.SpiritSlot();
-      global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-      instance = oldInstance;
+      global::ClientServerCommon.SpiritConfig.SpiritSlot created = new global::ClientServerCommon.SpiritConfig.SpiritSlot();
+      global::ProtoBuf.ProtoReader.NoteObject(created, source);
+      instance = created;
     }
     return instance;
   }
@@ -312,74 +312,74 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.AvatarAction), type);
     }
     {
-      int tmp13 = instance.sourceTurnId;
-      if(tmp13 != default(int)) {
+      int sourceTurnId = instance.sourceTurnId;
+      if(sourceTurnId != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp13, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(sourceTurnId, dest);
       }
     }
     {
-      int tmp14 = instance.id;
-      if(tmp14 != default(int)) {
+      int id = instance.id;
+      if(id != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp14, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
       }
     }
     {
-      int tmp15 = instance.actionType;
-      if(tmp15 != default(int)) {
+      int actionType = instance.actionType;
+      if(actionType != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp15, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(actionType, dest);
       }
     }
     {
-      int tmp16 = instance.weaponType;
-      if(tmp16 != default(int)) {
+      int weaponType = instance.weaponType;
+      if(weaponType != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp16, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(weaponType, dest);
       }
     }
     {
-      int tmp17 = instance.combatStateType;
-      if(tmp17 != default(int)) {
+      int combatStateType = instance.combatStateType;
+      if(combatStateType != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp17, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(combatStateType, dest);
       }
     }
     {
-      bool tmp18 = instance.loop;
+      bool loop = instance.loop;
       // A bool is only written when true, since false is the reader's default. Field 6 with wire
       // type Variant gives header byte (6 << 3) | 0 = 48.
-      if(tmp18) {
+      if(loop) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(tmp18, dest);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(loop, dest);
       }
     }
     {
-      string tmp19 = instance.animation;
+      string animation = instance.animation;
       // Both null and the empty string are left out. A reader then sees no field 7, so an empty
       // animation comes back as whatever the constructor sets.
-      if(tmp19 != null) {
-        if(tmp19 != "") {
+      if(animation != null) {
+        if(animation != "") {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-          global::ProtoBuf.ProtoWriter.WriteString(tmp19, dest);
+          global::ProtoBuf.ProtoWriter.WriteString(animation, dest);
         }
       }
     }
     {
-      var tmp20 = instance.events;
-      if(tmp20 != null) {
+      var events = instance.events;
+      if(events != null) {
         // Events are only written when the collection is a List of Event. Elements go out in list
         // order, which is the order Read appends them.
-        var list = tmp20 as global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Event>;
+        var list = events as global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Event>;
         if(list != null) {
-          foreach(global::ClientServerCommon.AvatarAction.Event tmp21 in list) {
+          foreach(global::ClientServerCommon.AvatarAction.Event item in list) {
             // The header for field 8 with wire type String is (8 << 3) | 2 = 66. StartSubItem
             // reserves room for the length prefix, and EndSubItem fills it in once the nested
             // Write has finished.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp21, dest);
-            Write(tmp21, dest);
+            global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
           }
         }
@@ -398,18 +398,18 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
       switch (num) {
         default:
           if(instance == null) {
-            global::ClientServerCommon.AvatarAction oldInstance = new global::ClientServerCommon.AvatarAction();
-            global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-            instance = oldInstance;
+            global::ClientServerCommon.AvatarAction created = new global::ClientServerCommon.AvatarAction();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           source.AppendExtensionData(instance);
           break;
         case 1:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction oldInstance = new global::ClientServerCommon.AvatarAction();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction created = new global::ClientServerCommon.AvatarAction();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.sourceTurnId = source.ReadInt32();
             break;
@@ -417,9 +417,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 2:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction oldInstance = new global::ClientServerCommon.AvatarAction();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction created = new global::ClientServerCommon.AvatarAction();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.id = source.ReadInt32();
             break;
@@ -427,9 +427,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 3:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction oldInstance = new global::ClientServerCommon.AvatarAction();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction created = new global::ClientServerCommon.AvatarAction();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.actionType = source.ReadInt32();
             break;
@@ -437,9 +437,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 4:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction oldInstance = new global::ClientServerCommon.AvatarAction();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction created = new global::ClientServerCommon.AvatarAction();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.weaponType = source.ReadInt32();
             break;
@@ -447,9 +447,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 5:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction oldInstance = new global::ClientServerCommon.AvatarAction();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction created = new global::ClientServerCommon.AvatarAction();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.combatStateType = source.ReadInt32();
             break;
@@ -457,9 +457,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 6:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction oldInstance = new global::ClientServerCommon.AvatarAction();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction created = new global::ClientServerCommon.AvatarAction();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.loop = source.ReadBoolean();
             break;
@@ -467,41 +467,41 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 7:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction oldInstance = new global::ClientServerCommon.AvatarAction();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction created = new global::ClientServerCommon.AvatarAction();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            string tmp22 = source.ReadString();
+            string animation = source.ReadString();
             // A null result leaves the current animation untouched instead of clearing it.
-            if(tmp22 != null) instance.animation = tmp22;
+            if(animation != null) instance.animation = animation;
             break;
           }
         case 8:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction oldInstance = new global::ClientServerCommon.AvatarAction();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction created = new global::ClientServerCommon.AvatarAction();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            var newInstance = instance.events;
-            if(newInstance == null) instance.events = newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Event>();
-            int tmp23 = source.FieldNumber;
+            var events = instance.events;
+            if(events == null) instance.events = events = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Event>();
+            int eventsField = source.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // A null instance is passed so that every event sub-message gets a fresh Event
               // object.
               global::ClientServerCommon.AvatarAction.Event item5 = Read((global::ClientServerCommon.AvatarAction.Event)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-              newInstance.Add(item5);
-            } while(source.TryReadFieldHeader(tmp23));
+              events.Add(item5);
+            } while(source.TryReadFieldHeader(eventsField));
             break;
           }
       }
     }
     if(instance == null) {
-      global::ClientServerCommon.AvatarAction oldInstance = new global::ClientServerCommon.AvatarAction();
-      global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-      instance = oldInstance;
+      global::ClientServerCommon.AvatarAction created = new global::ClientServerCommon.AvatarAction();
+      global::ProtoBuf.ProtoReader.NoteObject(created, source);
+      instance = created;
     }
     return instance;
   }
@@ -516,97 +516,97 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.AvatarAction.Event), type);
     }
     {
-      int tmp24 = instance.sourceTurnId;
-      if(tmp24 != default(int)) {
+      int sourceTurnId = instance.sourceTurnId;
+      if(sourceTurnId != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp24, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(sourceTurnId, dest);
       }
     }
     {
-      int tmp25 = instance.index;
-      if(tmp25 != default(int)) {
+      int index = instance.index;
+      if(index != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp25, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(index, dest);
       }
     }
     {
-      int tmp26 = instance.keyFrameId;
-      if(tmp26 != default(int)) {
+      int keyFrameId = instance.keyFrameId;
+      if(keyFrameId != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp26, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(keyFrameId, dest);
       }
     }
     {
-      int tmp27 = instance.eventType;
-      if(tmp27 != default(int)) {
+      int eventType = instance.eventType;
+      if(eventType != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp27, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(eventType, dest);
       }
     }
     {
-      float tmp28 = instance.delay;
+      float delay = instance.delay;
       // A float equal to zero is skipped. Because -0.0f == 0.0f, a negative zero is dropped and
       // reads back as the default. NaN compares unequal, so it is written. The Fixed32 header for
       // field 5 is (5 << 3) | 5 = 45, followed by four bytes.
-      if(tmp28 != default(float)) {
+      if(delay != default(float)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest);
-        global::ProtoBuf.ProtoWriter.WriteSingle(tmp28, dest);
+        global::ProtoBuf.ProtoWriter.WriteSingle(delay, dest);
       }
     }
     {
-      bool tmp29 = instance.loop;
-      if(tmp29) {
+      bool loop = instance.loop;
+      if(loop) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(tmp29, dest);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(loop, dest);
       }
     }
     {
-      bool tmp30 = instance.playOnAllTarget;
-      if(tmp30) {
+      bool playOnAllTarget = instance.playOnAllTarget;
+      if(playOnAllTarget) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(tmp30, dest);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(playOnAllTarget, dest);
       }
     }
     {
-      var tmp31 = instance.effects;
-      if(tmp31 != null) {
-        var list = tmp31 as global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect>;
+      var effects = instance.effects;
+      if(effects != null) {
+        var list = effects as global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect>;
         if(list != null) {
-          foreach(global::ClientServerCommon.AvatarAction.Effect tmp32 in list) {
+          foreach(global::ClientServerCommon.AvatarAction.Effect item in list) {
             // Each effect is a separate length-delimited field 10 entry, with header (10 << 3) | 2
             // = 82. The nested Write handles the effect's own fields.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp32, dest);
-            Write(tmp32, dest);
+            global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
           }
         }
       }
     }
     {
-      int tmp33 = instance.buffId;
-      if(tmp33 != default(int)) {
+      int buffId = instance.buffId;
+      if(buffId != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp33, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(buffId, dest);
       }
     }
     {
-      int tmp34 = instance.weaponId;
-      if(tmp34 != default(int)) {
+      int weaponId = instance.weaponId;
+      if(weaponId != default(int)) {
         // Field numbers of 16 and above need a two-byte header. Field 18 as a varint is (18 << 3)
         // | 0 = 144, which is encoded as 0x90 0x01.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp34, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(weaponId, dest);
       }
     }
     {
-      string tmp35 = instance.boneName;
-      if(tmp35 != null) {
+      string boneName = instance.boneName;
+      if(boneName != null) {
         // Null and empty bone names are both omitted, the same as animation in AvatarAction. Field
         // 19 as a string has header (19 << 3) | 2 = 154.
-        if(tmp35 != "") {
+        if(boneName != "") {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, dest);
-          global::ProtoBuf.ProtoWriter.WriteString(tmp35, dest);
+          global::ProtoBuf.ProtoWriter.WriteString(boneName, dest);
         }
       }
     }
@@ -623,18 +623,18 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
       switch (num) {
         default:
           if(instance == null) {
-            global::ClientServerCommon.AvatarAction.Event oldInstance = new global::ClientServerCommon.AvatarAction.Event();
-            global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-            instance = oldInstance;
+            global::ClientServerCommon.AvatarAction.Event created = new global::ClientServerCommon.AvatarAction.Event();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           source.AppendExtensionData(instance);
           break;
         case 1:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction.Event oldInstance = new global::ClientServerCommon.AvatarAction.Event();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction.Event created = new global::ClientServerCommon.AvatarAction.Event();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.sourceTurnId = source.ReadInt32();
             break;
@@ -642,9 +642,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 2:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction.Event oldInstance = new global::ClientServerCommon.AvatarAction.Event();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction.Event created = new global::ClientServerCommon.AvatarAction.Event();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.index = source.ReadInt32();
             break;
@@ -652,9 +652,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 3:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction.Event oldInstance = new global::ClientServerCommon.AvatarAction.Event();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction.Event created = new global::ClientServerCommon.AvatarAction.Event();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.keyFrameId = source.ReadInt32();
             break;
@@ -662,9 +662,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 4:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction.Event oldInstance = new global::ClientServerCommon.AvatarAction.Event();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction.Event created = new global::ClientServerCommon.AvatarAction.Event();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.eventType = source.ReadInt32();
             break;
@@ -672,9 +672,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 5:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction.Event oldInstance = new global::ClientServerCommon.AvatarAction.Event();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction.Event created = new global::ClientServerCommon.AvatarAction.Event();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.delay = source.ReadSingle();
             break;
@@ -682,9 +682,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 6:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction.Event oldInstance = new global::ClientServerCommon.AvatarAction.Event();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction.Event created = new global::ClientServerCommon.AvatarAction.Event();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.loop = source.ReadBoolean();
             break;
@@ -692,9 +692,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 7:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction.Event oldInstance = new global::ClientServerCommon.AvatarAction.Event();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction.Event created = new global::ClientServerCommon.AvatarAction.Event();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.playOnAllTarget = source.ReadBoolean();
             break;
@@ -702,29 +702,29 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 10:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction.Event oldInstance = new global::ClientServerCommon.AvatarAction.Event();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction.Event created = new global::ClientServerCommon.AvatarAction.Event();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            var newInstance = instance.effects;
-            if(newInstance == null) instance.effects = newInstance = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect>();
+            var effects = instance.effects;
+            if(effects == null) instance.effects = effects = new global::System.Collections.Generic.List<global::ClientServerCommon.AvatarAction.Effect>();
             // The same run-reading pattern as the other lists applies here. Consecutive field 10
             // headers are consumed in one pass, and effects arrive in stream order.
-            int tmp36 = source.FieldNumber;
+            int effectsField = source.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
               global::ClientServerCommon.AvatarAction.Effect item7 = Read((global::ClientServerCommon.AvatarAction.Effect)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token7, source);
-              newInstance.Add(item7);
-            } while(source.TryReadFieldHeader(tmp36));
+              effects.Add(item7);
+            } while(source.TryReadFieldHeader(effectsField));
             break;
           }
         case 13:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction.Event oldInstance = new global::ClientServerCommon.AvatarAction.Event();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction.Event created = new global::ClientServerCommon.AvatarAction.Event();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.buffId = source.ReadInt32();
             break;
@@ -732,9 +732,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 18:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction.Event oldInstance = new global::ClientServerCommon.AvatarAction.Event();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction.Event created = new global::ClientServerCommon.AvatarAction.Event();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             instance.weaponId = source.ReadInt32();
             break;
@@ -742,13 +742,13 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
         case 19:
           {
             if(instance == null) {
-              global::ClientServerCommon.AvatarAction.Event oldInstance = new global::ClientServerCommon.AvatarAction.Event();
-              global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-              instance = oldInstance;
+              global::ClientServerCommon.AvatarAction.Event created = new global::ClientServerCommon.AvatarAction.Event();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            string tmp37 = source.ReadString();
+            string boneName = source.ReadString();
             // As with animation, a null result keeps the current boneName.
-            if(tmp37 != null) instance.boneName = tmp37;
+            if(boneName != null) instance.boneName = boneName;
             break;
           }
       }
@@ -756,9 +756,9 @@ public sealed partial class ClientCommon_c1 : ProtoBuf.Meta.TypeModel {
     // A sub-message of length zero reaches this point with no fields read. It still produces an
     // Event, so an empty event is never added to a list as null.
     if(instance == null) {
-      global::ClientServerCommon.AvatarAction.Event oldInstance = new global::ClientServerCommon.AvatarAction.Event();
-      global::ProtoBuf.ProtoReader.NoteObject(oldInstance, source);
-      instance = oldInstance;
+      global::ClientServerCommon.AvatarAction.Event created = new global::ClientServerCommon.AvatarAction.Event();
+      global::ProtoBuf.ProtoReader.NoteObject(created, source);
+      instance = created;
     }
     return instance;
   }
