@@ -26,31 +26,31 @@ using ClientServerCommon;
                         // The existing list is reused, so items are appended rather than replacing
                         // it. A list is only created when at least one item arrives, so a new
                         // config with no rewards keeps useCodeRewards null, not empty.
-                        var _lst4 = (useCodeRewards = obj.useCodeRewards) == null ? (obj.useCodeRewards = useCodeRewards = new List<global::ClientServerCommon.Reward>()) : useCodeRewards;
+                        var useCodeRewardsList = (useCodeRewards = obj.useCodeRewards) == null ? (obj.useCodeRewards = useCodeRewards = new List<global::ClientServerCommon.Reward>()) : useCodeRewards;
                         // The field number is kept so that the do/while below can take a run of
                         // consecutive items with the same tag in one pass.
-                        int _fld5 = source.FieldNumber;
+                        int useCodeRewardsField = source.FieldNumber;
                         do {
                             // Each item is length-prefixed. The token limits Read(null, source) to
                             // that item's bytes, and EndSubItem returns the reader to the parent
                             // once they are consumed.
-                            SubItemToken _tok6 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.Reward _itm7 = Read((global::ClientServerCommon.Reward)null, source);
-                            ProtoReader.EndSubItem(_tok6, source);
-                            _lst4.Add(_itm7);
-                        } while (source.TryReadFieldHeader(_fld5));
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.Reward item = Read((global::ClientServerCommon.Reward)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            useCodeRewardsList.Add(item);
+                        } while (source.TryReadFieldHeader(useCodeRewardsField));
 						continue;
 					case 2:
 						if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.InviteCodeConfig.InviteReward> inviteRewards;
-                        var _lst9 = (inviteRewards = obj.inviteRewards) == null ? (obj.inviteRewards = inviteRewards = new List<global::ClientServerCommon.InviteCodeConfig.InviteReward>()) : inviteRewards;
-                        int _fld10 = source.FieldNumber;
+                        var inviteRewardsList = (inviteRewards = obj.inviteRewards) == null ? (obj.inviteRewards = inviteRewards = new List<global::ClientServerCommon.InviteCodeConfig.InviteReward>()) : inviteRewards;
+                        int inviteRewardsField = source.FieldNumber;
                         do {
-                            SubItemToken _tok11 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.InviteCodeConfig.InviteReward _itm12 = Read((global::ClientServerCommon.InviteCodeConfig.InviteReward)null, source);
-                            ProtoReader.EndSubItem(_tok11, source);
-                            _lst9.Add(_itm12);
-                        } while (source.TryReadFieldHeader(_fld10));
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.InviteCodeConfig.InviteReward item = Read((global::ClientServerCommon.InviteCodeConfig.InviteReward)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            inviteRewardsList.Add(item);
+                        } while (source.TryReadFieldHeader(inviteRewardsField));
 						continue;
 				}
 				// Any field number not handled above is kept as extension data, so a later Write
@@ -98,20 +98,20 @@ using ClientServerCommon;
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value, dest);
 			}
-        	List<global::ClientServerCommon.Reward> _lstck16 = obj.rewards;
+        	List<global::ClientServerCommon.Reward> rewards = obj.rewards;
             // A null list and an empty list both write nothing, and either reads back into a new
             // object as null.
-            if (_lstck16 != null) {
-                List<global::ClientServerCommon.Reward> _lsti17 = _lstck16;
-                foreach (global::ClientServerCommon.Reward _itm17 in _lsti17) {
+            if (rewards != null) {
+                List<global::ClientServerCommon.Reward> rewardsList = rewards;
+                foreach (global::ClientServerCommon.Reward item in rewardsList) {
                     // Each reward is its own length-delimited field 4 entry. With wire type 2 the
                     // tag byte is (4 << 3) | 2 = 34.
                     ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
                     // StartSubItem sets up the length prefix, and EndSubItem fills it in once the
                     // nested bytes are known.
-                    SubItemToken _tok18 = ProtoWriter.StartSubItem(_itm17, dest);
-                    Write(_itm17, dest);
-                    ProtoWriter.EndSubItem(_tok18, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
 			value = (int)obj.sortIndex;
@@ -150,14 +150,14 @@ using ClientServerCommon;
 					case 4:
 						if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig.InviteReward(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.Reward> rewards;
-                        var _lst28 = (rewards = obj.rewards) == null ? (obj.rewards = rewards = new List<global::ClientServerCommon.Reward>()) : rewards;
-                        int _fld29 = source.FieldNumber;
+                        var rewardsList = (rewards = obj.rewards) == null ? (obj.rewards = rewards = new List<global::ClientServerCommon.Reward>()) : rewards;
+                        int rewardsField = source.FieldNumber;
                         do {
-                            SubItemToken _tok30 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.Reward _itm31 = Read((global::ClientServerCommon.Reward)null, source);
-                            ProtoReader.EndSubItem(_tok30, source);
-                            _lst28.Add(_itm31);
-                        } while (source.TryReadFieldHeader(_fld29));
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.Reward item = Read((global::ClientServerCommon.Reward)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            rewardsList.Add(item);
+                        } while (source.TryReadFieldHeader(rewardsField));
 						continue;
 					case 5:
 						if (obj == null) { obj = new global::ClientServerCommon.InviteCodeConfig.InviteReward(); ProtoReader.NoteObject(obj, source); }
@@ -181,54 +181,54 @@ using ClientServerCommon;
 			{
 				ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.SixDoorsConfig), obj.GetType());
 			}
-        	List<global::ClientServerCommon.SixDoorsConfig.Door> _lstck35 = obj.doors;
-            if (_lstck35 != null) {
-                List<global::ClientServerCommon.SixDoorsConfig.Door> _lsti36 = _lstck35;
-                foreach (global::ClientServerCommon.SixDoorsConfig.Door _itm36 in _lsti36) {
+        	List<global::ClientServerCommon.SixDoorsConfig.Door> doors = obj.doors;
+            if (doors != null) {
+                List<global::ClientServerCommon.SixDoorsConfig.Door> doorsList = doors;
+                foreach (global::ClientServerCommon.SixDoorsConfig.Door item in doorsList) {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    SubItemToken _tok37 = ProtoWriter.StartSubItem(_itm36, dest);
-                    Write(_itm36, dest);
-                    ProtoWriter.EndSubItem(_tok37, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
 			// The time fields use 64-bit varints. For example, 3600 encodes as two bytes, 0x90
 			// 0x1C.
-			long valueint38 = (long)obj.intervalTimeSeconds;
-			if (valueint38 != 0)
+			long intervalTimeSeconds = (long)obj.intervalTimeSeconds;
+			if (intervalTimeSeconds != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-				ProtoWriter.WriteInt64(valueint38, dest);
+				ProtoWriter.WriteInt64(intervalTimeSeconds, dest);
 			}
         	// Skipped when null. On read, its absence leaves rankRewardSet as it was.
-        	global::ClientServerCommon.SixDoorsConfig.RankRewardSet _obj39 = obj.rankRewardSet;
-        	if (_obj39 != null)
+        	global::ClientServerCommon.SixDoorsConfig.RankRewardSet rankRewardSet = obj.rankRewardSet;
+        	if (rankRewardSet != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                SubItemToken _tok40 = ProtoWriter.StartSubItem(_obj39, dest);
-                Write(_obj39, dest);
-                ProtoWriter.EndSubItem(_tok40, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(rankRewardSet, dest);
+                Write(rankRewardSet, dest);
+                ProtoWriter.EndSubItem(token, dest);
         	}
-        	List<global::ClientServerCommon.SixDoorsConfig.RuleDesc> _lstck41 = obj.ruleDescs;
-            if (_lstck41 != null) {
-                List<global::ClientServerCommon.SixDoorsConfig.RuleDesc> _lsti42 = _lstck41;
-                foreach (global::ClientServerCommon.SixDoorsConfig.RuleDesc _itm42 in _lsti42) {
+        	List<global::ClientServerCommon.SixDoorsConfig.RuleDesc> ruleDescs = obj.ruleDescs;
+            if (ruleDescs != null) {
+                List<global::ClientServerCommon.SixDoorsConfig.RuleDesc> ruleDescsList = ruleDescs;
+                foreach (global::ClientServerCommon.SixDoorsConfig.RuleDesc item in ruleDescsList) {
                     ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                    SubItemToken _tok43 = ProtoWriter.StartSubItem(_itm42, dest);
-                    Write(_itm42, dest);
-                    ProtoWriter.EndSubItem(_tok43, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
-			long valueint44 = (long)obj.beforeTimeSeconds;
-			if (valueint44 != 0)
+			long beforeTimeSeconds = (long)obj.beforeTimeSeconds;
+			if (beforeTimeSeconds != 0)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-				ProtoWriter.WriteInt64(valueint44, dest);
+				ProtoWriter.WriteInt64(beforeTimeSeconds, dest);
 			}
-			long valueint45 = (long)obj.afterTimeSeconds;
-			if (valueint45 != 0)
+			long afterTimeSeconds = (long)obj.afterTimeSeconds;
+			if (afterTimeSeconds != 0)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-				ProtoWriter.WriteInt64(valueint45, dest);
+				ProtoWriter.WriteInt64(afterTimeSeconds, dest);
 			}
 			// minValidLevel, maxRankCount and minContribution follow the same zero-omission rule
 			// as the time fields.
@@ -266,14 +266,14 @@ using ClientServerCommon;
 					case 1:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.SixDoorsConfig.Door> doors;
-                        var _lst51 = (doors = obj.doors) == null ? (obj.doors = doors = new List<global::ClientServerCommon.SixDoorsConfig.Door>()) : doors;
-                        int _fld52 = source.FieldNumber;
+                        var doorsList = (doors = obj.doors) == null ? (obj.doors = doors = new List<global::ClientServerCommon.SixDoorsConfig.Door>()) : doors;
+                        int doorsField = source.FieldNumber;
                         do {
-                            SubItemToken _tok53 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.SixDoorsConfig.Door _itm54 = Read((global::ClientServerCommon.SixDoorsConfig.Door)null, source);
-                            ProtoReader.EndSubItem(_tok53, source);
-                            _lst51.Add(_itm54);
-                        } while (source.TryReadFieldHeader(_fld52));
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.SixDoorsConfig.Door item = Read((global::ClientServerCommon.SixDoorsConfig.Door)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            doorsList.Add(item);
+                        } while (source.TryReadFieldHeader(doorsField));
 						continue;
 					case 2:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
@@ -281,26 +281,26 @@ using ClientServerCommon;
 						continue;
 					case 3:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
-						SubItemToken _tok60 = ProtoReader.StartSubItem(source);
+						SubItemToken rankRewardSetToken = ProtoReader.StartSubItem(source);
 						// Passing the current rankRewardSet means that repeated field 3 entries
 						// merge into one instance. The later rankRewardDesc wins, and the
 						// rankRewards lists are joined.
-						global::ClientServerCommon.SixDoorsConfig.RankRewardSet _obj61 = Read(obj.rankRewardSet, source);
-						ProtoReader.EndSubItem(_tok60, source);
-						if (_obj61 != null)
-							obj.rankRewardSet = _obj61;
+						global::ClientServerCommon.SixDoorsConfig.RankRewardSet rankRewardSet = Read(obj.rankRewardSet, source);
+						ProtoReader.EndSubItem(rankRewardSetToken, source);
+						if (rankRewardSet != null)
+							obj.rankRewardSet = rankRewardSet;
 						continue;
 					case 4:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.SixDoorsConfig.RuleDesc> ruleDescs;
-                        var _lst64 = (ruleDescs = obj.ruleDescs) == null ? (obj.ruleDescs = ruleDescs = new List<global::ClientServerCommon.SixDoorsConfig.RuleDesc>()) : ruleDescs;
-                        int _fld65 = source.FieldNumber;
+                        var ruleDescsList = (ruleDescs = obj.ruleDescs) == null ? (obj.ruleDescs = ruleDescs = new List<global::ClientServerCommon.SixDoorsConfig.RuleDesc>()) : ruleDescs;
+                        int ruleDescsField = source.FieldNumber;
                         do {
-                            SubItemToken _tok66 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.SixDoorsConfig.RuleDesc _itm67 = Read((global::ClientServerCommon.SixDoorsConfig.RuleDesc)null, source);
-                            ProtoReader.EndSubItem(_tok66, source);
-                            _lst64.Add(_itm67);
-                        } while (source.TryReadFieldHeader(_fld65));
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.SixDoorsConfig.RuleDesc item = Read((global::ClientServerCommon.SixDoorsConfig.RuleDesc)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            ruleDescsList.Add(item);
+                        } while (source.TryReadFieldHeader(ruleDescsField));
 						continue;
 					case 5:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig(); ProtoReader.NoteObject(obj, source); }
@@ -347,14 +347,14 @@ using ClientServerCommon;
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value, dest);
 			}
-        	List<global::ClientServerCommon.Reward> _lstck77 = obj.reward;
-            if (_lstck77 != null) {
-                List<global::ClientServerCommon.Reward> _lsti78 = _lstck77;
-                foreach (global::ClientServerCommon.Reward _itm78 in _lsti78) {
+        	List<global::ClientServerCommon.Reward> reward = obj.reward;
+            if (reward != null) {
+                List<global::ClientServerCommon.Reward> rewardList = reward;
+                foreach (global::ClientServerCommon.Reward item in rewardList) {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    SubItemToken _tok79 = ProtoWriter.StartSubItem(_itm78, dest);
-                    Write(_itm78, dest);
-                    ProtoWriter.EndSubItem(_tok79, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
 			value = (int)obj.everyTimeRewardLine;
@@ -383,14 +383,14 @@ using ClientServerCommon;
 					case 2:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.Door(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.Reward> reward;
-                        var _lst88 = (reward = obj.reward) == null ? (obj.reward = reward = new List<global::ClientServerCommon.Reward>()) : reward;
-                        int _fld89 = source.FieldNumber;
+                        var rewardList = (reward = obj.reward) == null ? (obj.reward = reward = new List<global::ClientServerCommon.Reward>()) : reward;
+                        int rewardField = source.FieldNumber;
                         do {
-                            SubItemToken _tok90 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.Reward _itm91 = Read((global::ClientServerCommon.Reward)null, source);
-                            ProtoReader.EndSubItem(_tok90, source);
-                            _lst88.Add(_itm91);
-                        } while (source.TryReadFieldHeader(_fld89));
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.Reward item = Read((global::ClientServerCommon.Reward)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            rewardList.Add(item);
+                        } while (source.TryReadFieldHeader(rewardField));
 						continue;
 					case 3:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.Door(); ProtoReader.NoteObject(obj, source); }
@@ -425,14 +425,14 @@ using ClientServerCommon;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				ProtoWriter.WriteString(value, dest);
 			}
-        	List<global::ClientServerCommon.SixDoorsConfig.RankReward> _lstck105 = obj.rankRewards;
-            if (_lstck105 != null) {
-                List<global::ClientServerCommon.SixDoorsConfig.RankReward> _lsti106 = _lstck105;
-                foreach (global::ClientServerCommon.SixDoorsConfig.RankReward _itm106 in _lsti106) {
+        	List<global::ClientServerCommon.SixDoorsConfig.RankReward> rankRewards = obj.rankRewards;
+            if (rankRewards != null) {
+                List<global::ClientServerCommon.SixDoorsConfig.RankReward> rankRewardsList = rankRewards;
+                foreach (global::ClientServerCommon.SixDoorsConfig.RankReward item in rankRewardsList) {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    SubItemToken _tok107 = ProtoWriter.StartSubItem(_itm106, dest);
-                    Write(_itm106, dest);
-                    ProtoWriter.EndSubItem(_tok107, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -448,21 +448,21 @@ using ClientServerCommon;
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankRewardSet(); ProtoReader.NoteObject(obj, source); }
 						// The assignment happens only for a non-null string. A later field 1
 						// overwrites an earlier one.
-						var _lstvalue114 = (string)source.ReadString();
-						if (_lstvalue114 != null)
-							obj.rankRewardDesc = _lstvalue114;
+						var rankRewardDesc = (string)source.ReadString();
+						if (rankRewardDesc != null)
+							obj.rankRewardDesc = rankRewardDesc;
 						continue;
 					case 2:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankRewardSet(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.SixDoorsConfig.RankReward> rankRewards;
-                        var _lst115 = (rankRewards = obj.rankRewards) == null ? (obj.rankRewards = rankRewards = new List<global::ClientServerCommon.SixDoorsConfig.RankReward>()) : rankRewards;
-                        int _fld116 = source.FieldNumber;
+                        var rankRewardsList = (rankRewards = obj.rankRewards) == null ? (obj.rankRewards = rankRewards = new List<global::ClientServerCommon.SixDoorsConfig.RankReward>()) : rankRewards;
+                        int rankRewardsField = source.FieldNumber;
                         do {
-                            SubItemToken _tok117 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.SixDoorsConfig.RankReward _itm118 = Read((global::ClientServerCommon.SixDoorsConfig.RankReward)null, source);
-                            ProtoReader.EndSubItem(_tok117, source);
-                            _lst115.Add(_itm118);
-                        } while (source.TryReadFieldHeader(_fld116));
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.SixDoorsConfig.RankReward item = Read((global::ClientServerCommon.SixDoorsConfig.RankReward)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            rankRewardsList.Add(item);
+                        } while (source.TryReadFieldHeader(rankRewardsField));
 						continue;
 				}
 				if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankRewardSet(); ProtoReader.NoteObject(obj, source); }
@@ -494,14 +494,14 @@ using ClientServerCommon;
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value, dest);
 			}
-        	List<global::ClientServerCommon.Reward> _lstck128 = obj.reward;
-            if (_lstck128 != null) {
-                List<global::ClientServerCommon.Reward> _lsti129 = _lstck128;
-                foreach (global::ClientServerCommon.Reward _itm129 in _lsti129) {
+        	List<global::ClientServerCommon.Reward> reward = obj.reward;
+            if (reward != null) {
+                List<global::ClientServerCommon.Reward> rewardList = reward;
+                foreach (global::ClientServerCommon.Reward item in rewardList) {
                     ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                    SubItemToken _tok130 = ProtoWriter.StartSubItem(_itm129, dest);
-                    Write(_itm129, dest);
-                    ProtoWriter.EndSubItem(_tok130, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -528,14 +528,14 @@ using ClientServerCommon;
 					case 3:
 						if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankReward(); ProtoReader.NoteObject(obj, source); }
 						List<global::ClientServerCommon.Reward> reward;
-                        var _lst139 = (reward = obj.reward) == null ? (obj.reward = reward = new List<global::ClientServerCommon.Reward>()) : reward;
-                        int _fld140 = source.FieldNumber;
+                        var rewardList = (reward = obj.reward) == null ? (obj.reward = reward = new List<global::ClientServerCommon.Reward>()) : reward;
+                        int rewardField = source.FieldNumber;
                         do {
-                            SubItemToken _tok141 = ProtoReader.StartSubItem(source);
-                            global::ClientServerCommon.Reward _itm142 = Read((global::ClientServerCommon.Reward)null, source);
-                            ProtoReader.EndSubItem(_tok141, source);
-                            _lst139.Add(_itm142);
-                        } while (source.TryReadFieldHeader(_fld140));
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::ClientServerCommon.Reward item = Read((global::ClientServerCommon.Reward)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            rewardList.Add(item);
+                        } while (source.TryReadFieldHeader(rewardField));
 						continue;
 				}
 				if (obj == null) { obj = new global::ClientServerCommon.SixDoorsConfig.RankReward(); ProtoReader.NoteObject(obj, source); }
