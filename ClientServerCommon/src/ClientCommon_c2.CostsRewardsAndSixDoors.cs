@@ -52,7 +52,7 @@ using ProtoBuf.Meta;
             // wins because each case simply assigns.
             while ((field = reader.ReadFieldHeader()) > 0)
             {
-                int tmpInt32 = default(int);
+                int intValue = default(int);
                 switch (field)
                 {
                     case 1:
@@ -66,8 +66,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpInt32 = reader.ReadInt32();
-                            obj.fromRank = tmpInt32;
+                            intValue = reader.ReadInt32();
+                            obj.fromRank = intValue;
                             continue;
                         }
                     case 2:
@@ -78,8 +78,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpInt32 = reader.ReadInt32();
-                            obj.toRank = tmpInt32;
+                            intValue = reader.ReadInt32();
+                            obj.toRank = intValue;
                             continue;
                         }
                     case 3:
@@ -90,8 +90,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            float tmpFloat = reader.ReadSingle();
-                            obj.backMoneyFactor = tmpFloat;
+                            float floatValue = reader.ReadSingle();
+                            obj.backMoneyFactor = floatValue;
                             continue;
                         }
                     default:
@@ -143,7 +143,7 @@ using ProtoBuf.Meta;
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
-                string tmpStr = default(string);
+                string text = default(string);
                 switch (field)
                 {
                     case 1:
@@ -154,10 +154,10 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpStr = reader.ReadString();
+                            text = reader.ReadString();
                             // The guard keeps an existing value if the reader hands back no
                             // string.
-                            if(tmpStr != null) obj.desc = tmpStr;
+                            if(text != null) obj.desc = text;
                             
                             continue;
                         }
@@ -169,8 +169,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpStr = reader.ReadString();
-                            if(tmpStr != null) obj.title = tmpStr;
+                            text = reader.ReadString();
+                            if(text != null) obj.title = text;
                             
                             continue;
                         }
@@ -232,7 +232,7 @@ using ProtoBuf.Meta;
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
-                int tmpInt32 = default(int);
+                int intValue = default(int);
                 switch (field)
                 {
                     case 1:
@@ -243,8 +243,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpInt32 = reader.ReadInt32();
-                            obj.id = tmpInt32;
+                            intValue = reader.ReadInt32();
+                            obj.id = intValue;
                             continue;
                         }
                     case 2:
@@ -255,8 +255,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpInt32 = reader.ReadInt32();
-                            obj.count = tmpInt32;
+                            intValue = reader.ReadInt32();
+                            obj.count = intValue;
                             continue;
                         }
                     case 3:
@@ -267,8 +267,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            bool tmpBoolean = reader.ReadBoolean();
-                            obj.bind = tmpBoolean;
+                            bool boolValue = reader.ReadBoolean();
+                            obj.bind = boolValue;
                             continue;
                         }
                     case 4:
@@ -279,8 +279,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpInt32 = reader.ReadInt32();
-                            obj.fromStep = tmpInt32;
+                            intValue = reader.ReadInt32();
+                            obj.fromStep = intValue;
                             continue;
                         }
                     case 5:
@@ -291,8 +291,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpInt32 = reader.ReadInt32();
-                            obj.increase = tmpInt32;
+                            intValue = reader.ReadInt32();
+                            obj.increase = intValue;
                             continue;
                         }
                     default:
@@ -351,7 +351,7 @@ using ProtoBuf.Meta;
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
-                int tmpInt32 = default(int);
+                int intValue = default(int);
                 switch (field)
                 {
                     case 1:
@@ -362,8 +362,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpInt32 = reader.ReadInt32();
-                            obj.id = tmpInt32;
+                            intValue = reader.ReadInt32();
+                            obj.id = intValue;
                             continue;
                         }
                     case 2:
@@ -374,8 +374,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpInt32 = reader.ReadInt32();
-                            obj.level = tmpInt32;
+                            intValue = reader.ReadInt32();
+                            obj.level = intValue;
                             continue;
                         }
                     case 3:
@@ -386,8 +386,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpInt32 = reader.ReadInt32();
-                            obj.breakthoughtLevel = tmpInt32;
+                            intValue = reader.ReadInt32();
+                            obj.breakthoughtLevel = intValue;
                             continue;
                         }
                     case 4:
@@ -398,8 +398,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpInt32 = reader.ReadInt32();
-                            obj.count = tmpInt32;
+                            intValue = reader.ReadInt32();
+                            obj.count = intValue;
                             continue;
                         }
                     case 5:
@@ -410,8 +410,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            float tmpFloat = reader.ReadSingle();
-                            obj.possibility = tmpFloat;
+                            float floatValue = reader.ReadSingle();
+                            obj.possibility = floatValue;
                             continue;
                         }
                     case 6:
@@ -422,8 +422,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            bool tmpBoolean = reader.ReadBoolean();
-                            obj.bind = tmpBoolean;
+                            bool boolValue = reader.ReadBoolean();
+                            obj.bind = boolValue;
                             continue;
                         }
                     default:
@@ -475,7 +475,7 @@ using ProtoBuf.Meta;
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
-                float tmpFloat = default(float);
+                float floatValue = default(float);
                 switch (field)
                 {
                     case 1:
@@ -486,8 +486,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpFloat = reader.ReadSingle();
-                            obj.x = tmpFloat;
+                            floatValue = reader.ReadSingle();
+                            obj.x = floatValue;
                             continue;
                         }
                     case 2:
@@ -498,8 +498,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpFloat = reader.ReadSingle();
-                            obj.y = tmpFloat;
+                            floatValue = reader.ReadSingle();
+                            obj.y = floatValue;
                             continue;
                         }
                     case 3:
@@ -510,8 +510,8 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            tmpFloat = reader.ReadSingle();
-                            obj.z = tmpFloat;
+                            floatValue = reader.ReadSingle();
+                            obj.z = floatValue;
                             continue;
                         }
                     default:
@@ -602,26 +602,26 @@ using ProtoBuf.Meta;
                             // Items are appended after any entries already in obj.modifiers, so
                             // reading into a populated object adds to it rather than replacing it.
                             // Duplicate entries are not filtered.
-                            global::System.Collections.Generic.List<ClientServerCommon.PropertyModifier> __list0 = obj.modifiers ?? new List<global::ClientServerCommon.PropertyModifier>();
+                            global::System.Collections.Generic.List<ClientServerCommon.PropertyModifier> modifiers = obj.modifiers ?? new List<global::ClientServerCommon.PropertyModifier>();
                             // The field number is held so the loop keeps consuming consecutive
                             // modifier entries in one pass instead of returning to the outer
                             // switch for each.
-                            int tmpFld = reader.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             
                             do
                             {
-                                ClientServerCommon.PropertyModifier tmp0 = default(ClientServerCommon.PropertyModifier);
+                                ClientServerCommon.PropertyModifier item = default(ClientServerCommon.PropertyModifier);
                                 // The length prefix bounds the nested read. StartSubItem and
                                 // EndSubItem must stay paired so the reader resumes at the right
                                 // byte, even when the element holds unknown fields.
-                                SubItemToken t = ProtoReader.StartSubItem(reader);
+                                SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // Passing null makes the element reader create a fresh instance
                                 // for every entry rather than overwriting one shared object.
-                                tmp0 = Read((ClientServerCommon.PropertyModifier)null, reader);
-                                ProtoReader.EndSubItem(t, reader);
-                                __list0.Add(tmp0);
+                                item = Read((ClientServerCommon.PropertyModifier)null, reader);
+                                ProtoReader.EndSubItem(token, reader);
+                                modifiers.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(tmpFld));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                             continue;
                         }
                     default:
@@ -717,7 +717,7 @@ using ProtoBuf.Meta;
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
-                global::System.Collections.Generic.List<int> __list5;
+                global::System.Collections.Generic.List<int> affectAttributeTypes;
                 int num = default(int);
                 switch (field)
                 {
@@ -729,14 +729,14 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            __list5 = obj.affectAttributeTypes ?? (obj.affectAttributeTypes = new List<int>());
+                            affectAttributeTypes = obj.affectAttributeTypes ?? (obj.affectAttributeTypes = new List<int>());
                             // Both encodings of a repeated int are accepted here: one header per
                             // value, or a single length-delimited block of packed varints. The
                             // writer above only ever produces the first form, but packed data from
                             // another writer must still read.
                             if (reader.WireType != WireType.String)
                             {
-                                int tmpFld = reader.FieldNumber;
+                                int fieldNumber = reader.FieldNumber;
                                 // The outer loop already consumed the first header, so the
                                 // do-while reads that value before looking for more.
                                 // TryReadFieldHeader only advances when the next header carries
@@ -745,21 +745,21 @@ using ProtoBuf.Meta;
                                 do
                                 {
                                     num = reader.ReadInt32();
-                                    __list5.Add(num);
+                                    affectAttributeTypes.Add(num);
                                 }
-                                while (reader.TryReadFieldHeader(tmpFld));
+                                while (reader.TryReadFieldHeader(fieldNumber));
                             }
                             else
                             {
-                                SubItemToken sit = ProtoReader.StartSubItem(reader);
+                                SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // Consumes varints until the packed block's length is used up; an
                                 // empty block adds nothing to the list.
                                 while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     num = reader.ReadInt32();
-                                    __list5.Add(num);
+                                    affectAttributeTypes.Add(num);
                                 }
-                                ProtoReader.EndSubItem(sit, reader);
+                                ProtoReader.EndSubItem(token, reader);
                             }
                             
                             continue;
@@ -772,20 +772,20 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            global::System.Collections.Generic.List<ClientServerCommon.BreakthroughSetting.Breakthrough> __list6 = obj.breakthroughs ?? (obj.breakthroughs = new List<global::ClientServerCommon.BreakthroughSetting.Breakthrough>());
-                            int tmpFld0 = reader.FieldNumber;
+                            global::System.Collections.Generic.List<ClientServerCommon.BreakthroughSetting.Breakthrough> breakthroughs = obj.breakthroughs ?? (obj.breakthroughs = new List<global::ClientServerCommon.BreakthroughSetting.Breakthrough>());
+                            int fieldNumber = reader.FieldNumber;
                             
                             do
                             {
-                                ClientServerCommon.BreakthroughSetting.Breakthrough tmp6 = default(ClientServerCommon.BreakthroughSetting.Breakthrough);
-                                SubItemToken t = ProtoReader.StartSubItem(reader);
+                                ClientServerCommon.BreakthroughSetting.Breakthrough item = default(ClientServerCommon.BreakthroughSetting.Breakthrough);
+                                SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // Each breakthrough entry reads into a new instance and is
                                 // appended after any entries already in obj.breakthroughs.
-                                tmp6 = Read((ClientServerCommon.BreakthroughSetting.Breakthrough)null, reader);
-                                ProtoReader.EndSubItem(t, reader);
-                                __list6.Add(tmp6);
+                                item = Read((ClientServerCommon.BreakthroughSetting.Breakthrough)null, reader);
+                                ProtoReader.EndSubItem(token, reader);
+                                breakthroughs.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(tmpFld0));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                             continue;
                         }
                     case 3:
@@ -808,21 +808,21 @@ using ProtoBuf.Meta;
                                 ProtoReader.NoteObject(newObj, reader);
                                 obj = newObj;
                             }
-                            global::System.Collections.Generic.List<ClientServerCommon.BreakthroughSetting.StoneAffectAttribute> __list7 = obj.stoneAffectAttributes ?? (obj.stoneAffectAttributes = new List<global::ClientServerCommon.BreakthroughSetting.StoneAffectAttribute>());
-                            int tmpFld1 = reader.FieldNumber;
+                            global::System.Collections.Generic.List<ClientServerCommon.BreakthroughSetting.StoneAffectAttribute> stoneAffectAttributes = obj.stoneAffectAttributes ?? (obj.stoneAffectAttributes = new List<global::ClientServerCommon.BreakthroughSetting.StoneAffectAttribute>());
+                            int fieldNumber = reader.FieldNumber;
                             
                             do
                             {
-                                ClientServerCommon.BreakthroughSetting.StoneAffectAttribute tmp7 = default(ClientServerCommon.BreakthroughSetting.StoneAffectAttribute);
-                                SubItemToken t = ProtoReader.StartSubItem(reader);
+                                ClientServerCommon.BreakthroughSetting.StoneAffectAttribute item = default(ClientServerCommon.BreakthroughSetting.StoneAffectAttribute);
+                                SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // Same pattern as breakthroughs: a new instance per entry,
                                 // appended after existing entries, consecutive headers consumed in
                                 // one pass.
-                                tmp7 = Read((ClientServerCommon.BreakthroughSetting.StoneAffectAttribute)null, reader);
-                                ProtoReader.EndSubItem(t, reader);
-                                __list7.Add(tmp7);
+                                item = Read((ClientServerCommon.BreakthroughSetting.StoneAffectAttribute)null, reader);
+                                ProtoReader.EndSubItem(token, reader);
+                                stoneAffectAttributes.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(tmpFld1));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                             continue;
                         }
                     default:
