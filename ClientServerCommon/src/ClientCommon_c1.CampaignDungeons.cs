@@ -74,7 +74,7 @@ public sealed partial class ClientCommon_c1:TypeModel {
                 {
             // When the caller passed null, the object is created only once the first field
             // arrives. NoteObject registers it with the reader before any child is read.
-            if(obj==null){ClientServerCommon.CampaignConfig.DungeonDifficulty __newVal = new ClientServerCommon.CampaignConfig.DungeonDifficulty();global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.DungeonDifficulty created = new ClientServerCommon.CampaignConfig.DungeonDifficulty();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.difficultyType=val;
         }
@@ -82,8 +82,8 @@ public sealed partial class ClientCommon_c1:TypeModel {
             break;
         case 2:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.DungeonDifficulty __newVal = new ClientServerCommon.CampaignConfig.DungeonDifficulty();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.DungeonDifficulty created = new ClientServerCommon.CampaignConfig.DungeonDifficulty();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             // The member must be a List of this element type or null. Any other IList
             // implementation fails this cast.
             var list=(System.Collections.Generic.List<ClientServerCommon.CampaignConfig.Dungeon>)obj.dungeons;
@@ -107,8 +107,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 3:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.DungeonDifficulty __newVal = new ClientServerCommon.CampaignConfig.DungeonDifficulty();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.DungeonDifficulty created = new ClientServerCommon.CampaignConfig.DungeonDifficulty();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             // An existing zoneReward is passed in and merged into rather than replaced, so its
             // fields that are absent from the input keep their current values.
             var val=(ClientServerCommon.Reward)obj.zoneReward;
@@ -121,16 +121,16 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 4:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.DungeonDifficulty __newVal = new ClientServerCommon.CampaignConfig.DungeonDifficulty();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.DungeonDifficulty created = new ClientServerCommon.CampaignConfig.DungeonDifficulty();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.dungeonResetCount=val;
         }
             }
             break;
         default:{
-        if(obj==null){ClientServerCommon.CampaignConfig.DungeonDifficulty __newVal = new ClientServerCommon.CampaignConfig.DungeonDifficulty();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+        if(obj==null){ClientServerCommon.CampaignConfig.DungeonDifficulty created = new ClientServerCommon.CampaignConfig.DungeonDifficulty();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             // Any field number without a case, including ones added to the schema later, is kept
             // as extension data instead of being discarded, so Write can emit it again.
             reader.AppendExtensionData(obj);}
@@ -138,7 +138,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
         }
         // An empty message still yields a new object, so this Read never returns null.
         if(obj==null){
-            ClientServerCommon.CampaignConfig.DungeonDifficulty __newVal = new ClientServerCommon.CampaignConfig.DungeonDifficulty();global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;
+            ClientServerCommon.CampaignConfig.DungeonDifficulty created = new ClientServerCommon.CampaignConfig.DungeonDifficulty();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;
         }
         return obj;
     }
@@ -273,7 +273,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
         while((num=reader.ReadFieldHeader())>0)switch(num){
         case 1:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.id=val;
         }
@@ -281,8 +281,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 2:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.sceneId=val;
         }
@@ -290,8 +290,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 3:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.icon=val;
         }
@@ -299,8 +299,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 4:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.recommendLevel=val;
         }
@@ -308,8 +308,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 5:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.difficulty=val;
         }
@@ -317,8 +317,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 6:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             // The list holds Cost entries; an existing list is extended, never replaced.
             var list=(System.Collections.Generic.List<ClientServerCommon.Cost>)obj.enterCosts;
                     if(list==null){
@@ -336,8 +336,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 7:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.everyDayMaxEnterTimes=val;
         }
@@ -345,8 +345,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 8:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var list=(System.Collections.Generic.List<ClientServerCommon.Cost>)obj.resetCosts;
                     if(list==null){
                         obj.resetCosts=list=new System.Collections.Generic.List<ClientServerCommon.Cost>();
@@ -363,8 +363,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 9:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.rewardSetId=val;
         }
@@ -372,8 +372,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 10:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.achievementRewardSetId=val;
         }
@@ -381,8 +381,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 11:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.mustFallRewardSetId=val;
         }
@@ -390,8 +390,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 12:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var list=(System.Collections.Generic.List<ClientServerCommon.Reward>)obj.fixedRewards;
                     if(list==null){
                         obj.fixedRewards=list=new System.Collections.Generic.List<ClientServerCommon.Reward>();
@@ -408,8 +408,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 13:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var list=(System.Collections.Generic.List<ClientServerCommon.Reward>)obj.displayRewards;
                     if(list==null){
                         obj.displayRewards=list=new System.Collections.Generic.List<ClientServerCommon.Reward>();
@@ -426,8 +426,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 14:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var list=(System.Collections.Generic.List<ClientServerCommon.CampaignConfig.StageDialogue>)obj.stageDialogues;
                     if(list==null){
                         obj.stageDialogues=list=new System.Collections.Generic.List<ClientServerCommon.CampaignConfig.StageDialogue>();
@@ -443,13 +443,13 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             }
             break;
         default:{
-        if(obj==null){ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+        if(obj==null){ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             reader.AppendExtensionData(obj);}
             break;
         }
         if(obj==null){
-            ClientServerCommon.CampaignConfig.Dungeon __newVal = new ClientServerCommon.CampaignConfig.Dungeon();global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;
+            ClientServerCommon.CampaignConfig.Dungeon created = new ClientServerCommon.CampaignConfig.Dungeon();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;
         }
         return obj;
     }
@@ -492,7 +492,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
         while((num=reader.ReadFieldHeader())>0)switch(num){
         case 1:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.StageDialogue __newVal = new ClientServerCommon.CampaignConfig.StageDialogue();global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.StageDialogue created = new ClientServerCommon.CampaignConfig.StageDialogue();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.StageType=val;
         }
@@ -500,8 +500,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 2:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.StageDialogue __newVal = new ClientServerCommon.CampaignConfig.StageDialogue();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.StageDialogue created = new ClientServerCommon.CampaignConfig.StageDialogue();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.StageIndex=val;
         }
@@ -509,21 +509,21 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 3:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.StageDialogue __newVal = new ClientServerCommon.CampaignConfig.StageDialogue();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.StageDialogue created = new ClientServerCommon.CampaignConfig.StageDialogue();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.DialogueId=val;
         }
             }
             break;
         default:{
-        if(obj==null){ClientServerCommon.CampaignConfig.StageDialogue __newVal = new ClientServerCommon.CampaignConfig.StageDialogue();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+        if(obj==null){ClientServerCommon.CampaignConfig.StageDialogue created = new ClientServerCommon.CampaignConfig.StageDialogue();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             reader.AppendExtensionData(obj);}
             break;
         }
         if(obj==null){
-            ClientServerCommon.CampaignConfig.StageDialogue __newVal = new ClientServerCommon.CampaignConfig.StageDialogue();global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;
+            ClientServerCommon.CampaignConfig.StageDialogue created = new ClientServerCommon.CampaignConfig.StageDialogue();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;
         }
         return obj;
     }
@@ -572,7 +572,7 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
         while((num=reader.ReadFieldHeader())>0)switch(num){
         case 1:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.RewardDesc __newVal = new ClientServerCommon.CampaignConfig.RewardDesc();global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.RewardDesc created = new ClientServerCommon.CampaignConfig.RewardDesc();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var val=reader.ReadInt32();
             obj.type=val;
         }
@@ -580,8 +580,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 2:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.RewardDesc __newVal = new ClientServerCommon.CampaignConfig.RewardDesc();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.RewardDesc created = new ClientServerCommon.CampaignConfig.RewardDesc();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var list=(System.Collections.Generic.List<ClientServerCommon.CampaignConfig.RewardDesc>)obj.subDescs;
                     if(list==null){
                         obj.subDescs=list=new System.Collections.Generic.List<ClientServerCommon.CampaignConfig.RewardDesc>();
@@ -598,8 +598,8 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             break;
         case 3:{
                 {
-            if(obj==null){ClientServerCommon.CampaignConfig.RewardDesc __newVal = new ClientServerCommon.CampaignConfig.RewardDesc();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+            if(obj==null){ClientServerCommon.CampaignConfig.RewardDesc created = new ClientServerCommon.CampaignConfig.RewardDesc();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             var list=(System.Collections.Generic.List<string>)obj.titles;
                     if(list==null){
                         obj.titles=list=new System.Collections.Generic.List<string>();
@@ -612,13 +612,13 @@ global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
             }
             break;
         default:{
-        if(obj==null){ClientServerCommon.CampaignConfig.RewardDesc __newVal = new ClientServerCommon.CampaignConfig.RewardDesc();
-global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;}
+        if(obj==null){ClientServerCommon.CampaignConfig.RewardDesc created = new ClientServerCommon.CampaignConfig.RewardDesc();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
             reader.AppendExtensionData(obj);}
             break;
         }
         if(obj==null){
-            ClientServerCommon.CampaignConfig.RewardDesc __newVal = new ClientServerCommon.CampaignConfig.RewardDesc();global::ProtoBuf.ProtoReader.NoteObject(__newVal, reader);obj=__newVal;
+            ClientServerCommon.CampaignConfig.RewardDesc created = new ClientServerCommon.CampaignConfig.RewardDesc();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;
         }
         return obj;
     }
