@@ -182,11 +182,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                 // The current value is passed in so that a second occurrence of field 1 merges
                 // into the object already read. This follows the protobuf rule that repeated
                 // singular messages merge rather than replace.
-                var tmp = obj.fixedTimeActivity;
+                var fixedTimeActivity = obj.fixedTimeActivity;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                fixedTimeActivity = Read(fixedTimeActivity, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.ActivityConfig.FixedTimeActivity result = tmp;
+                global::ClientServerCommon.ActivityConfig.FixedTimeActivity result = fixedTimeActivity;
                 // Read for FixedTimeActivity always returns an instance, so this test only keeps
                 // an existing value from being overwritten with null.
                 if (result != null) obj.fixedTimeActivity = result;
@@ -196,11 +196,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                var tmp = obj.continueActivity;
+                var continueActivity = obj.continueActivity;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                continueActivity = Read(continueActivity, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.ActivityConfig.ContinueActivity result = tmp;
+                global::ClientServerCommon.ActivityConfig.ContinueActivity result = continueActivity;
                 if (result != null) obj.continueActivity = result;
                 continue;
             }
@@ -208,12 +208,12 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.LotteryActivity> _lotteryActivitys = obj.lotteryActivitys;
-                if (_lotteryActivitys == null) _lotteryActivitys = new global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.LotteryActivity>();
+                global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.LotteryActivity> lotteryActivitys = obj.lotteryActivitys;
+                if (lotteryActivitys == null) lotteryActivitys = new global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.LotteryActivity>();
                 // Field number of the repeated run being read. TryReadFieldHeader consumes the
                 // next header only if it carries this same number, so consecutive elements are
                 // read in one loop and any other header is left for the outer while loop.
-                int diff = reader.FieldNumber;
+                int listFieldNumber = reader.FieldNumber;
                 do
                 {
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -224,19 +224,19 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     // Elements are appended, so items already in an existing list are kept and the
                     // decoded ones follow them. If field 3 shows up again after some other field,
                     // this branch runs again and appends more.
-                    _lotteryActivitys.Add(item);
-                } while (reader.TryReadFieldHeader(diff));
+                    lotteryActivitys.Add(item);
+                } while (reader.TryReadFieldHeader(listFieldNumber));
                 continue;
             }
             if (fieldNumber == 4)
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                var tmp = obj.treasureBowlActivity;
+                var treasureBowlActivity = obj.treasureBowlActivity;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                treasureBowlActivity = Read(treasureBowlActivity, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.ActivityConfig.TreasureBowlActivity result = tmp;
+                global::ClientServerCommon.ActivityConfig.TreasureBowlActivity result = treasureBowlActivity;
                 if (result != null) obj.treasureBowlActivity = result;
                 continue;
             }
@@ -244,11 +244,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                var tmp = obj.levelRewardActivity;
+                var levelRewardActivity = obj.levelRewardActivity;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                levelRewardActivity = Read(levelRewardActivity, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.ActivityConfig.LevelRewardActivity result = tmp;
+                global::ClientServerCommon.ActivityConfig.LevelRewardActivity result = levelRewardActivity;
                 if (result != null) obj.levelRewardActivity = result;
                 continue;
             }
@@ -256,11 +256,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                var tmp = obj.firstGetActivity;
+                var firstGetActivity = obj.firstGetActivity;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                firstGetActivity = Read(firstGetActivity, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.ActivityConfig.FirstGetActivity result = tmp;
+                global::ClientServerCommon.ActivityConfig.FirstGetActivity result = firstGetActivity;
                 if (result != null) obj.firstGetActivity = result;
                 continue;
             }
@@ -268,11 +268,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                var tmp = obj.answerQuestionActivity;
+                var answerQuestionActivity = obj.answerQuestionActivity;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                answerQuestionActivity = Read(answerQuestionActivity, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.ActivityConfig.AnswerQuestionActivity result = tmp;
+                global::ClientServerCommon.ActivityConfig.AnswerQuestionActivity result = answerQuestionActivity;
                 if (result != null) obj.answerQuestionActivity = result;
                 continue;
             }
@@ -280,27 +280,27 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.Activity> _activities = obj.activities;
-                if (_activities == null) _activities = new global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.Activity>();
-                int diff = reader.FieldNumber;
+                global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.Activity> activities = obj.activities;
+                if (activities == null) activities = new global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.Activity>();
+                int listFieldNumber = reader.FieldNumber;
                 do
                 {
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var item = Read((global::ClientServerCommon.ActivityConfig.Activity)null, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    _activities.Add(item);
-                } while (reader.TryReadFieldHeader(diff));
+                    activities.Add(item);
+                } while (reader.TryReadFieldHeader(listFieldNumber));
                 continue;
             }
             if (fieldNumber == 9)
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                var tmp = obj.bossActivity;
+                var bossActivity = obj.bossActivity;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                bossActivity = Read(bossActivity, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.ActivityConfig.WorldBossActivity result = tmp;
+                global::ClientServerCommon.ActivityConfig.WorldBossActivity result = bossActivity;
                 if (result != null) obj.bossActivity = result;
                 continue;
             }
@@ -308,11 +308,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                var tmp = obj.cycleActivity;
+                var cycleActivity = obj.cycleActivity;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                cycleActivity = Read(cycleActivity, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.ActivityConfig.CycleActivity result = tmp;
+                global::ClientServerCommon.ActivityConfig.CycleActivity result = cycleActivity;
                 if (result != null) obj.cycleActivity = result;
                 continue;
             }
@@ -320,11 +320,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                var tmp = obj.sixDoorsActivity;
+                var sixDoorsActivity = obj.sixDoorsActivity;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                sixDoorsActivity = Read(sixDoorsActivity, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.ActivityConfig.SixDoorsActivity result = tmp;
+                global::ClientServerCommon.ActivityConfig.SixDoorsActivity result = sixDoorsActivity;
                 if (result != null) obj.sixDoorsActivity = result;
                 continue;
             }
@@ -332,11 +332,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                var tmp = obj.monthCardActivity;
+                var monthCardActivity = obj.monthCardActivity;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                monthCardActivity = Read(monthCardActivity, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.ActivityConfig.MonthCardActivity result = tmp;
+                global::ClientServerCommon.ActivityConfig.MonthCardActivity result = monthCardActivity;
                 if (result != null) obj.monthCardActivity = result;
                 continue;
             }
@@ -344,11 +344,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                var tmp = obj.rageActivity;
+                var rageActivity = obj.rageActivity;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                rageActivity = Read(rageActivity, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.ActivityConfig.RageActivity result = tmp;
+                global::ClientServerCommon.ActivityConfig.RageActivity result = rageActivity;
                 if (result != null) obj.rageActivity = result;
                 continue;
             }
@@ -356,27 +356,27 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.TaobaoActivity> _taobaoActivitys = obj.taobaoActivitys;
-                if (_taobaoActivitys == null) _taobaoActivitys = new global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.TaobaoActivity>();
-                int diff = reader.FieldNumber;
+                global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.TaobaoActivity> taobaoActivitys = obj.taobaoActivitys;
+                if (taobaoActivitys == null) taobaoActivitys = new global::System.Collections.Generic.List<global::ClientServerCommon.ActivityConfig.TaobaoActivity>();
+                int listFieldNumber = reader.FieldNumber;
                 do
                 {
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var item = Read((global::ClientServerCommon.ActivityConfig.TaobaoActivity)null, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    _taobaoActivitys.Add(item);
-                } while (reader.TryReadFieldHeader(diff));
+                    taobaoActivitys.Add(item);
+                } while (reader.TryReadFieldHeader(listFieldNumber));
                 continue;
             }
             if (fieldNumber == 21)
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                var tmp = obj.inviteCodeActivity;
+                var inviteCodeActivity = obj.inviteCodeActivity;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                inviteCodeActivity = Read(inviteCodeActivity, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.ActivityConfig.InviteCodeActivity result = tmp;
+                global::ClientServerCommon.ActivityConfig.InviteCodeActivity result = inviteCodeActivity;
                 if (result != null) obj.inviteCodeActivity = result;
                 continue;
             }
@@ -384,11 +384,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig(), reader);
-                var tmp = obj.continueOptimizeActivity;
+                var continueOptimizeActivity = obj.continueOptimizeActivity;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                continueOptimizeActivity = Read(continueOptimizeActivity, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.ActivityConfig.ContinueOptimizeActivity result = tmp;
+                global::ClientServerCommon.ActivityConfig.ContinueOptimizeActivity result = continueOptimizeActivity;
                 if (result != null) obj.continueOptimizeActivity = result;
                 continue;
             }
@@ -459,16 +459,16 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig.FixedTimeActivity(), reader);
-                global::System.Collections.Generic.List<global::ClientServerCommon.Reward> _reward = obj.reward;
-                if (_reward == null) _reward = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
-                int diff = reader.FieldNumber;
+                global::System.Collections.Generic.List<global::ClientServerCommon.Reward> reward = obj.reward;
+                if (reward == null) reward = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+                int listFieldNumber = reader.FieldNumber;
                 do
                 {
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var item = Read((global::ClientServerCommon.Reward)null, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    _reward.Add(item);
-                } while (reader.TryReadFieldHeader(diff));
+                    reward.Add(item);
+                } while (reader.TryReadFieldHeader(listFieldNumber));
                 continue;
             }
             if (obj == null)
@@ -541,11 +541,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig.Question(), reader);
-                var tmp = obj.answerReward;
+                var answerReward = obj.answerReward;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                answerReward = Read(answerReward, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.Reward result = tmp;
+                global::ClientServerCommon.Reward result = answerReward;
                 // A null result leaves any answerReward already on the object in place;
                 // wrongReward below follows the same rule.
                 if (result != null) obj.answerReward = result;
@@ -555,11 +555,11 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientServerCommon.ActivityConfig.Question(), reader);
-                var tmp = obj.wrongReward;
+                var wrongReward = obj.wrongReward;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                tmp = Read(tmp, reader);
+                wrongReward = Read(wrongReward, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::ClientServerCommon.Reward result = tmp;
+                global::ClientServerCommon.Reward result = wrongReward;
                 if (result != null) obj.wrongReward = result;
                 continue;
             }
