@@ -37,7 +37,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
           }
           var rewards = instance.rewards;
           if (rewards == null) instance.rewards = rewards = new List<global::ClientServerCommon.Reward>();
-          int fieldd = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           // Each element is its own length-prefixed entry under the same field number. The loop
           // keeps reading while the next header matches. When it differs, TryReadFieldHeader
           // leaves that header unread so the outer switch handles it.
@@ -49,7 +49,7 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
             var reward = Read((global::ClientServerCommon.Reward)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             rewards.Add(reward);
-          } while(source.TryReadFieldHeader(fieldd));
+          } while(source.TryReadFieldHeader(fieldNumber));
             break;
         default:
           if(instance == null) {
@@ -74,13 +74,13 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
   {
     // Exact type check: a subclass throws here instead of being written with only the base fields.
     if((object)instance.GetType() != (object)typeof(global::ClientServerCommon.MultiCombatConfig.RankReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.MultiCombatConfig.RankReward), instance.GetType());
-    var schemaValue3 = instance.fromRank;
+    var fromRank = instance.fromRank;
     // Zero is the protobuf default and is omitted. When the field is absent, the reader leaves it
     // at its initial value. A negative value costs a 10-byte varint; for example, fromRank -1
     // takes 10 bytes plus a 1-byte header.
-    if(schemaValue3 != 0) {
+    if(fromRank != 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue3, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(fromRank, dest);
     }
 
     // A null list writes nothing, just as an empty one does. Each element gets its own field-2
@@ -122,13 +122,13 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
           }
           var rewards = instance.rewards;
           if (rewards == null) instance.rewards = rewards = new List<global::ClientServerCommon.Reward>();
-          int fieldd = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var reward = Read((global::ClientServerCommon.Reward)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             rewards.Add(reward);
-          } while(source.TryReadFieldHeader(fieldd));
+          } while(source.TryReadFieldHeader(fieldNumber));
             break;
         default:
           if(instance == null) {
@@ -149,25 +149,25 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::ClientServerCommon.MultiCombatConfig.ScoreBuff instance, global::ProtoBuf.ProtoWriter dest)
   {
     if((object)instance.GetType() != (object)typeof(global::ClientServerCommon.MultiCombatConfig.ScoreBuff)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.MultiCombatConfig.ScoreBuff), instance.GetType());
-    var schemaValue3 = instance.value;
+    var value = instance.value;
     // -0f compares equal to 0f, so it is also skipped and is not restored on read. NaN is not
     // equal to 0f and is written. Fixed32 always takes 4 bytes after the header, whatever the
     // value.
-    if(schemaValue3 != 0f) {
+    if(value != 0f) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
-      global::ProtoBuf.ProtoWriter.WriteSingle(schemaValue3, dest);
+      global::ProtoBuf.ProtoWriter.WriteSingle(value, dest);
     }
 
-    var schemaValue4 = instance.fromStep;
-    if(schemaValue4 != 0) {
+    var fromStep = instance.fromStep;
+    if(fromStep != 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue4, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(fromStep, dest);
     }
 
-    var schemaValue5 = instance.increase;
-    if(schemaValue5 != 0f) {
+    var increase = instance.increase;
+    if(increase != 0f) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
-      global::ProtoBuf.ProtoWriter.WriteSingle(schemaValue5, dest);
+      global::ProtoBuf.ProtoWriter.WriteSingle(increase, dest);
     }
 
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -221,10 +221,10 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::ClientServerCommon.MultiCombatConfig.ComboScoreBuff instance, global::ProtoBuf.ProtoWriter dest)
   {
     if((object)instance.GetType() != (object)typeof(global::ClientServerCommon.MultiCombatConfig.ComboScoreBuff)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.MultiCombatConfig.ComboScoreBuff), instance.GetType());
-    var schemaValue3 = instance.maxBuff;
-    if(schemaValue3 != 0f) {
+    var maxBuff = instance.maxBuff;
+    if(maxBuff != 0f) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
-      global::ProtoBuf.ProtoWriter.WriteSingle(schemaValue3, dest);
+      global::ProtoBuf.ProtoWriter.WriteSingle(maxBuff, dest);
     }
 
     if (instance.scoreBuffs != null)
@@ -261,13 +261,13 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
           }
           var scoreBuffs = instance.scoreBuffs;
           if (scoreBuffs == null) instance.scoreBuffs = scoreBuffs = new List<global::ClientServerCommon.MultiCombatConfig.ScoreBuff>();
-          int fieldd = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var scoreBuff = Read((global::ClientServerCommon.MultiCombatConfig.ScoreBuff)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             scoreBuffs.Add(scoreBuff);
-          } while(source.TryReadFieldHeader(fieldd));
+          } while(source.TryReadFieldHeader(fieldNumber));
             break;
         default:
           if(instance == null) {
@@ -292,16 +292,16 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::ClientServerCommon.MultiCombatConfig.MultiCombatOrz instance, global::ProtoBuf.ProtoWriter dest)
   {
     if((object)instance.GetType() != (object)typeof(global::ClientServerCommon.MultiCombatConfig.MultiCombatOrz)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.MultiCombatConfig.MultiCombatOrz), instance.GetType());
-    var schemaValue3 = instance.type;
-    if(schemaValue3 != 0) {
+    var type = instance.type;
+    if(type != 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue3, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(type, dest);
     }
 
-    var schemaValue4 = instance.iconId;
-    if(schemaValue4 != 0) {
+    var iconId = instance.iconId;
+    if(iconId != 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue4, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(iconId, dest);
     }
 
     if (instance.costs != null)
@@ -359,13 +359,13 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
           // same-numbered entries is consumed by one pass of its loop. A later run with the same
           // number enters the case again.
           if (costs == null) instance.costs = costs = new List<global::ClientServerCommon.Cost>();
-          int fieldd = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var cost = Read((global::ClientServerCommon.Cost)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             costs.Add(cost);
-          } while(source.TryReadFieldHeader(fieldd));
+          } while(source.TryReadFieldHeader(fieldNumber));
             break;
         case 4:
           if(instance == null) {
@@ -375,14 +375,14 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
           var rewards = instance.rewards;
           if (rewards == null) instance.rewards = rewards = new List<global::ClientServerCommon.Reward>();
           // A second name is needed because all case blocks of one switch share a single C# scope,
-          // and fieldd is already declared there.
-          int fieldd2 = source.FieldNumber;
+          // and fieldNumber is already declared there.
+          int rewardFieldNumber = source.FieldNumber;
           do {
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var reward = Read((global::ClientServerCommon.Reward)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             rewards.Add(reward);
-          } while(source.TryReadFieldHeader(fieldd2));
+          } while(source.TryReadFieldHeader(rewardFieldNumber));
             break;
         default:
           if(instance == null) {
@@ -447,12 +447,12 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
           }
           var details = instance.details;
           if (details == null) instance.details = details = new List<string>();
-          int fieldd = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
             // Strings are read inline with no sub-item token, since each carries its own length.
             // Empty strings are kept as entries, so the line count matches the writer's.
             details.Add(source.ReadString());
-          } while(source.TryReadFieldHeader(fieldd));
+          } while(source.TryReadFieldHeader(fieldNumber));
             break;
         default:
           if(instance == null) {
@@ -477,16 +477,16 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::ClientServerCommon.MineConfig instance, global::ProtoBuf.ProtoWriter dest)
   {
     if((object)instance.GetType() != (object)typeof(global::ClientServerCommon.MineConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.MineConfig), instance.GetType());
-    var schemaValue3 = instance.maxAssistFriendsNum;
-    if(schemaValue3 != 0) {
+    var maxAssistFriendsNum = instance.maxAssistFriendsNum;
+    if(maxAssistFriendsNum != 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue3, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(maxAssistFriendsNum, dest);
     }
 
-    var schemaValue4 = instance.minPlayerValue;
-    if(schemaValue4 != 0) {
+    var minPlayerValue = instance.minPlayerValue;
+    if(minPlayerValue != 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue4, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(minPlayerValue, dest);
     }
 
     if (instance.mineSet != null)
@@ -514,11 +514,11 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteString(instance.mineAddBuff_Expression, dest);
     }
 
-    var schemaValue8 = instance.resetTime;
+    var resetTime = instance.resetTime;
     // resetTime is 64-bit and written as an Int64 varint. Only exactly 0L is skipped.
-    if(schemaValue8 != 0L) {
+    if(resetTime != 0L) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt64(schemaValue8, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt64(resetTime, dest);
     }
 
     // This is a single nested message, not a list. It is written once under field 7, and only when
@@ -542,10 +542,10 @@ public sealed partial class ClientCommon_c2 : global::ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
 
-    var schemaValue11 = instance.minRefreshSecond;
-    if(schemaValue11 != 0) {
+    var minRefreshSecond = instance.minRefreshSecond;
+    if(minRefreshSecond != 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(schemaValue11, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(minRefreshSecond, dest);
     }
 
     // Field 10 repeats like the other lists. A null list writes nothing.
