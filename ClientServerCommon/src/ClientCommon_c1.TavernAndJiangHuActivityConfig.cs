@@ -47,17 +47,17 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     continue;
                 case 9:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.Tavern(), source);
-                    object x9 = instance.notFreePriceCost;
-                    var tok9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    object currentCost = instance.notFreePriceCost;
+                    var costToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The current Cost is passed in, so a second field 9 in the stream merges into
                     // it rather than replacing it. The result is assigned only when it is
                     // non-null.
-                    global::ClientServerCommon.Cost y9 = Read((global::ClientServerCommon.Cost)x9, source);
+                    global::ClientServerCommon.Cost cost = Read((global::ClientServerCommon.Cost)currentCost, source);
                     // EndSubItem closes the length-bounded region opened for this field and must
                     // be given the token from the matching StartSubItem.
-                    global::ProtoBuf.ProtoReader.EndSubItem(tok9, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(costToken, source);
                     // A null result keeps the previous notFreePriceCost.
-                    if (y9 is not null) instance.notFreePriceCost = y9;
+                    if (cost is not null) instance.notFreePriceCost = cost;
                     continue;
                 case 10:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.Tavern(), source);
@@ -73,20 +73,20 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     continue;
                 case 13:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.Tavern(), source);
-                    string str13 = source.ReadString();
+                    string desc = source.ReadString();
                     // A null string leaves the field's current value in place; this applies to
                     // every string field below.
-                    if (str13 is not null) instance.desc = str13;
+                    if (desc is not null) instance.desc = desc;
                     continue;
                 case 14:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.Tavern(), source);
-                    string str14 = source.ReadString();
-                    if (str14 is not null) instance.tip = str14;
+                    string tip = source.ReadString();
+                    if (tip is not null) instance.tip = tip;
                     continue;
                 case 15:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.Tavern(), source);
-                    string str15 = source.ReadString();
-                    if (str15 is not null) instance.buttonName = str15;
+                    string buttonName = source.ReadString();
+                    if (buttonName is not null) instance.buttonName = buttonName;
                     continue;
                 case 16:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.Tavern(), source);
@@ -106,34 +106,34 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     continue;
                 case 20:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.Tavern(), source);
-                    string str20 = source.ReadString();
-                    if (str20 is not null) instance.luckyPointDesc = str20;
+                    string luckyPointDesc = source.ReadString();
+                    if (luckyPointDesc is not null) instance.luckyPointDesc = luckyPointDesc;
                     continue;
                 case 21:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.Tavern(), source);
-                    var obj = instance.fixReward;
-                    if (obj is null) instance.fixReward = obj = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
-                    int field21 = source.FieldNumber;
+                    var fixReward = instance.fixReward;
+                    if (fixReward is null) instance.fixReward = fixReward = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+                    int fieldNumber = source.FieldNumber;
                     // Consecutive entries with the same field number are read in one pass.
-                    // TryReadFieldHeader consumes the next header only when it matches field21;
+                    // TryReadFieldHeader consumes the next header only when it matches fieldNumber;
                     // otherwise it leaves the header for the outer loop. Entries separated by
                     // other fields come back through this case and are appended to the list again.
                     do
                     {
-                        var tok21 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var rewardToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each entry is read from null, so every list item is a new Reward. The
                         // single Cost in field 9 is handled differently: it merges into the
                         // existing object.
-                        global::ClientServerCommon.Reward y21 = Read((global::ClientServerCommon.Reward)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tok21, source);
-                        obj.Add(y21);
+                        global::ClientServerCommon.Reward reward = Read((global::ClientServerCommon.Reward)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(rewardToken, source);
+                        fixReward.Add(reward);
                     }
-                    while (source.TryReadFieldHeader(field21));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 22:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.Tavern(), source);
-                    string str22 = source.ReadString();
-                    if (str22 is not null) instance.fixRewardDesc = str22;
+                    string fixRewardDesc = source.ReadString();
+                    if (fixRewardDesc is not null) instance.fixRewardDesc = fixRewardDesc;
                     continue;
             }
             // This is reached only for field numbers that no case handles. The raw field is kept
@@ -167,29 +167,29 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
-        string val3 = instance.title;
+        string title = instance.title;
         // Null and empty titles are both omitted, so a reader cannot tell them apart.
-        if (!string.IsNullOrEmpty(val3))
+        if (!string.IsNullOrEmpty(title))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(title, dest);
         }
-        var obj4 = instance.levelItems;
+        var levelItems = instance.levelItems;
         // A null list writes nothing, and neither does an empty one. Each entry gets its own
         // field-4 header rather than one packed block.
-        if (obj4 is not null)
+        if (levelItems is not null)
         {
             {
-                var list4 = obj4;
-                foreach (var val4 in list4)
+                var list4 = levelItems;
+                foreach (var levelItem in list4)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                     // StartSubItem and EndSubItem bracket the nested message so that its length
                     // prefix is written ahead of it. Each token has to be closed by its own
                     // EndSubItem.
-                    var tok4 = global::ProtoBuf.ProtoWriter.StartSubItem(val4, dest);
-                    Write(val4, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tok4, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(levelItem, dest);
+                    Write(levelItem, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -213,24 +213,24 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     continue;
                 case 3:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel(), source);
-                    string str3 = source.ReadString();
-                    if (str3 is not null) instance.title = str3;
+                    string title = source.ReadString();
+                    if (title is not null) instance.title = title;
                     continue;
                 case 4:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel(), source);
-                    var obj = instance.levelItems;
+                    var levelItems = instance.levelItems;
                     // The list is built by appending, so entries from every field-4 occurrence are
                     // collected in stream order.
-                    if (obj is null) instance.levelItems = obj = new global::System.Collections.Generic.List<global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem>();
-                    int field4 = source.FieldNumber;
+                    if (levelItems is null) instance.levelItems = levelItems = new global::System.Collections.Generic.List<global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem>();
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
-                        var tok4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem y4 = Read((global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tok4, source);
-                        obj.Add(y4);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem levelItem = Read((global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        levelItems.Add(levelItem);
                     }
-                    while (source.TryReadFieldHeader(field4));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     continue;
             }
             if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevel(), source);
@@ -267,18 +267,18 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
         }
-        var obj5 = instance.resourceIds;
-        if (obj5 is not null)
+        var resourceIds = instance.resourceIds;
+        if (resourceIds is not null)
         {
             {
-                var list5 = obj5;
+                var list5 = resourceIds;
                 // Ids are written unpacked, with one varint header per id. The reader for field 5
                 // accepts this form as well as the packed one.
-                foreach (var val5 in list5)
+                foreach (var resourceId in list5)
                 {
                     // The header for field 5 with varint wire type is (5 << 3) | 0 = 40, one byte.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(resourceId, dest);
                 }
             }
         }
@@ -309,26 +309,26 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     continue;
                 case 5:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.TavernConfig.IntegrationWelfareLevelItem(), source);
-                    var obj = instance.resourceIds;
-                    if (obj is null) instance.resourceIds = obj = new global::System.Collections.Generic.List<int>();
+                    var resourceIds = instance.resourceIds;
+                    if (resourceIds is null) instance.resourceIds = resourceIds = new global::System.Collections.Generic.List<int>();
                     // Repeated ints are accepted in both encodings. The unpacked form has one
                     // varint per header, which is what the writer emits. The packed form is a
                     // single length-prefixed block. For ids 3 and 5, unpacked is 28 03 28 05 and
                     // packed is 2A 02 03 05.
                     if (source.WireType != global::ProtoBuf.WireType.String)
                     {
-                        int field5 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
-                            obj.Add(source.ReadInt32());
+                            resourceIds.Add(source.ReadInt32());
                         }
-                        while (source.TryReadFieldHeader(field5));
+                        while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) obj.Add(source.ReadInt32());
-                        global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) resourceIds.Add(source.ReadInt32());
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     continue;
             }
@@ -341,23 +341,23 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ClientServerCommon.JiangHuActivityConfig instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(global::ClientServerCommon.JiangHuActivityConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientServerCommon.JiangHuActivityConfig), instance.GetType());
-        var obj2 = instance.jiangHuWelfareActivity;
-        if (obj2 is not null)
+        var welfareActivity = instance.jiangHuWelfareActivity;
+        if (welfareActivity is not null)
         {
             // jiangHuWelfareActivity is written as field 1 and activity as field 2. The reader's
             // case numbers depend on this pairing.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            var tok2 = global::ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
-            Write(obj2, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tok2, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(welfareActivity, dest);
+            Write(welfareActivity, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        var obj3 = instance.activity;
-        if (obj3 is not null)
+        var activity = instance.activity;
+        if (activity is not null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            var tok3 = global::ProtoBuf.ProtoWriter.StartSubItem(obj3, dest);
-            Write(obj3, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tok3, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(activity, dest);
+            Write(activity, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -370,23 +370,23 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.JiangHuActivityConfig(), source);
-                    object x1 = instance.jiangHuWelfareActivity;
-                    var tok1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    object currentWelfareActivity = instance.jiangHuWelfareActivity;
+                    var welfareActivityToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing nested object is passed in, so a repeated field 1 merges into
                     // it instead of replacing it.
-                    global::ClientServerCommon.JiangHuActivityConfig.JiangHuWelfareActivity y1 = Read((global::ClientServerCommon.JiangHuActivityConfig.JiangHuWelfareActivity)x1, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tok1, source);
-                    if (y1 is not null) instance.jiangHuWelfareActivity = y1;
+                    global::ClientServerCommon.JiangHuActivityConfig.JiangHuWelfareActivity welfareActivity = Read((global::ClientServerCommon.JiangHuActivityConfig.JiangHuWelfareActivity)currentWelfareActivity, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(welfareActivityToken, source);
+                    if (welfareActivity is not null) instance.jiangHuWelfareActivity = welfareActivity;
                     continue;
                 case 2:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.JiangHuActivityConfig(), source);
-                    object x2 = instance.activity;
-                    var tok2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    object currentActivity = instance.activity;
+                    var activityToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The same merge rule applies to activity: the result replaces the field only
                     // when it is non-null.
-                    global::ClientServerCommon.ActivityConfig.Activity y2 = Read((global::ClientServerCommon.ActivityConfig.Activity)x2, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tok2, source);
-                    if (y2 is not null) instance.activity = y2;
+                    global::ClientServerCommon.ActivityConfig.Activity activity = Read((global::ClientServerCommon.ActivityConfig.Activity)currentActivity, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(activityToken, source);
+                    if (activity is not null) instance.activity = activity;
                     continue;
             }
             if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.JiangHuActivityConfig(), source);
@@ -418,28 +418,28 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
         }
-        var obj4 = instance.rewards;
-        if (obj4 is not null)
+        var rewards = instance.rewards;
+        if (rewards is not null)
         {
             {
-                var list4 = obj4;
-                foreach (var val4 in list4)
+                var list4 = rewards;
+                foreach (var reward in list4)
                 {
                     // Each reward goes out as its own length-prefixed field 4, so a reward that
                     // writes no fields still takes two bytes, 22 00.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                    var tok4 = global::ProtoBuf.ProtoWriter.StartSubItem(val4, dest);
-                    Write(val4, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tok4, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+                    Write(reward, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
-        string val5 = instance.description;
+        string description = instance.description;
         // A null or empty description is omitted.
-        if (!string.IsNullOrEmpty(val5))
+        if (!string.IsNullOrEmpty(description))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val5, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(description, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -464,25 +464,25 @@ public sealed partial class ClientCommon_c1 : global::ProtoBuf.Meta.TypeModel
                     continue;
                 case 4:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.JiangHuActivityConfig.ClaimGood(), source);
-                    var obj = instance.rewards;
-                    if (obj is null) obj = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
-                    int field4 = source.FieldNumber;
+                    var rewards = instance.rewards;
+                    if (rewards is null) rewards = new global::System.Collections.Generic.List<global::ClientServerCommon.Reward>();
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
-                        var tok4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Every reward entry is read from null and therefore comes back as a
                         // separate object.
-                        global::ClientServerCommon.Reward y4 = Read((global::ClientServerCommon.Reward)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tok4, source);
-                        obj.Add(y4);
+                        global::ClientServerCommon.Reward reward = Read((global::ClientServerCommon.Reward)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        rewards.Add(reward);
                     }
-                    while (source.TryReadFieldHeader(field4));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 5:
                     if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.JiangHuActivityConfig.ClaimGood(), source);
-                    string str5 = source.ReadString();
+                    string description = source.ReadString();
                     // A null read keeps the previous description.
-                    if (str5 is not null) instance.description = str5;
+                    if (description is not null) instance.description = description;
                     continue;
             }
             if (instance is null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ClientServerCommon.JiangHuActivityConfig.ClaimGood(), source);
