@@ -80,6 +80,7 @@ public sealed class LoopbackServer : IDisposable
         }
         catch (SocketException) { }
         catch (ObjectDisposedException) { }
+        catch (InvalidOperationException) { }
     }
 
     void Read(Socket socket)
